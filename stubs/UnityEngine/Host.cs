@@ -161,7 +161,7 @@ namespace UnityEngine
             copy.name = g.name + "(Clone)";
             if (position.HasValue) copy.transform.position = position.Value;
             if (rotation.HasValue) copy.transform.rotation = rotation.Value;
-            foreach (var pair in map.ToList()) if (pair.Key is Component) CopyFields(pair.Key, pair.Value, map);
+            foreach (var pair in map.ToList()) if (pair.Key is Component && !(pair.Key is Transform)) CopyFields(pair.Key, pair.Value, map);
             Print("Instantiate " + copy.name + " at " + copy.transform.position);
             foreach (Component c in Tree(copy).SelectMany(o => o.components).ToList()) Wake(c);
             return original is GameObject ? copy : (Object)map[original];

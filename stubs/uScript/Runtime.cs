@@ -6,6 +6,12 @@ using UnityEngine;
 public class uScriptLogic
 {
     public virtual void SetParent(GameObject parent) { }
+
+    /// <summary>The owner's event component of that type, added when it has none (as the graphs' SyncUnityHooks do).</summary>
+    protected static T Hook<T>(GameObject owner) where T : Component
+    {
+        return owner.GetComponent<T>() ?? owner.AddComponent<T>();
+    }
 }
 
 public class uScriptCode : MonoBehaviour { }
@@ -35,10 +41,10 @@ public static class uScriptDebug
 }
 
 [AttributeUsage(AttributeTargets.All)]
-public sealed class FriendlyName : Attribute
+public sealed class FriendlyNameAttribute : Attribute
 {
-    public FriendlyName(string name) { }
-    public FriendlyName(string name, string desc) { }
+    public FriendlyNameAttribute(string name) { }
+    public FriendlyNameAttribute(string name, string desc) { }
 }
 
 [AttributeUsage(AttributeTargets.All)]
