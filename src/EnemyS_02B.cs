@@ -1,10 +1,19 @@
+using System;
 using UnityEngine;
 
 /// <summary>
-/// Holds the settings for this enemy's attack and rotation behaviour. The lifecycle methods are
-/// empty and are driven from the component.
+/// Holds the settings for this enemy's attack and rotation behaviour. ActiveDelay seconds after uScriptStart it
+/// fires AttackPrefab at AttackSPawn (and SecondarySpawn with SecondaryAttack) through "AttacksPool" every
+/// AttackInterval, turns RotateMesh by Rotation degrees every RotateTime seconds about RotationAxis (with Rotate) and,
+/// with VerticalType, sweeps between VerticalVectorA and VerticalVectorB. Disengage seconds later it stops firing and
+/// leaves toward -X at ExitSpeed.
 /// </summary>
-public class EnemyS_02B : uScriptCode {
+[System.Serializable]
+[NodePath("Graphs")]
+[FriendlyName("", "")]
+public class EnemyS_02B : uScriptLogic {
+
+    private GameObject parentGameObject;
 
     public GameObject AttackSPawn = null;
     public Transform AttackPrefab = null;
@@ -28,16 +37,91 @@ public class EnemyS_02B : uScriptCode {
     /// </summary>
     public Vector3 VerticalVectorA = Vector3.zero;
     public Vector3 VerticalVectorB = Vector3.zero;
+    private bool local_Attack, local_Exit, local_SweepToB;
+    private float local_SweepSpeed = 0.1f;
+    private Vector3 local_Step = new Vector3(-1f, 0f, 0f);
+    private uScriptAct_Delay logic_uScriptAct_Delay_ActiveDelay = new uScriptAct_Delay();
+    private uScriptAct_Delay logic_uScriptAct_Delay_Disengage = new uScriptAct_Delay();
+    private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
+    private uScriptAct_Rotate logic_uScriptAct_Rotate = new uScriptAct_Rotate();
+    private uScriptCon_TimedGate logic_uScriptCon_TimedGate = new uScriptCon_TimedGate();
+    private uScriptAct_SpawnAtReferences logic_uScriptAct_SpawnAtReferences = new uScriptAct_SpawnAtReferences();
+
+    public override void SetParent(GameObject g)
+    {
+        parentGameObject = g;
+        logic_uScriptAct_Delay_ActiveDelay.SetParent(g);
+        logic_uScriptAct_Delay_Disengage.SetParent(g);
+        logic_uScriptAct_MoveToLocationFixed.SetParent(g);
+        logic_uScriptAct_Rotate.SetParent(g);
+        logic_uScriptCon_TimedGate.SetParent(g);
+        logic_uScriptAct_SpawnAtReferences.SetParent(g);
+    }
     public void Awake()
     {
+        logic_uScriptAct_MoveToLocationFixed.Finished += uScriptAct_MoveToLocationFixed_Finished;
+        logic_uScriptCon_TimedGate.Out += uScriptCon_TimedGate_Out;
     }
     public void Start()
     {
+        Hook<uScript_Global>(parentGameObject).uScriptStart += Instance_uScriptStart;
+        Hook<uScript_Update>(parentGameObject).OnUpdate += Instance_OnUpdate;
     }
     public void Update()
     {
+        logic_uScriptAct_MoveToLocationFixed.Update();
+        logic_uScriptAct_Rotate.Update();
+        logic_uScriptCon_TimedGate.Update();
+        if (logic_uScriptAct_Delay_ActiveDelay.DrivenDelay() && logic_uScriptAct_Delay_ActiveDelay.AfterDelay) Activate();
+        if (logic_uScriptAct_Delay_Disengage.DrivenDelay() && logic_uScriptAct_Delay_Disengage.AfterDelay) DisengageNow();
     }
     public void OnDestroy()
     {
+        uScript_Global global = parentGameObject.GetComponent<uScript_Global>();
+        if (global != null) global.uScriptStart -= Instance_uScriptStart;
+        uScript_Update update = parentGameObject.GetComponent<uScript_Update>();
+        if (update != null) update.OnUpdate -= Instance_OnUpdate;
+        logic_uScriptAct_MoveToLocationFixed.Finished -= uScriptAct_MoveToLocationFixed_Finished;
+        logic_uScriptCon_TimedGate.Out -= uScriptCon_TimedGate_Out;
+    }
+
+    void Instance_uScriptStart(object o, EventArgs e)
+    {
+        logic_uScriptAct_Delay_ActiveDelay.In(ActiveDelay);
+        if (logic_uScriptAct_Delay_ActiveDelay.AfterDelay) Activate();
+    }
+
+    void Activate()
+    {
+        local_Attack = true;
+        if (Rotate) logic_uScriptAct_Rotate.In(new[] { RotateMesh }, Rotation, RotationAxis, RotateTime, true);
+        if (VerticalType) uScriptAct_MoveToLocationFixed_Finished(this, EventArgs.Empty);
+        logic_uScriptAct_Delay_Disengage.In(Disengage);
+        if (logic_uScriptAct_Delay_Disengage.AfterDelay) DisengageNow();
+    }
+
+    /// <summary>Each sweep leg ends by starting the other, until the exit.</summary>
+    void uScriptAct_MoveToLocationFixed_Finished(object o, EventArgs e)
+    {
+        if (local_Exit) return;
+        local_SweepToB = !local_SweepToB;
+        logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, local_SweepToB ? VerticalVectorA : VerticalVectorB, false, local_SweepSpeed);
+    }
+
+    void DisengageNow()
+    {
+        local_Attack = false;
+        local_Exit = true;
+    }
+
+    void Instance_OnUpdate(object o, EventArgs e)
+    {
+        if (local_Attack) logic_uScriptCon_TimedGate.In(AttackInterval);
+        if (local_Exit) logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, local_Step, true, ExitSpeed);
+    }
+
+    void uScriptCon_TimedGate_Out(object o, EventArgs e)
+    {
+        logic_uScriptAct_SpawnAtReferences.In(AttackPrefab, SecondaryAttack ? new[] { AttackSPawn, SecondarySpawn } : new[] { AttackSPawn });
     }
 }

@@ -31,4 +31,28 @@ public class EnemyS1Tests
             "[52] Spawn Shot(Clone) from AttacksPool at (4, 0, 0)", "[52] emitter on Warn stops", "[52] SetActive SoundA false", "[52] SetActive SoundB true" },
             lines.Where(l => l.Contains("SetActive Sound") || l.Contains("emitter") || l.Contains("Spawn")).Skip(1));   // [0]: emit=false from the scene
     }
+
+    [Fact]
+    public void S02AFliesToVectorAStartsDoubleFireWaitsThenFliesToVectorB()
+    {
+        var spawns = Run("object E at=10,0,0",
+            "  EnemyS_02A_Component VectorA=5,0,0 SpeedA=0.1 DelayA=0.4 VectorB=5,0,3 SpeedB=0.1 AttackInterval=0.3 DoubleAttack=true AttackRef01=@R1 AttackRef02=@R2 AttackPrefab=@Shot",
+            "object R1 parent=E at=0,0,1", "object R2 parent=E at=0,0,-1", "run 100").With("Spawn Shot");
+        Assert.Equal(new Vector3(5, 0, 3), GameObject.Find("E").transform.position);
+        Assert.InRange(Scenes.FrameOf(spawns[0]), 43, 46);   // 5 units at 0.12 a frame
+        Assert.Equal(new[] { "at (5, 0, 1)", "at (5, 0, -1)" }, spawns.Take(2).Select(l => l.Substring(l.IndexOf("at ("))));
+        Assert.Equal(8, spawns.Count);
+    }
+
+    [Fact]
+    public void S02BWaitsSweepsTurnsFiresBothSpawnsThenDisengages()
+    {
+        var spawns = Run("object E at=10,0,0",
+            "  EnemyS_02B_Component ActiveDelay=0.2 AttackInterval=0.5 AttackSPawn=@R1 SecondaryAttack=true SecondarySpawn=@R2 AttackPrefab=@Shot Rotate=true RotateMesh=@Mesh Rotation=90 RotateTime=1 RotationAxis=Z VerticalType=true VerticalVectorA=10,0,3 VerticalVectorB=10,0,-3 Disengage=1 ExitSpeed=0.5",
+            "object R1 parent=E", "object R2 parent=E", "object Mesh parent=E", "run 60", "run 25").With("Spawn Shot");
+        Assert.Equal(new[] { 12, 12, 37, 37 }, spawns.Select(Scenes.FrameOf));   // 0.2 s after the start (frame 2), then 0.5 s on; none after the exit
+        Assert.Contains(Host.Lines.With("[60] object E "), l => l.Contains("position=(10, 0, 0.24)"));   // at A (z 3) by frame 37, then on toward B at 0.12 a frame
+        Assert.Contains(Host.Lines.With("[60] object Mesh "), l => l.EndsWith("rotation=(0, 0, 86.4)"));   // 90 degrees a second for 0.96 s
+        Assert.True(GameObject.Find("E").transform.position.x < 0f);   // left at 30 a second
+    }
 }
