@@ -55,4 +55,26 @@ public class EnemyS1Tests
         Assert.Contains(Host.Lines.With("[60] object Mesh "), l => l.EndsWith("rotation=(0, 0, 86.4)"));   // 90 degrees a second for 0.96 s
         Assert.True(GameObject.Find("E").transform.position.x < 0f);   // left at 30 a second
     }
+
+    [Fact]
+    public void S03FiresFromItsSpawnsWithRecoilSpinsThenCeasesAndExits()
+    {
+        var spawns = Run("object E",
+            "  EnemyS_03_Component AttackInterval=0.5 AttackPrefab=@Shot AttackSpawn=@S1 DiagonalAttacks=true AttackSpawn02=@S2 AttackSpawn03=@S3 AttackSpawn04=@S4 AttackSpawn05=@S5 Recoil=1,0,0 Rotate=true CeaseAttackDelay=1.1 ExitSpeed=0.1",
+            "object S1 parent=E", "object S2 parent=E at=0,1,0", "object S3 parent=E at=0,-1,0", "object S4 parent=E at=0,5,0", "object S5 parent=E at=0,5,0", "run 100").With("Spawn Shot");
+        Assert.Equal(new[] { 2, 2, 2, 27, 27, 27, 52, 52, 52 }, spawns.Select(Scenes.FrameOf));   // no EnhanceAttack: S4, S5 stay idle
+        Assert.InRange(GameObject.Find("E").transform.position.x, -2.3f, -2f);   // 3 recoils, then 43 frames at 0.12 toward -X
+        Assert.NotEqual(0f, GameObject.Find("E").transform.eulerAngles.y);
+    }
+
+    [Fact]
+    public void S04SeeksThePlayerAndFiresAtItsInterval()
+    {
+        var spawns = Run("object Ship tag=Player at=0,0,5", "object E at=10,0,0",
+            "  EnemyS_04_Component Speed=0.1 Seeker=true CanAttack=true AttackInterval=0.5 AttackSpawn=@Gun AttackPrefab=@Shot",
+            "object Gun parent=E", "run 50").With("Spawn Shot");
+        Assert.Equal(new[] { 2, 27 }, spawns.Select(Scenes.FrameOf));
+        Assert.Equal(Vector3.Distance(new Vector3(10, 0, 0), new Vector3(0, 0, 5)) - 48 * 0.12f,   // 0.12 a frame from frame 3
+            Vector3.Distance(GameObject.Find("E").transform.position, new Vector3(0, 0, 5)), 2);
+    }
 }
