@@ -1,0 +1,41 @@
+// Small working replacement of uScript plug-in nodes (not the real package): steps the large and medium enemy
+// graphs share, written from their calls and from the present graphs' node chains.
+using System;
+using UnityEngine;
+
+/// <summary>Spawns a prefab through the SpawnPool of "AttacksPool" at each ref's position and rotation (the graphs'
+/// Get Position And Rotation → SpawnPool.Spawn); Every does it through the timed gate, at most once per Interval.</summary>
+public class uScriptAct_SpawnAttack : uScriptCon_TimedGate
+{
+    GameObject pool;
+    Transform prefab;
+    GameObject[] refs;
+
+    public uScriptAct_SpawnAttack() { Out += (s, e) => Spawn(prefab, refs); }
+
+    public void Every(float Interval, Transform Prefab, params GameObject[] Refs) { prefab = Prefab; refs = Refs; In(Interval); }
+
+    public void Spawn(Transform Prefab, params GameObject[] Refs)
+    {
+        if (!pool) pool = GameObject.Find("AttacksPool");
+        SpawnPool spawnPool = pool ? pool.GetComponent<SpawnPool>() : null;
+        if (spawnPool == null) return;
+        foreach (GameObject r in Refs) if (r) spawnPool.Spawn(Prefab, r.transform.position, r.transform.rotation);
+    }
+}
+
+/// <summary>Moves the targets to each location in turn at speed, over and over: Move To Location Fixed legs chained
+/// through Finished (as the cycle moves of the present graphs); Cancel ends the cycle.</summary>
+public class uScriptAct_MoveCycle : uScriptAct_MoveToLocationFixed
+{
+    GameObject[] targets;
+    Vector3[] locations;
+    float step;
+    int next;
+
+    public uScriptAct_MoveCycle() { Finished += (s, e) => Next(); }
+
+    public void In(GameObject[] targetArray, Vector3[] Locations, float speed) { targets = targetArray; locations = Locations; step = speed; next = 0; Next(); }
+
+    void Next() { In(targets, locations[next], false, step); next = (next + 1) % locations.Length; }
+}
