@@ -35,4 +35,31 @@ public class EnemyLMTests
             "[152] SetActive CB false", "[152] SetActive MB false", "[152] SetActive CC true", "[152] SetActive MC true" }, lines.With("SetActive"));
         Assert.InRange(GameObject.Find("Boss").transform.position.x, 5.9f, 6f);
     }
+
+    /// <summary>EnemyL_04 with one of its weapon parts as a child, whose Mesh is a child of the part.</summary>
+    static System.Collections.Generic.List<string> RunL04Part(string part, string seconds)
+    {
+        return Run("object Boss at=20,0,0", "  EnemyL_04_Component Vector=20,0,0 SpeedA=1 DelayA=9",
+            "object Part parent=Boss", part, "object Mesh parent=Part", "object Laser parent=Part", "run " + seconds);
+    }
+
+    [Fact]
+    public void EnemyL_04CannonSweepsFiresEachSideForItsDurationAndBothSidesOnceEnraged()
+    {
+        var lines = RunL04Part("  EnemyL_04Cannon_Component Mesh=@Mesh RotateTime=0.2 RotateDelay=0.1 AttackDelay=0.2 AttackDuration=0.2 " +
+            "RotateAngleA=30 RotateAngleB=-30 Enrage=1.2 AttackPrefab=@Shot1 LaserSound=@Laser TargetRef01=@RefA RefE01=@RefB TargetRef02=@RefC RefC02=@RefD", "80");
+        Assert.Equal(new[] { "(1, 1, 1)", "(2, 2, 2)", "(3, 3, 3)", "(4, 4, 4)", "(1, 1, 1)", "(2, 2, 2)", "(3, 3, 3)", "(4, 4, 4)" },
+            lines.With("Spawn Shot1").Select(l => l.Substring(l.LastIndexOf('('))));
+        Assert.Equal(3, lines.With("SetActive Laser true").Count);
+        Assert.Equal(30f, GameObject.Find("Mesh").transform.eulerAngles.y, 2);
+    }
+
+    [Fact]
+    public void EnemyL_04TurretTurnsAQuarterThenFiresAtItsRef()
+    {
+        var spawns = RunL04Part("  EnemyL_04Turret_Component Mesh=@Mesh RotateTime=0.25 RotateDelay=0.125 AttackPrefab=@Shot2 TargetRef=@RefA", "19 0.0625")
+            .With("Spawn Shot2(Clone) from AttacksPool at (1, 1, 1)");
+        Assert.Equal(new[] { 7, 13, 19 }, spawns.Select(Scenes.FrameOf));
+        Assert.Equal(270f, GameObject.Find("Mesh").transform.eulerAngles.y, 2);
+    }
 }
