@@ -62,4 +62,28 @@ public class EnemyLMTests
         Assert.Equal(new[] { 7, 13, 19 }, spawns.Select(Scenes.FrameOf));
         Assert.Equal(270f, GameObject.Find("Mesh").transform.eulerAngles.y, 2);
     }
+
+    [Fact]
+    public void EnemyL_06SurfacesAttacksWithShotsAndAChargedLaserThenDives()
+    {
+        var lines = Run("object Splash prefab", "object Body at=5,0,0", "object Charge", "object Flare", "object Laser", "object Boss",
+            "  EnemyL_06_Component WaterEffect=Splash ParentBody=@Body Delay01=0.25 Delay02=0.25 Delay03=0.5 Delay04=1 Attack01=@Shot1 " +
+            "Attack01Interval=0.25 Attack01Ref=@RefA Attack02=@Shot2 Attack02Interval=1 Attack02Ref=@RefB ChargingDelay=0.25 Attack02Duration=0.25 " +
+            "SoundCharging=@Charge ChargingFlare=@Flare SoundLaser=@Laser", "run 40 0.0625");
+        Assert.Equal(new[] { 5, 30, 34 }, lines.With("Instantiate Splash(Clone) at (5, 0, 0)").Select(Scenes.FrameOf));
+        Assert.Equal(new[] { 8, 12, 16, 20, 24, 28, 37 }, lines.With("Spawn Shot1(Clone) from AttacksPool at (1, 1, 1)").Select(Scenes.FrameOf));
+        Assert.Equal(new[] { "[15] SetActive Charge true", "[19] SetActive Charge false", "[19] SetActive Laser true",
+            "[19] Spawn Shot2(Clone) from AttacksPool at (2, 2, 2)", "[22] SetActive Laser false" },
+            lines.Where(l => Scenes.FrameOf(l) > 2 && (l.Contains("SetActive Charge") || l.Contains("SetActive Laser") || l.Contains("Spawn Shot2"))));
+    }
+
+    [Fact]
+    public void EnemyL_06AFiresItsTwoVolleysByTurnsEveryInterval()
+    {
+        var spawns = Run("object Part", "  EnemyL_06A_Component Attack01Interval=0.5 Attack01Prefab=@Shot1 Attack01Ref01=@RefA Attack01Ref03=@RefB " +
+            "Attack02Prefab=@Shot2 Attack02Ref02=@RefC", "run 52").With("Spawn");
+        Assert.Equal(new[] { "[2] Spawn Shot1(Clone) from AttacksPool at (1, 1, 1)", "[2] Spawn Shot1(Clone) from AttacksPool at (2, 2, 2)",
+            "[27] Spawn Shot2(Clone) from AttacksPool at (3, 3, 3)", "[52] Spawn Shot1(Clone) from AttacksPool at (1, 1, 1)",
+            "[52] Spawn Shot1(Clone) from AttacksPool at (2, 2, 2)" }, spawns);
+    }
 }
