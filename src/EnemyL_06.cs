@@ -38,31 +38,23 @@ public class EnemyL_06 : uScriptLogic
     private int local_SpawnedWaterEffectID;
     private uScriptAct_SpawnPrefabAtLocation logic_uScriptAct_SpawnPrefabAtLocation = new uScriptAct_SpawnPrefabAtLocation();
     private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
-    private uScriptCon_TimedGate logic_uScriptCon_TimedGate_02 = new uScriptCon_TimedGate();
+    private uScriptAct_ChargedAttack logic_uScriptAct_ChargedAttack = new uScriptAct_ChargedAttack();
     private uScriptAct_Toggle logic_uScriptAct_Toggle = new uScriptAct_Toggle();
     private uScriptAct_Delay[] logic_uScriptAct_Delay_Cycle = { new uScriptAct_Delay(), new uScriptAct_Delay(), new uScriptAct_Delay(), new uScriptAct_Delay() };
-    private uScriptAct_Delay logic_uScriptAct_Delay_Charging = new uScriptAct_Delay();
-    private uScriptAct_Delay logic_uScriptAct_Delay_Laser = new uScriptAct_Delay();
 
     public override void SetParent(GameObject g)
     {
         parentGameObject = g;
         logic_uScriptAct_SpawnPrefabAtLocation.SetParent(g);
         logic_uScriptAct_SpawnAttack.SetParent(g);
-        logic_uScriptCon_TimedGate_02.SetParent(g);
+        logic_uScriptAct_ChargedAttack.SetParent(g);
         logic_uScriptAct_Toggle.SetParent(g);
         foreach (uScriptAct_Delay d in logic_uScriptAct_Delay_Cycle) d.SetParent(g);
-        logic_uScriptAct_Delay_Charging.SetParent(g);
-        logic_uScriptAct_Delay_Laser.SetParent(g);
     }
 
     public void Awake()
     {
-        logic_uScriptCon_TimedGate_02.Out += (s, e) =>
-        {
-            logic_uScriptAct_Toggle.TurnOn(new[] { SoundCharging, ChargingFlare }, false);
-            logic_uScriptAct_Delay_Charging.In(ChargingDelay);
-        };
+        logic_uScriptAct_ChargedAttack.Fired += (s, e) => logic_uScriptAct_SpawnAttack.Spawn(Attack02, Attack02Ref);
     }
 
     public void Start()
@@ -71,11 +63,11 @@ public class EnemyL_06 : uScriptLogic
         Hook<uScript_Update>(parentGameObject).OnUpdate += Instance_OnUpdate;
     }
 
-    /// <summary>Steps the gates and polls the cycle delays (surface, attack 1, attack 2, dive) and the charge and laser delays.</summary>
+    /// <summary>Steps the attacks and polls the cycle delays (surface, attack 1, attack 2, dive).</summary>
     public void Update()
     {
         logic_uScriptAct_SpawnAttack.Update();
-        logic_uScriptCon_TimedGate_02.Update();
+        logic_uScriptAct_ChargedAttack.Update();
         // Delay01..04 end in turn: surface (attacks off), attack 1 on, attack 2 on too, dive (attacks off); each starts the next.
         for (int i = 0; i < 4; i++)
         {
@@ -85,17 +77,6 @@ public class EnemyL_06 : uScriptLogic
             local_Attack01 = i == 1 || i == 2;
             local_Attack02 = i == 2;
             logic_uScriptAct_Delay_Cycle[(i + 1) % 4].In(new[] { Delay01, Delay02, Delay03, Delay04 }[(i + 1) % 4]);
-        }
-        if (logic_uScriptAct_Delay_Charging.DrivenDelay() && logic_uScriptAct_Delay_Charging.AfterDelay)
-        {
-            logic_uScriptAct_Toggle.TurnOff(new[] { SoundCharging, ChargingFlare }, false);
-            logic_uScriptAct_Toggle.TurnOn(new[] { SoundLaser }, false);
-            logic_uScriptAct_SpawnAttack.Spawn(Attack02, Attack02Ref);
-            logic_uScriptAct_Delay_Laser.In(Attack02Duration);
-        }
-        if (logic_uScriptAct_Delay_Laser.DrivenDelay() && logic_uScriptAct_Delay_Laser.AfterDelay)
-        {
-            logic_uScriptAct_Toggle.TurnOff(new[] { SoundLaser }, false);
         }
     }
 
@@ -116,7 +97,8 @@ public class EnemyL_06 : uScriptLogic
     void Instance_OnUpdate(object o, EventArgs e)
     {
         if (local_Attack01) logic_uScriptAct_SpawnAttack.Every(Attack01Interval, Attack01, Attack01Ref);
-        if (local_Attack02) logic_uScriptCon_TimedGate_02.In(Attack02Interval);
+        if (local_Attack02)
+            logic_uScriptAct_ChargedAttack.Every(Attack02Interval, new[] { SoundCharging, ChargingFlare }, ChargingDelay, new[] { SoundLaser }, Attack02Duration);
     }
 
     void Splash()
