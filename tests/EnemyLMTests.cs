@@ -86,4 +86,16 @@ public class EnemyLMTests
             "[27] Spawn Shot2(Clone) from AttacksPool at (3, 3, 3)", "[52] Spawn Shot1(Clone) from AttacksPool at (1, 1, 1)",
             "[52] Spawn Shot1(Clone) from AttacksPool at (2, 2, 2)" }, spawns);
     }
+
+    [Fact]
+    public void EnemyM_01ArrivesAttacksOnItsIntervalsCyclesThenDisengages()
+    {
+        var lines = Run("object Ship at=20,0,0", "  EnemyM_01_Component Speed=0.5 EndLocation=10,0,0 CanAttack=true ThirdAttack=true DisengageTime=2 " +
+            "Point01=@RefA Point02=@RefB Point03=@RefC Interval01=0.5 Interval02=1 Interval03=1 AttackPrefab01=@Shot1 AttackPrefab02=@Shot2 " +
+            "CycleMovement=true CycleVectorA=10,0,2 CycleVectorB=10,0,-2 CycleDelay=0.5 CycleSpeed=0.1", "run 160");
+        Assert.Equal(new[] { 18, 43, 68, 93 }, lines.With("Spawn Shot1(Clone) from AttacksPool at (1, 1, 1)").Select(Scenes.FrameOf));
+        Assert.Equal(new[] { 18, 69 }, lines.With("Spawn Shot1(Clone) from AttacksPool at (2, 2, 2)").Select(Scenes.FrameOf));
+        Assert.Equal(new[] { 18, 69 }, lines.With("Spawn Shot2(Clone) from AttacksPool at (3, 3, 3)").Select(Scenes.FrameOf));
+        Assert.Contains("object Ship active=true position=(25, 0, 1)", lines.Last(l => l.Contains("object Ship")));
+    }
 }
