@@ -98,4 +98,33 @@ public class EnemyLMTests
         Assert.Equal(new[] { 18, 69 }, lines.With("Spawn Shot2(Clone) from AttacksPool at (3, 3, 3)").Select(Scenes.FrameOf));
         Assert.Contains("object Ship active=true position=(25, 0, 1)", lines.Last(l => l.Contains("object Ship")));
     }
+
+    [Fact]
+    public void EnemyM_02AFiresShotsAndWarnedLasersEnragesThenDisengages()
+    {
+        var lines = Run("object Warn", "  ParticleEmitter", "object SA", "object SB", "object Ship at=10,0,0",
+            "  EnemyM_02A_Component Speed=0.5 Attack_01_Interval=1 Point_01=@RefA Point_02=@RefB Laser_Interval=3 Will_Enrage=true Enrage_Delay=2 " +
+            "Enrage_Attack_01=0.5 SoundObjectA=@SA SoundObjectB=@SB WillDisengage=true DisengageTime=4 AttackPrefab01=@Shot1 AttackPrefab02=@Shot2 " +
+            "WarningEmitter=@Warn", "run 80 0.0625");
+        Assert.Equal(new[] { 2, 18, 34, 42, 50, 58 }, lines.With("Spawn Shot1(Clone) from AttacksPool at (1, 1, 1)").Select(Scenes.FrameOf));
+        Assert.Equal(new[] { 18, 66 }, lines.With("Spawn Shot2(Clone) from AttacksPool at (2, 2, 2)").Select(Scenes.FrameOf));
+        Assert.Equal(new[] { "[2] SetActive Warn true", "[18] SetActive Warn false", "[50] SetActive Warn true", "[66] SetActive Warn false" },
+            lines.With("SetActive Warn").Skip(1));
+        Assert.Equal(new[] { "[18] SetActive SB true", "[33] SetActive SB false", "[66] SetActive SB true" }, lines.With("SetActive SB").Skip(1));
+        Assert.Equal(25f, GameObject.Find("Ship").transform.position.x, 3);
+    }
+
+    [Fact]
+    public void EnemyM_03AnimatesAttacksEnragesThenTurnsAndLeaves()
+    {
+        var lines = Run("object Parent at=10,0,0", "object Body parent=Parent", "object Model parent=Body", "  Animation", "object Light parent=Body",
+            "object Ship parent=Parent", "  EnemyM_03_Component Animation=Fly AnimSpeed=2 AnimatedObject=@Model rotateBody=@Body Light=@Light Parent=@Parent " +
+            "Speed=0.5 AttackPoint_01=@RefA AttackPoint_02=@RefB AttackPoint_03=@RefC AttackPoint_04=@RefD AttackInterval_01=1 AttackInterval_02=2 " +
+            "AttackPrefab01=@Shot1 AttackPrefab02=@Shot2 Enrage=true EnrageDelay=2 RageAttackInterval=0.5 Disengage=true DisengageDelay=3", "run 80 0.0625");
+        Assert.Single(lines.With("[2] animation Fly plays on Model"));
+        Assert.Equal(new[] { "[2] SetActive Light false", "[33] SetActive Light true" }, lines.With("SetActive Light"));
+        Assert.Equal(new[] { 2, 18, 34, 42 }, lines.With("Spawn Shot1(Clone) from AttacksPool at (2, 2, 2)").Select(Scenes.FrameOf));
+        Assert.Equal(new[] { 2, 34 }, lines.With("Spawn Shot2(Clone) from AttacksPool at (4, 4, 4)").Select(Scenes.FrameOf));
+        Assert.Single(lines.With("[80] object Body active=true position=(25, 0, 0) rotation=(0, 180, 0)"));
+    }
 }
