@@ -127,4 +127,29 @@ public class EnemyLMTests
         Assert.Equal(new[] { 2, 34 }, lines.With("Spawn Shot2(Clone) from AttacksPool at (4, 4, 4)").Select(Scenes.FrameOf));
         Assert.Single(lines.With("[80] object Body active=true position=(25, 0, 0) rotation=(0, 180, 0)"));
     }
+
+    [Fact]
+    public void EnemyM_06AArrivesCutsItsThrustersAttacksThenLeaves()
+    {
+        var lines = Run("object T1 inactive", "object T2", "object Ship at=20,0,0", "  EnemyM_06A_Component Speed=0.5 EndLocation=10,0,0 CanAttack=true " +
+            "ThrustersObjects=@T1|@T2 ThrusterDelay=0.5 DisengageTime=2 Point_01=@RefA Point_02=@RefB AttackInterval_01=0.5 AttackInterval_03=1 " +
+            "AttackPrefab01=@Shot1 AttackPrefab02=@Shot2", "run 64 0.0625");
+        Assert.Equal(new[] { "[2] SetActive T1 true", "[9] SetActive T1 false", "[9] SetActive T2 false", "[38] SetActive T1 true", "[38] SetActive T2 true" },
+            lines.With("SetActive T"));
+        Assert.Equal(new[] { 7, 15, 23, 31 }, lines.With("Spawn Shot1(Clone) from AttacksPool at (1, 1, 1)").Select(Scenes.FrameOf));
+        Assert.Equal(new[] { 7, 23 }, lines.With("Spawn Shot2(Clone) from AttacksPool at (2, 2, 2)").Select(Scenes.FrameOf));
+        Assert.Equal(25f, GameObject.Find("Ship").transform.position.x, 3);
+    }
+
+    [Fact]
+    public void EnemyM_06BFiresFromItsSpawnPointsAndAWarnedLightningVolley()
+    {
+        var lines = Run("object Core", "object Warn", "object Zap", "object Ship", "  EnemyM_06B_Component SpawnPointA=@RefA SpawnPointB=@RefB " +
+            "AttackInterval02=1 PowerCore=@Core SoundsWarn=@Warn SoundsAttack=@Zap LightningInterval=4 LightningAttackInterval=0.5 " +
+            "AttackPoint01=@RefC AttackPoint03=@RefD AttackPrefab01=@Shot1 AttackPrefab02=@Shot2", "run 64 0.0625");
+        Assert.Equal(new[] { 2, 18, 34, 50 }, lines.With("Spawn Shot2(Clone) from AttacksPool at (2, 2, 2)").Select(Scenes.FrameOf));
+        Assert.Equal(new[] { 18, 26, 34, 42 }, lines.With("Spawn Shot1(Clone) from AttacksPool at (4, 4, 4)").Select(Scenes.FrameOf));
+        Assert.Equal(new[] { "[2] SetActive Warn true", "[2] SetActive Core true", "[18] SetActive Warn false", "[18] SetActive Core false",
+            "[18] SetActive Zap true", "[49] SetActive Zap false" }, lines.Where(l => Scenes.FrameOf(l) > 1 && l.Contains("SetActive")).Skip(3));
+    }
 }
