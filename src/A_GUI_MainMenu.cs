@@ -56,10 +56,9 @@ public partial class A_GUI_MainMenu : uScriptLogic
     public bool MissonContinue = bool.Parse( "False" );
 
     /// <summary>
-    /// This move is applied as an offset from the current position, while the paired move below is
-    /// absolute; both take one second.
+    /// Both moves of the pair go to absolute points and take one second.
     /// </summary>
-    private bool logic_uScriptAct_MoveToLocation_asOffset_10 = bool.Parse( "True" );
+    private bool logic_uScriptAct_MoveToLocation_asOffset_10 = bool.Parse( "False" );
     private float logic_uScriptAct_MoveToLocation_totalTime_10 = (float)1;
     private bool logic_uScriptAct_MoveToLocation_asOffset_11 = bool.Parse( "False" );
     private float logic_uScriptAct_MoveToLocation_totalTime_11 = (float)1;
@@ -71,8 +70,8 @@ public partial class A_GUI_MainMenu : uScriptLogic
     private UnityEngine.GameObject local_19_UnityEngine_GameObject_previous = null;
     private bool logic_uScriptCon_CompareBool_Bool_17 = bool.Parse( "False" );
 
-    private bool logic_uScriptAct_MoveToLocationFixed_asOffset_18 = bool.Parse( "True" );
-    private bool logic_uScriptAct_MoveToLocationFixed_asOffset_20 = bool.Parse( "True" );
+    private bool logic_uScriptAct_MoveToLocationFixed_asOffset_18 = bool.Parse( "False" );
+    private bool logic_uScriptAct_MoveToLocationFixed_asOffset_20 = bool.Parse( "False" );
 
     public bool MissonNewYes = bool.Parse( "False" );
 
