@@ -92,4 +92,65 @@ public class MenuTests
         Assert.Empty(lines.With("SetActive ContinueButton"));
         Assert.Single(lines.With("[2] material 01_GUI/GUI_BG_End on Background"));
     }
+
+    [Fact]
+    public void DifficultyButtonsGiveTheirDifficultyToNewGameAndTheStoredOneIsMarkedOnStart()
+    {
+        var lines = RunMenu("pref PlayerPrefs_Difficulty=1", "object NewGameYesButton", "  A_GUI_MainMenu_Component MissonNewYes=true",
+            "object Easy", "  UICheckbox", "  A_GUI_MainMenu_Difficulty_Component Easy=true SetInitial=true",
+            "object Normal", "  UICheckbox isChecked=false", "  A_GUI_MainMenu_Difficulty_Component Normal=true SetInitial=true",
+            "object Hard", "  A_GUI_MainMenu_Difficulty_Component Hard=true PlaySound=true AudioClip=Click",
+            "run 3", "at 4 click NewGameYesButton", "at 110 click Hard", "at 111 click NewGameYesButton", "run 300");
+        Assert.False(GameObject.Find("Easy").GetComponent<UICheckbox>().isChecked);
+        Assert.True(GameObject.Find("Normal").GetComponent<UICheckbox>().isChecked);
+        Assert.Equal(new[] { "[104] PlayerPrefs PlayerPrefs_Difficulty = 1", "[211] PlayerPrefs PlayerPrefs_Difficulty = 2" }, lines.With("Difficulty ="));
+        Assert.Single(lines.With("[110] sound Click plays on Hard at volume 0.25"));
+    }
+
+    [Fact]
+    public void ControlSchemeAndVibrationButtonsStoreTheKeysTheLevelReads()
+    {
+        var lines = RunMenu("object Touch", "  A_GUI_MainMenu_PanelSettings_Component RelativeTouch=true PlaySound=true AudioClip=Click",
+            "object Tap", "  A_GUI_MainMenu_PanelSettings_Component TapControl=true", "object Stick", "  A_GUI_MainMenu_PanelSettings_Component JoyStick=true",
+            "object Vibrate", "  UICheckbox", "  A_GUI_MainMenu_PanelSettings_Component VibrateHit=true",
+            "at 2 click Touch", "at 3 click Tap", "at 4 click Stick", "at 5 click Vibrate", "at 6 click Vibrate", "run 7");
+        Assert.Equal(new[] { "[2] PlayerPrefs PlayerPrefs_ControlScheme = 1", "[3] PlayerPrefs PlayerPrefs_ControlScheme = 2",
+            "[4] PlayerPrefs PlayerPrefs_ControlScheme = 3", "[5] PlayerPrefs PlayerPrefs_VibrateHit = 0", "[6] PlayerPrefs PlayerPrefs_VibrateHit = 1" },
+            lines.With("PlayerPrefs P"));
+        Assert.Single(lines.With("[2] sound Click plays on Touch at volume 0.25"));
+    }
+
+    [Fact]
+    public void SlidersStoreTheirValueShowItOnStartAndSetTheMusicVolume()
+    {
+        RunMenu("pref PlayerPrefs_MusicVolume=0.4", "object Music", "  AudioSource", "  AudioPlayer",
+            "object Effects", "  UISlider", "  A_GUI_Slider_Component EffectsVolume=true PlayerPref_Key=PlayerPrefs_EffectsVolume",
+            "object MusicSlider", "  UISlider", "  A_GUI_Slider_Component MusicVolume=true PlayerPref_Key=PlayerPrefs_MusicVolume",
+            "object Mute", "  UICheckbox", "  A_GUI_Slider_Component PlayerPref_Key=PlayerPrefs_Sound PlaySound=true AudioClip=Click",
+            "object B", "  A_GUI_MainMenu_Component PlaySound=true AudioClip=Click", "at 4 click Mute", "run 5");
+        Assert.Equal(0.25f, GameObject.Find("Effects").GetComponent<UISlider>().sliderValue);
+        Assert.Equal(0.4f, GameObject.Find("MusicSlider").GetComponent<UISlider>().sliderValue);
+        Assert.Equal(0.4f, GameObject.Find("Music").GetComponent<AudioSource>().volume);
+        Assert.Equal(new[] { "[4] PlayerPrefs PlayerPrefs_Sound = 0" }, Host.Lines.With("PlayerPrefs "));
+        Assert.Single(Host.Lines.With("[4] sound Click plays on Mute at volume 0.25"));
+        GameObject.Find("Effects").GetComponent<UISlider>().sliderValue = 0.7f;
+        GameObject.Find("MusicSlider").GetComponent<UISlider>().sliderValue = 0.9f;
+        Host.Frame(0.02f);
+        Host.Frame(0.02f);
+        Assert.Equal(0.7f, PlayerPrefs.GetFloat("PlayerPrefs_EffectsVolume"));
+        Assert.Equal(0.9f, GameObject.Find("Music").GetComponent<AudioSource>().volume);
+        GameObject.Find("B").SendMessage("OnClick");
+        Assert.Single(Host.Lines.With("[7] sound Click plays on B at volume 0.7"));
+    }
+
+    [Fact]
+    public void ChallengeEntriesShowLockOrSelectButtonFromTheStoredRating()
+    {
+        Scenes.Run("pref C02=3", "object L1", "object S1", "object R1", "  UILabel", "object L2", "object S2", "object R2", "  UILabel",
+            "object C1", "  A_GUI_ChallengeMenu_Component PrefKey=C01 DefaultValue=0 Lock=@L1 SelectButton=@S1 RatingLabel_Object=@R1",
+            "object C2", "  A_GUI_ChallengeMenu_Component PrefKey=C02 Lock=@L2 SelectButton=@S2 RatingLabel_Object=@R2", "run 3");
+        Assert.Equal(new[] { "[2] SetActive S1 false", "[2] SetActive L2 false" }, Host.Lines.With("SetActive"));
+        Assert.Equal("0", GameObject.Find("R1").GetComponent<UILabel>().text);
+        Assert.Equal("3", GameObject.Find("R2").GetComponent<UILabel>().text);
+    }
 }
