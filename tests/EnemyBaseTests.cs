@@ -1,0 +1,30 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class EnemyBaseTests
+{
+    [Fact]
+    public void EnemyLosesHitPointsAndAtZeroScoresExplodesDropsAndIsDestroyed()
+    {
+        Scenes.Run("object GlobalVariables", "  globalVariables currentScore=5", "object AttacksPool", "  SpawnPool",
+            "object Energy prefab", "object Boom", "  ParticleEmitter", "object Wing", "object Ship", "  Animation",
+            "object Enemy tag=enemy parent=Ship",
+            "  Enemy_Basic_Component Hitpoints=3 Score=10 ParticelExplosion=@Boom DropEnergy_=true EnergyPrefab=@Energy" +
+            " AnimateOnDestroy=true AnimateObject=@Ship Animation=Die DisableObjectsList=@Wing SendBossEvent=true DestroySelf=true",
+            "run 2");
+        var enemy = GameObject.Find("Enemy").GetComponent<Enemy_Basic_Component>();
+        Assert.Equal(3f, enemy.CurrentHP);
+        enemy.CurrentHP -= 2; enemy.Hit = true;
+        Host.Frame(0.02f);
+        Assert.False(enemy.Hit);
+        Assert.Empty(Host.Lines.With("IsDestroyed"));
+        enemy.CurrentHP -= 1;
+        Host.Frame(0.02f);
+        Assert.Equal(15, GameObject.Find("GlobalVariables").GetComponent<globalVariables>().currentScore);
+        Assert.Equal(new[] { "[4] emitter on Boom emits", "[4] pool AttacksPool preloads 0 Energy",
+            "[4] Instantiate Energy(Clone) at (0, 0, 0)", "[4] Spawn Energy(Clone) from AttacksPool at (0, 0, 0)",
+            "[4] animation Die plays on Ship", "[4] SetActive Wing false", "[4] event IsDestroyed from Enemy",
+            "[4] event BossDestroyed from Enemy", "[4] Destroy Enemy" }, Host.Lines.Where(l => l.StartsWith("[4]")).ToArray());
+    }
+}
