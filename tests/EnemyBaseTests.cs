@@ -27,4 +27,21 @@ public class EnemyBaseTests
             "[4] animation Die plays on Ship", "[4] SetActive Wing false", "[4] event IsDestroyed from Enemy",
             "[4] event BossDestroyed from Enemy", "[4] Destroy Enemy" }, Host.Lines.Where(l => l.StartsWith("[4]")).ToArray());
     }
+
+    [Fact]
+    public void EnemyShotMovesFallsWaversPlaysItsSoundAndDespawnsAfterItsLifeEachTimeItIsSpawned()
+    {
+        Scenes.Run("object AttacksPool", "  SpawnPool", "object Sound prefab", "object Shot prefab",
+            "  Enemy_Attack_Component Speed=10 Forward=true DropSpeed=2 Waver=true MinWaver=1 MaxWaver=1 WaverTiming=0.1" +
+            " SoundEffects=true SoundPrefab=@Sound ExpireByLife=true Life=0.1", "run 1");
+        Transform prefab = ((GameObject)Resources.Load("Shot")).transform;
+        Transform shot = PoolManager.Pools["AttacksPool"].Spawn(prefab, Vector3.zero, Quaternion.identity);
+        for (int i = 0; i < 3; i++) Host.Frame(0.02f);
+        Assert.Equal(new Vector3(0.04f, 0f, 0.32f), shot.position);
+        for (int i = 0; i < 10; i++) Host.Frame(0.02f);
+        Assert.Same(shot, PoolManager.Pools["AttacksPool"].Spawn(prefab, Vector3.zero, Quaternion.identity));
+        for (int i = 0; i < 10; i++) Host.Frame(0.02f);
+        Assert.Equal(2, Host.Lines.With("Spawn Sound(Clone) from AttacksPool").Count);
+        Assert.Equal(2, Host.Lines.With("Despawn Shot(Clone) into AttacksPool").Count);
+    }
 }
