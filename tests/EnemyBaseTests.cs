@@ -44,4 +44,17 @@ public class EnemyBaseTests
         Assert.Equal(2, Host.Lines.With("Spawn Sound(Clone) from AttacksPool").Count);
         Assert.Equal(2, Host.Lines.With("Despawn Shot(Clone) into AttacksPool").Count);
     }
+
+    [Fact]
+    public void SeekingShotTurnsToThePlayerUntilItDisengagesUnlessPersistent()
+    {
+        Scenes.Run("object Ship tag=Player at=100,0,0",
+            "object Missile", "  Enemy_Attack_Seek_Component Speed=50 LookAtTime=0 DisengageTime=0.1",
+            "object Persistent", "  Enemy_Attack_Seek_Component Speed=50 LookAtTime=0 DisengageTime=0.1 PersistentSeek=true", "run 10");
+        Assert.Equal(new Vector3(9f, 0f, 0f), GameObject.Find("Missile").transform.position);
+        GameObject.Find("Ship").transform.position = new Vector3(9f, 0f, 100f);
+        for (int i = 0; i < 5; i++) Host.Frame(0.02f);
+        Assert.Equal(new Vector3(14f, 0f, 0f), GameObject.Find("Missile").transform.position);
+        Assert.Equal(new Vector3(9f, 0f, 5f), GameObject.Find("Persistent").transform.position);
+    }
 }
