@@ -57,4 +57,17 @@ public class EnemyBaseTests
         Assert.Equal(new Vector3(14f, 0f, 0f), GameObject.Find("Missile").transform.position);
         Assert.Equal(new Vector3(9f, 0f, 5f), GameObject.Find("Persistent").transform.position);
     }
+
+    [Fact]
+    public void BurstSpawnsAtEachSetReferenceOnceOrEveryFrameWithAdvance()
+    {
+        var lines = Scenes.Run("object AttacksPool", "  SpawnPool", "object Shot prefab", "object Flame prefab",
+            "object A at=1,0,0", "object B at=0,0,2", "object C at=3,0,0",
+            "object Burst", "  Enemy_Burst_Component AttackPrefab=@Shot Ref01=@A Ref09=@B",
+            "object Blaze", "  Enemy_Burst_Component AttackPrefab=@Flame Ref05=@C Advance=true",
+            "run 4");
+        Assert.Equal(new[] { "[1] Spawn Shot(Clone) from AttacksPool at (1, 0, 0)", "[1] Spawn Shot(Clone) from AttacksPool at (0, 0, 2)" },
+            lines.With("Spawn Shot"));
+        Assert.Equal(new[] { 2, 3, 4 }, lines.With("Spawn Flame(Clone) from AttacksPool at (3, 0, 0)").Select(Scenes.FrameOf));
+    }
 }
