@@ -70,4 +70,22 @@ public class EnemyBaseTests
             lines.With("Spawn Shot"));
         Assert.Equal(new[] { 2, 3, 4 }, lines.With("Spawn Flame(Clone) from AttacksPool at (3, 0, 0)").Select(Scenes.FrameOf));
     }
+
+    [Fact]
+    public void BossDeathDisablesSlowsTimeExplodesFallsDropsEnergyAndClearsTheMission()
+    {
+        var lines = Scenes.Run("object AttacksPool", "  SpawnPool", "object Energy prefab", "object Boom", "  ParticleEmitter", "object Gun",
+            "object Boss", "  AudioSource",
+            "  Enemy_Boss_Manager_Component No_Of_Explosions=3 ExplosionTiming=0.1 SlowDown=true RotationDegrees=90 FallSpeed=0.1" +
+            " DisableComponents=AudioSource Fall_V3=0,0,-5 Send_MissionClear_Event=true ParticelExplosion=@Boom EnergyPrefab=@Energy" +
+            " ParentObject=@Boss AdditionalObjectstoDisable=@Gun SpawnEnergy=true",
+            "object Core parent=Boss", "  Enemy_Basic_Component Hitpoints=0 SendBossEvent=true", "run 30 0.1");
+        Assert.Single(lines.With("[2] disable AudioSource on Boss"));
+        Assert.Single(lines.With("[2] SetActive Gun false"));
+        Assert.Single(lines.With("[2] Spawn Energy(Clone) from AttacksPool"));
+        Assert.Equal(new[] { 2, 7, 12 }, lines.With("emitter on Boom emits").Select(Scenes.FrameOf));
+        Assert.Equal(new[] { "[12] event MissionClear from Boss" }, lines.With("MissionClear"));
+        Assert.Equal(1f, Time.timeScale);
+        Assert.Single(lines.With("[30] object Boss active=true position=(0, 0, -5) rotation=(0, 0, 180)"));
+    }
 }
