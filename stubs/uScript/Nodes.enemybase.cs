@@ -4,7 +4,7 @@ using System;
 using UnityEngine;
 
 /// <summary>Raises OnEnabled each time its object is turned on again, as a SpawnPool does when it reuses an instance.</summary>
-public class uScript_Enable : MonoBehaviour
+public partial class uScript_Enable : MonoBehaviour
 {
     public delegate void uScriptEventHandler(object sender, EventArgs args);
     public event uScriptEventHandler OnEnabled;
@@ -12,14 +12,14 @@ public class uScript_Enable : MonoBehaviour
     void OnEnable() { if (OnEnabled != null) OnEnabled(this, EventArgs.Empty); }
 }
 
-public class uScriptAct_SetRandomFloat : uScriptLogic
+public partial class uScriptAct_SetRandomFloat : uScriptLogic
 {
     public bool Out { get; private set; }
     public void In(float Min, float Max, out float TargetFloat) { TargetFloat = UnityEngine.Random.Range(Min, Max); Out = true; }
 }
 
 /// <summary>Moves the targets by Velocity (units a second) for this frame, along their own axes when Local.</summary>
-public class uScriptAct_Translate : uScriptLogic
+public partial class uScriptAct_Translate : uScriptLogic
 {
     public bool Out { get; private set; }
 
@@ -31,7 +31,7 @@ public class uScriptAct_Translate : uScriptLogic
 }
 
 /// <summary>Turns each target's forward towards Focus, the whole way in Time seconds (at once when Time is 0).</summary>
-public class uScriptAct_LookAt : uScriptLogic
+public partial class uScriptAct_LookAt : uScriptLogic
 {
     public bool Out { get; private set; }
 
@@ -49,7 +49,7 @@ public class uScriptAct_LookAt : uScriptLogic
 }
 
 /// <summary>Emits a burst from each emitter.</summary>
-public class uScriptAct_EmitParticles : uScriptLogic
+public partial class uScriptAct_EmitParticles : uScriptLogic
 {
     public bool Out { get; private set; }
 
@@ -61,7 +61,7 @@ public class uScriptAct_EmitParticles : uScriptLogic
 }
 
 /// <summary>Spawns Prefab through the SpawnPool on Pool at the position and rotation of each set object in At.</summary>
-public class uScriptAct_SpawnFromPool : uScriptLogic
+public partial class uScriptAct_SpawnFromPool : uScriptLogic
 {
     public bool Out { get; private set; }
 
@@ -74,7 +74,7 @@ public class uScriptAct_SpawnFromPool : uScriptLogic
 }
 
 /// <summary>Returns each target to the SpawnPool on Pool.</summary>
-public class uScriptAct_DespawnToPool : uScriptLogic
+public partial class uScriptAct_DespawnToPool : uScriptLogic
 {
     public bool Out { get; private set; }
 
@@ -86,7 +86,7 @@ public class uScriptAct_DespawnToPool : uScriptLogic
     }
 }
 
-public class uScriptAct_Destroy : uScriptLogic
+public partial class uScriptAct_Destroy : uScriptLogic
 {
     public bool Out { get; private set; }
 
