@@ -7,6 +7,7 @@ using UnityEngine;
 /// Get Position And Rotation → SpawnPool.Spawn); Every does it through the timed gate, at most once per Interval.</summary>
 public class uScriptAct_SpawnAttack : uScriptCon_TimedGate
 {
+    readonly uScriptAct_SpawnFromPool spawn = new uScriptAct_SpawnFromPool();
     GameObject pool;
     Transform prefab;
     GameObject[] refs;
@@ -18,9 +19,7 @@ public class uScriptAct_SpawnAttack : uScriptCon_TimedGate
     public void Spawn(Transform Prefab, params GameObject[] Refs)
     {
         if (!pool) pool = GameObject.Find("AttacksPool");
-        SpawnPool spawnPool = pool ? pool.GetComponent<SpawnPool>() : null;
-        if (spawnPool == null) return;
-        foreach (GameObject r in Refs) if (r) spawnPool.Spawn(Prefab, r.transform.position, r.transform.rotation);
+        spawn.In(pool, Prefab, Refs);
     }
 }
 
