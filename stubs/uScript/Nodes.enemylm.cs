@@ -5,7 +5,7 @@ using UnityEngine;
 
 /// <summary>Spawns a prefab through the SpawnPool of "AttacksPool" at each ref's position and rotation (the graphs'
 /// Get Position And Rotation → SpawnPool.Spawn); Every does it through the timed gate, at most once per Interval.</summary>
-public class uScriptAct_SpawnAttack : uScriptCon_TimedGate
+public partial class uScriptAct_SpawnAttack : uScriptCon_TimedGate
 {
     readonly uScriptAct_SpawnFromPool spawn = new uScriptAct_SpawnFromPool();
     GameObject pool;
@@ -25,7 +25,7 @@ public class uScriptAct_SpawnAttack : uScriptCon_TimedGate
 
 /// <summary>Moves the targets to each location in turn at speed, over and over: Move To Location Fixed legs chained
 /// through Finished (as the cycle moves of the present graphs); Cancel ends the cycle.</summary>
-public class uScriptAct_MoveCycle : uScriptAct_MoveToLocationFixed
+public partial class uScriptAct_MoveCycle : uScriptAct_MoveToLocationFixed
 {
     GameObject[] targets;
     Vector3[] locations;
@@ -41,7 +41,7 @@ public class uScriptAct_MoveCycle : uScriptAct_MoveToLocationFixed
 
 /// <summary>A charged attack through the timed gate, at most once per Interval: the Warn objects come on for WarnTime,
 /// then go off as the Fire objects come on (Fired) for FireTime, then those go off (Ended).</summary>
-public class uScriptAct_ChargedAttack : uScriptCon_TimedGate
+public partial class uScriptAct_ChargedAttack : uScriptCon_TimedGate
 {
     public event EventHandler Fired, Ended;
     readonly uScriptAct_Toggle toggle = new uScriptAct_Toggle();
