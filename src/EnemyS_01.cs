@@ -23,12 +23,10 @@ public class EnemyS_01 : uScriptLogic
     public string RotateAxis = "";
     public float DelayActive;
     private bool local_Active;
-    private Vector3 local_Step = new Vector3(-1f, 0f, 0f);
     private uScriptAct_Delay logic_uScriptAct_Delay_DelayActive = new uScriptAct_Delay();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_Rotate logic_uScriptAct_Rotate = new uScriptAct_Rotate();
-    private uScriptCon_TimedGate logic_uScriptCon_TimedGate = new uScriptCon_TimedGate();
-    private uScriptAct_SpawnAtReferences logic_uScriptAct_SpawnAtReferences = new uScriptAct_SpawnAtReferences();
+    private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
 
     public override void SetParent(GameObject g)
     {
@@ -36,13 +34,11 @@ public class EnemyS_01 : uScriptLogic
         logic_uScriptAct_Delay_DelayActive.SetParent(g);
         logic_uScriptAct_MoveToLocationFixed.SetParent(g);
         logic_uScriptAct_Rotate.SetParent(g);
-        logic_uScriptCon_TimedGate.SetParent(g);
-        logic_uScriptAct_SpawnAtReferences.SetParent(g);
+        logic_uScriptAct_SpawnAttack.SetParent(g);
     }
 
     public void Awake()
     {
-        logic_uScriptCon_TimedGate.Out += uScriptCon_TimedGate_Out;
     }
 
     public void Start()
@@ -55,7 +51,7 @@ public class EnemyS_01 : uScriptLogic
     {
         logic_uScriptAct_MoveToLocationFixed.Update();
         logic_uScriptAct_Rotate.Update();
-        logic_uScriptCon_TimedGate.Update();
+        logic_uScriptAct_SpawnAttack.Update();
         if (logic_uScriptAct_Delay_DelayActive.DrivenDelay() && logic_uScriptAct_Delay_DelayActive.AfterDelay) Activate();
     }
 
@@ -65,7 +61,6 @@ public class EnemyS_01 : uScriptLogic
         if (global != null) global.uScriptStart -= Instance_uScriptStart;
         uScript_Update update = parentGameObject.GetComponent<uScript_Update>();
         if (update != null) update.OnUpdate -= Instance_OnUpdate;
-        logic_uScriptCon_TimedGate.Out -= uScriptCon_TimedGate_Out;
     }
 
     void Instance_uScriptStart(object o, EventArgs e)
@@ -77,18 +72,12 @@ public class EnemyS_01 : uScriptLogic
     void Activate()
     {
         local_Active = true;
+        logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, new Vector3(-1000f, 0f, 0f), true, Speed);
         if (Rotate) logic_uScriptAct_Rotate.In(new[] { MeshToRotate }, 360f, RotateAxis, RotateTime, true);
     }
 
     void Instance_OnUpdate(object o, EventArgs e)
     {
-        if (!local_Active) return;
-        logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, local_Step, true, Speed);
-        if (CanAttack_) logic_uScriptCon_TimedGate.In(AttackInterval);
-    }
-
-    void uScriptCon_TimedGate_Out(object o, EventArgs e)
-    {
-        logic_uScriptAct_SpawnAtReferences.In(AttackPrefab, new[] { AttackSpawn });
+        if (local_Active && CanAttack_) logic_uScriptAct_SpawnAttack.Every(AttackInterval, AttackPrefab, AttackSpawn);
     }
 }

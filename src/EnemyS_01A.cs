@@ -18,12 +18,11 @@ public class EnemyS_01A : uScriptLogic
     public ParticleEmitter WarningEmitter;
     public GameObject AttackSpawn;
     public Transform AttackPrefab;
-    private Vector3 local_Step = new Vector3(-1f, 0f, 0f);
     private float local_WarningTime = 1f;
     private uScriptAct_Delay logic_uScriptAct_Delay_Warning = new uScriptAct_Delay();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_Toggle logic_uScriptAct_Toggle = new uScriptAct_Toggle();
-    private uScriptAct_SpawnAtReferences logic_uScriptAct_SpawnAtReferences = new uScriptAct_SpawnAtReferences();
+    private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
 
     public override void SetParent(GameObject g)
     {
@@ -31,7 +30,7 @@ public class EnemyS_01A : uScriptLogic
         logic_uScriptAct_Delay_Warning.SetParent(g);
         logic_uScriptAct_MoveToLocationFixed.SetParent(g);
         logic_uScriptAct_Toggle.SetParent(g);
-        logic_uScriptAct_SpawnAtReferences.SetParent(g);
+        logic_uScriptAct_SpawnAttack.SetParent(g);
     }
 
     public void Awake()
@@ -41,7 +40,6 @@ public class EnemyS_01A : uScriptLogic
     public void Start()
     {
         Hook<uScript_Global>(parentGameObject).uScriptStart += Instance_uScriptStart;
-        Hook<uScript_Update>(parentGameObject).OnUpdate += Instance_OnUpdate;
     }
 
     public void Update()
@@ -49,7 +47,7 @@ public class EnemyS_01A : uScriptLogic
         logic_uScriptAct_MoveToLocationFixed.Update();
         if (logic_uScriptAct_Delay_Warning.DrivenDelay() && logic_uScriptAct_Delay_Warning.AfterDelay)
         {
-            logic_uScriptAct_SpawnAtReferences.In(AttackPrefab, new[] { AttackSpawn });
+            logic_uScriptAct_SpawnAttack.Spawn(AttackPrefab, AttackSpawn);
             WarningEmitter.emit = false;
             logic_uScriptAct_Toggle.TurnOff(new[] { SoundObjectA }, false);
             logic_uScriptAct_Toggle.TurnOn(new[] { SoundObjectB }, false);
@@ -60,8 +58,6 @@ public class EnemyS_01A : uScriptLogic
     {
         uScript_Global global = parentGameObject.GetComponent<uScript_Global>();
         if (global != null) global.uScriptStart -= Instance_uScriptStart;
-        uScript_Update update = parentGameObject.GetComponent<uScript_Update>();
-        if (update != null) update.OnUpdate -= Instance_OnUpdate;
     }
 
     void Instance_uScriptStart(object o, EventArgs e)
@@ -70,10 +66,6 @@ public class EnemyS_01A : uScriptLogic
         logic_uScriptAct_Toggle.TurnOn(new[] { SoundObjectA }, false);
         WarningEmitter.emit = true;
         logic_uScriptAct_Delay_Warning.In(local_WarningTime);
-    }
-
-    void Instance_OnUpdate(object o, EventArgs e)
-    {
-        logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, local_Step, true, Speed);
+        logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, new Vector3(-1000f, 0f, 0f), true, Speed);
     }
 }

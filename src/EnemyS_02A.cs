@@ -26,8 +26,7 @@ public class EnemyS_02A : uScriptLogic
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed_A = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed_B = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_Delay logic_uScriptAct_Delay_DelayA = new uScriptAct_Delay();
-    private uScriptCon_TimedGate logic_uScriptCon_TimedGate = new uScriptCon_TimedGate();
-    private uScriptAct_SpawnAtReferences logic_uScriptAct_SpawnAtReferences = new uScriptAct_SpawnAtReferences();
+    private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
 
     public override void SetParent(GameObject g)
     {
@@ -35,14 +34,12 @@ public class EnemyS_02A : uScriptLogic
         logic_uScriptAct_MoveToLocationFixed_A.SetParent(g);
         logic_uScriptAct_MoveToLocationFixed_B.SetParent(g);
         logic_uScriptAct_Delay_DelayA.SetParent(g);
-        logic_uScriptCon_TimedGate.SetParent(g);
-        logic_uScriptAct_SpawnAtReferences.SetParent(g);
+        logic_uScriptAct_SpawnAttack.SetParent(g);
     }
 
     public void Awake()
     {
         logic_uScriptAct_MoveToLocationFixed_A.Finished += uScriptAct_MoveToLocationFixed_Finished_A;
-        logic_uScriptCon_TimedGate.Out += uScriptCon_TimedGate_Out;
     }
 
     public void Start()
@@ -55,7 +52,7 @@ public class EnemyS_02A : uScriptLogic
     {
         logic_uScriptAct_MoveToLocationFixed_A.Update();
         logic_uScriptAct_MoveToLocationFixed_B.Update();
-        logic_uScriptCon_TimedGate.Update();
+        logic_uScriptAct_SpawnAttack.Update();
         if (logic_uScriptAct_Delay_DelayA.DrivenDelay() && logic_uScriptAct_Delay_DelayA.AfterDelay) MoveToB();
     }
 
@@ -66,7 +63,6 @@ public class EnemyS_02A : uScriptLogic
         uScript_Update update = parentGameObject.GetComponent<uScript_Update>();
         if (update != null) update.OnUpdate -= Instance_OnUpdate;
         logic_uScriptAct_MoveToLocationFixed_A.Finished -= uScriptAct_MoveToLocationFixed_Finished_A;
-        logic_uScriptCon_TimedGate.Out -= uScriptCon_TimedGate_Out;
     }
 
     void Instance_uScriptStart(object o, EventArgs e)
@@ -88,11 +84,6 @@ public class EnemyS_02A : uScriptLogic
 
     void Instance_OnUpdate(object o, EventArgs e)
     {
-        if (local_Attack) logic_uScriptCon_TimedGate.In(AttackInterval);
-    }
-
-    void uScriptCon_TimedGate_Out(object o, EventArgs e)
-    {
-        logic_uScriptAct_SpawnAtReferences.In(AttackPrefab, DoubleAttack ? new[] { AttackRef01, AttackRef02 } : new[] { AttackRef01 });
+        if (local_Attack) logic_uScriptAct_SpawnAttack.Every(AttackInterval, AttackPrefab, DoubleAttack ? new[] { AttackRef01, AttackRef02 } : new[] { AttackRef01 });
     }
 }

@@ -6,7 +6,7 @@ using UnityEngine;
 /// fires AttackPrefab at AttackSPawn (and SecondarySpawn with SecondaryAttack) through "AttacksPool" every
 /// AttackInterval, turns RotateMesh by Rotation degrees every RotateTime seconds about RotationAxis (with Rotate) and,
 /// with VerticalType, sweeps between VerticalVectorA and VerticalVectorB. Disengage seconds later it stops firing and
-/// leaves toward -X at ExitSpeed.
+/// leaves, 15 to the right at ExitSpeed.
 /// </summary>
 [System.Serializable]
 [NodePath("Graphs")]
@@ -39,13 +39,11 @@ public class EnemyS_02B : uScriptLogic {
     public Vector3 VerticalVectorB = Vector3.zero;
     private bool local_Attack, local_Exit, local_SweepToB;
     private float local_SweepSpeed = 0.1f;
-    private Vector3 local_Step = new Vector3(-1f, 0f, 0f);
     private uScriptAct_Delay logic_uScriptAct_Delay_ActiveDelay = new uScriptAct_Delay();
     private uScriptAct_Delay logic_uScriptAct_Delay_Disengage = new uScriptAct_Delay();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_Rotate logic_uScriptAct_Rotate = new uScriptAct_Rotate();
-    private uScriptCon_TimedGate logic_uScriptCon_TimedGate = new uScriptCon_TimedGate();
-    private uScriptAct_SpawnAtReferences logic_uScriptAct_SpawnAtReferences = new uScriptAct_SpawnAtReferences();
+    private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
 
     public override void SetParent(GameObject g)
     {
@@ -54,13 +52,11 @@ public class EnemyS_02B : uScriptLogic {
         logic_uScriptAct_Delay_Disengage.SetParent(g);
         logic_uScriptAct_MoveToLocationFixed.SetParent(g);
         logic_uScriptAct_Rotate.SetParent(g);
-        logic_uScriptCon_TimedGate.SetParent(g);
-        logic_uScriptAct_SpawnAtReferences.SetParent(g);
+        logic_uScriptAct_SpawnAttack.SetParent(g);
     }
     public void Awake()
     {
         logic_uScriptAct_MoveToLocationFixed.Finished += uScriptAct_MoveToLocationFixed_Finished;
-        logic_uScriptCon_TimedGate.Out += uScriptCon_TimedGate_Out;
     }
     public void Start()
     {
@@ -71,7 +67,7 @@ public class EnemyS_02B : uScriptLogic {
     {
         logic_uScriptAct_MoveToLocationFixed.Update();
         logic_uScriptAct_Rotate.Update();
-        logic_uScriptCon_TimedGate.Update();
+        logic_uScriptAct_SpawnAttack.Update();
         if (logic_uScriptAct_Delay_ActiveDelay.DrivenDelay() && logic_uScriptAct_Delay_ActiveDelay.AfterDelay) Activate();
         if (logic_uScriptAct_Delay_Disengage.DrivenDelay() && logic_uScriptAct_Delay_Disengage.AfterDelay) DisengageNow();
     }
@@ -82,7 +78,6 @@ public class EnemyS_02B : uScriptLogic {
         uScript_Update update = parentGameObject.GetComponent<uScript_Update>();
         if (update != null) update.OnUpdate -= Instance_OnUpdate;
         logic_uScriptAct_MoveToLocationFixed.Finished -= uScriptAct_MoveToLocationFixed_Finished;
-        logic_uScriptCon_TimedGate.Out -= uScriptCon_TimedGate_Out;
     }
 
     void Instance_uScriptStart(object o, EventArgs e)
@@ -112,16 +107,11 @@ public class EnemyS_02B : uScriptLogic {
     {
         local_Attack = false;
         local_Exit = true;
+        logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, new Vector3(15f, 0f, 0f), true, ExitSpeed);
     }
 
     void Instance_OnUpdate(object o, EventArgs e)
     {
-        if (local_Attack) logic_uScriptCon_TimedGate.In(AttackInterval);
-        if (local_Exit) logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, local_Step, true, ExitSpeed);
-    }
-
-    void uScriptCon_TimedGate_Out(object o, EventArgs e)
-    {
-        logic_uScriptAct_SpawnAtReferences.In(AttackPrefab, SecondaryAttack ? new[] { AttackSPawn, SecondarySpawn } : new[] { AttackSPawn });
+        if (local_Attack) logic_uScriptAct_SpawnAttack.Every(AttackInterval, AttackPrefab, SecondaryAttack ? new[] { AttackSPawn, SecondarySpawn } : new[] { AttackSPawn });
     }
 }

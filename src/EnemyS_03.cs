@@ -5,7 +5,7 @@ using UnityEngine;
 /// A gun platform: from uScriptStart, every AttackInterval it fires AttackPrefab from AttackSpawn through "AttacksPool"
 /// (also from AttackSpawn02/03 with DiagonalAttacks and AttackSpawn04/05 with EnhanceAttack) and kicks back by the
 /// offset Recoil. With Rotate it spins about Y, a turn a second. CeaseAttackDelay seconds after the start it stops
-/// firing and leaves toward -X at ExitSpeed.
+/// firing and leaves, 15 to the right at ExitSpeed.
 /// </summary>
 [System.Serializable]
 [NodePath("Graphs")]
@@ -26,14 +26,12 @@ public class EnemyS_03 : uScriptLogic
     public GameObject AttackSpawn04;
     public GameObject AttackSpawn05;
     public float ExitSpeed;
-    private bool local_Attack, local_Exit;
+    private bool local_Attack;
     private float local_RecoilSpeed = 1f;
-    private Vector3 local_Step = new Vector3(-1f, 0f, 0f);
     private uScriptAct_Delay logic_uScriptAct_Delay_CeaseAttack = new uScriptAct_Delay();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_Rotate logic_uScriptAct_Rotate = new uScriptAct_Rotate();
-    private uScriptCon_TimedGate logic_uScriptCon_TimedGate = new uScriptCon_TimedGate();
-    private uScriptAct_SpawnAtReferences logic_uScriptAct_SpawnAtReferences = new uScriptAct_SpawnAtReferences();
+    private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
 
     public override void SetParent(GameObject g)
     {
@@ -41,13 +39,12 @@ public class EnemyS_03 : uScriptLogic
         logic_uScriptAct_Delay_CeaseAttack.SetParent(g);
         logic_uScriptAct_MoveToLocationFixed.SetParent(g);
         logic_uScriptAct_Rotate.SetParent(g);
-        logic_uScriptCon_TimedGate.SetParent(g);
-        logic_uScriptAct_SpawnAtReferences.SetParent(g);
+        logic_uScriptAct_SpawnAttack.SetParent(g);
     }
 
     public void Awake()
     {
-        logic_uScriptCon_TimedGate.Out += uScriptCon_TimedGate_Out;
+        logic_uScriptAct_SpawnAttack.Out += uScriptAct_SpawnAttack_Out;
     }
 
     public void Start()
@@ -60,7 +57,7 @@ public class EnemyS_03 : uScriptLogic
     {
         logic_uScriptAct_MoveToLocationFixed.Update();
         logic_uScriptAct_Rotate.Update();
-        logic_uScriptCon_TimedGate.Update();
+        logic_uScriptAct_SpawnAttack.Update();
         if (logic_uScriptAct_Delay_CeaseAttack.DrivenDelay() && logic_uScriptAct_Delay_CeaseAttack.AfterDelay) CeaseAttack();
     }
 
@@ -70,7 +67,6 @@ public class EnemyS_03 : uScriptLogic
         if (global != null) global.uScriptStart -= Instance_uScriptStart;
         uScript_Update update = parentGameObject.GetComponent<uScript_Update>();
         if (update != null) update.OnUpdate -= Instance_OnUpdate;
-        logic_uScriptCon_TimedGate.Out -= uScriptCon_TimedGate_Out;
     }
 
     void Instance_uScriptStart(object o, EventArgs e)
@@ -84,20 +80,19 @@ public class EnemyS_03 : uScriptLogic
     void CeaseAttack()
     {
         local_Attack = false;
-        local_Exit = true;
+        logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, new Vector3(15f, 0f, 0f), true, ExitSpeed);
     }
 
     void Instance_OnUpdate(object o, EventArgs e)
     {
-        if (local_Attack) logic_uScriptCon_TimedGate.In(AttackInterval);
-        if (local_Exit) logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, local_Step, true, ExitSpeed);
+        if (local_Attack) logic_uScriptAct_SpawnAttack.Every(AttackInterval, AttackPrefab, AttackSpawn);
     }
 
-    void uScriptCon_TimedGate_Out(object o, EventArgs e)
+    /// <summary>Each shot from AttackSpawn brings the diagonal and enhanced shots and the recoil.</summary>
+    void uScriptAct_SpawnAttack_Out(object o, EventArgs e)
     {
-        logic_uScriptAct_SpawnAtReferences.In(AttackPrefab, new[] { AttackSpawn });
-        if (DiagonalAttacks) logic_uScriptAct_SpawnAtReferences.In(AttackPrefab, new[] { AttackSpawn02, AttackSpawn03 });
-        if (EnhanceAttack) logic_uScriptAct_SpawnAtReferences.In(AttackPrefab, new[] { AttackSpawn04, AttackSpawn05 });
+        if (DiagonalAttacks) logic_uScriptAct_SpawnAttack.Spawn(AttackPrefab, AttackSpawn02, AttackSpawn03);
+        if (EnhanceAttack) logic_uScriptAct_SpawnAttack.Spawn(AttackPrefab, AttackSpawn04, AttackSpawn05);
         logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, Recoil, true, local_RecoilSpeed);
     }
 }

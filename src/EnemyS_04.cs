@@ -23,21 +23,18 @@ public class EnemyS_04 : uScriptLogic
     private Vector3 local_Step = new Vector3(-1f, 0f, 0f);
     private uScriptAct_GetGameObjectsByTag logic_uScriptAct_GetGameObjectsByTag = new uScriptAct_GetGameObjectsByTag();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
-    private uScriptCon_TimedGate logic_uScriptCon_TimedGate = new uScriptCon_TimedGate();
-    private uScriptAct_SpawnAtReferences logic_uScriptAct_SpawnAtReferences = new uScriptAct_SpawnAtReferences();
+    private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
 
     public override void SetParent(GameObject g)
     {
         parentGameObject = g;
         logic_uScriptAct_GetGameObjectsByTag.SetParent(g);
         logic_uScriptAct_MoveToLocationFixed.SetParent(g);
-        logic_uScriptCon_TimedGate.SetParent(g);
-        logic_uScriptAct_SpawnAtReferences.SetParent(g);
+        logic_uScriptAct_SpawnAttack.SetParent(g);
     }
 
     public void Awake()
     {
-        logic_uScriptCon_TimedGate.Out += uScriptCon_TimedGate_Out;
     }
 
     public void Start()
@@ -48,14 +45,13 @@ public class EnemyS_04 : uScriptLogic
     public void Update()
     {
         logic_uScriptAct_MoveToLocationFixed.Update();
-        logic_uScriptCon_TimedGate.Update();
+        logic_uScriptAct_SpawnAttack.Update();
     }
 
     public void OnDestroy()
     {
         uScript_Update update = parentGameObject.GetComponent<uScript_Update>();
         if (update != null) update.OnUpdate -= Instance_OnUpdate;
-        logic_uScriptCon_TimedGate.Out -= uScriptCon_TimedGate_Out;
     }
 
     void Instance_OnUpdate(object o, EventArgs e)
@@ -65,11 +61,6 @@ public class EnemyS_04 : uScriptLogic
             logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, local_Player.transform.position, false, Speed);
         else
             logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, local_Step, true, Speed);
-        if (CanAttack) logic_uScriptCon_TimedGate.In(AttackInterval);
-    }
-
-    void uScriptCon_TimedGate_Out(object o, EventArgs e)
-    {
-        logic_uScriptAct_SpawnAtReferences.In(AttackPrefab, new[] { AttackSpawn });
+        if (CanAttack) logic_uScriptAct_SpawnAttack.Every(AttackInterval, AttackPrefab, AttackSpawn);
     }
 }

@@ -28,7 +28,7 @@ public class EnemyS1Tests
             "object SoundA parent=E inactive", "object SoundB parent=E", "object Warn parent=E", "  ParticleEmitter emit=false",
             "object Gun parent=E", "run 100");
         Assert.Equal(new[] { "[2] SetActive SoundB false", "[2] SetActive SoundA true", "[2] emitter on Warn starts",
-            "[52] Spawn Shot(Clone) from AttacksPool at (4, 0, 0)", "[52] emitter on Warn stops", "[52] SetActive SoundA false", "[52] SetActive SoundB true" },
+            "[52] Spawn Shot(Clone) from AttacksPool at (3.88, 0, 0)", "[52] emitter on Warn stops", "[52] SetActive SoundA false", "[52] SetActive SoundB true" },
             lines.Where(l => l.Contains("SetActive Sound") || l.Contains("emitter") || l.Contains("Spawn")).Skip(1));   // [0]: emit=false from the scene
     }
 
@@ -53,7 +53,7 @@ public class EnemyS1Tests
         Assert.Equal(new[] { 12, 12, 37, 37 }, spawns.Select(Scenes.FrameOf));   // 0.2 s after the start (frame 2), then 0.5 s on; none after the exit
         Assert.Contains(Host.Lines.With("[60] object E "), l => l.Contains("position=(10, 0, 0.24)"));   // at A (z 3) by frame 37, then on toward B at 0.12 a frame
         Assert.Contains(Host.Lines.With("[60] object Mesh "), l => l.EndsWith("rotation=(0, 0, 86.4)"));   // 90 degrees a second for 0.96 s
-        Assert.True(GameObject.Find("E").transform.position.x < 0f);   // left at 30 a second
+        Assert.Equal(23.8f, GameObject.Find("E").transform.position.x, 3);   // leaving to the right at 0.6 a frame
     }
 
     [Fact]
@@ -63,7 +63,7 @@ public class EnemyS1Tests
             "  EnemyS_03_Component AttackInterval=0.5 AttackPrefab=@Shot AttackSpawn=@S1 DiagonalAttacks=true AttackSpawn02=@S2 AttackSpawn03=@S3 AttackSpawn04=@S4 AttackSpawn05=@S5 Recoil=1,0,0 Rotate=true CeaseAttackDelay=1.1 ExitSpeed=0.1",
             "object S1 parent=E", "object S2 parent=E at=0,1,0", "object S3 parent=E at=0,-1,0", "object S4 parent=E at=0,5,0", "object S5 parent=E at=0,5,0", "run 100").With("Spawn Shot");
         Assert.Equal(new[] { 2, 2, 2, 27, 27, 27, 52, 52, 52 }, spawns.Select(Scenes.FrameOf));   // no EnhanceAttack: S4, S5 stay idle
-        Assert.InRange(GameObject.Find("E").transform.position.x, -2.3f, -2f);   // 3 recoils, then 43 frames at 0.12 toward -X
+        Assert.Equal(8.16f, GameObject.Find("E").transform.position.x, 3);   // 3 recoils, then leaving to the right at 0.12 a frame
         Assert.NotEqual(0f, GameObject.Find("E").transform.eulerAngles.y);
     }
 
