@@ -77,4 +77,29 @@ public class EnemyS1Tests
         Assert.Equal(Vector3.Distance(new Vector3(10, 0, 0), new Vector3(0, 0, 5)) - 48 * 0.12f,   // 0.12 a frame from frame 3
             Vector3.Distance(GameObject.Find("E").transform.position, new Vector3(0, 0, 5)), 2);
     }
+
+    [Fact]
+    public void S04CHomesOnThePlayerWithItsSoundAndBurstsWhenDestroyed()
+    {
+        var lines = Run("object Ship tag=Player at=10,0,10", "object Beep prefab", "object E",
+            "  EnemyS_04C_Component Active=true LookAtTime=0 Speed=5 SoundEffects=true SoundPrefab=@Beep ParticleExplosion=@Boom",
+            "object Boom parent=E", "  ParticleEmitter", "run 21");
+        Assert.Single(lines.With("[2] Spawn Beep(Clone) from AttacksPool at (0, 0, 0)"));
+        Vector3 p = GameObject.Find("E").transform.position;
+        Assert.Equal(2f, p.magnitude, 3);   // 5 a second for 20 frames, straight at the player
+        Assert.Equal(p.x, p.z, 3);
+        new uScriptAct_SendCustomEvent().In("IsDestroyed", GameObject.Find("E"), false);
+        Assert.Single(Host.Lines.With("emitter on Boom emits"));
+    }
+
+    [Fact]
+    public void S05WaitsPlaysStopsToFireThenResumesAndTypeBRepeats()
+    {
+        var lines = Run("object E",
+            "  EnemyS_05_Component DelayActive=0.2 Animation=Swoop AnimationSpeed=1 DelayAttack=0.4 DelayResume=0.2 AttackSpawn=@Gun AttackPrefab=@Shot Type_B_=true",
+            "  Animation clipLength=10", "object Gun parent=E", "run 70");
+        Assert.Equal(new[] { 12, 41 }, lines.With("animation Swoop plays on E").Select(Scenes.FrameOf));
+        Assert.Equal(new[] { 31, 61 }, lines.With("Spawn Shot").Select(Scenes.FrameOf));   // 0.4 s after each play; stopped until the next
+        Assert.False(GameObject.Find("E").GetComponent<Animation>().IsPlaying("Swoop"));
+    }
 }
