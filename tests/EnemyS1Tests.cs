@@ -102,4 +102,28 @@ public class EnemyS1Tests
         Assert.Equal(new[] { 31, 61 }, lines.With("Spawn Shot").Select(Scenes.FrameOf));   // 0.4 s after each play; stopped until the next
         Assert.False(GameObject.Find("E").GetComponent<Animation>().IsPlaying("Swoop"));
     }
+
+    [Fact]
+    public void S06AChargesTheNearPlayerAlertsThenExplodesAfterItsDelay()
+    {
+        var lines = Run("object Ship tag=Player", "object E at=5,0,0",
+            "  EnemyS_06A_Component Type2=true Speed=0.05 TriggerDistance=2 DelayTime=0.5 SoundsAlert=@Alert Material_Color_Change=@Red AnimatedObject=@Body Animation=Blink ParticelExplosion=@Boom",
+            "object Alert parent=E", "object Red parent=E", "object Body parent=E", "  Animation", "object Boom parent=E", "  ParticleEmitter", "run 90");
+        Assert.Equal(new[] { "[2] SetActive Alert false", "[2] SetActive Red false",   // 3 units at 0.06 a frame, then 0.5 s
+            "[53] SetActive Alert true", "[53] SetActive Red true", "[53] animation Blink plays on Body", "[78] emitter on Boom emits", "[78] SetActive Alert false" },
+            lines.Where(l => Scenes.FrameOf(l) > 0 && !l.Contains("] object ")));
+    }
+
+    [Fact]
+    public void S06CMovesAndAtEachIntervalStopsWarnsThenFiresWithItsLaserSound()
+    {
+        var lines = Run("object E",
+            "  EnemyS_06C_Component GeneratedV3=0,0,5 Speed=0.05 CanAttack_=true AttackInterval=1 Warning_=true WarningTiming=0.3 PlaySound=true Signal=@Signal SoundAlert=@Alert SoundsEnemyLaser=@Laser Child_with_Animation=@Body Animation_to_Pause=Spin AttackPrefab=@Shot AttackRef=@Gun",
+            "object Signal parent=E", "object Alert parent=E", "object Laser parent=E", "object Gun parent=E", "object Body parent=E", "  Animation", "run 60");
+        Assert.Equal(new[] { 2, 18, 53 }, lines.With("SetActive Signal").Skip(1).Select(Scenes.FrameOf));   // on for 0.3 s at each interval
+        Assert.Equal(new[] { "[18] Spawn Shot(Clone) from AttacksPool at (0, 0, 1.02)", "[18] SetActive Laser true", "[18] animation Spin plays on Body" },
+            lines.SkipWhile(l => !l.Contains("Spawn")).Take(3));
+        Assert.False(GameObject.Find("Body").GetComponent<Animation>().IsPlaying("Spin"));   // held again from frame 53
+        Assert.Equal(new Vector3(0, 0, 3.54f), GameObject.Find("E").transform.position);
+    }
 }
