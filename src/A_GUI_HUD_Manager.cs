@@ -25,10 +25,10 @@ public partial class A_GUI_HUD_Manager : uScriptLogic
    #region Variables
 
 	/// <summary>
-	/// Controls whether the graph carries on past a breakpoint. It starts as Continue, so execution
-	/// runs straight through unless m_Breakpoint is set.
+	/// Holds the relay to resume after a breakpoint. It starts null, so execution runs straight
+	/// through unless m_Breakpoint is set.
 	/// </summary>
-	private ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
+	private ContinueExecution m_ContinueExecution;
 	private bool m_Breakpoint = false;
 	/// <summary>
 	/// The two int locals start at 10 and 5 and are graph variables, so node inputs read whatever

@@ -1,0 +1,86 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class HudTests
+{
+    /// <summary>Runs the scene's first two frames (uScriptStart comes in the second), broadcasts the custom event as its senders do, then runs the frames.</summary>
+    static void RunWithEvent(string eventName, int frames, params string[] scene)
+    {
+        Scenes.Run(scene.Concat(new[] { "run 2" }).ToArray());
+        new uScriptAct_SendCustomEvent().In(eventName, null, true);
+        for (int i = 0; i < frames; i++) Host.Frame(0.1f);
+    }
+
+    /// <summary>The PlayerPrefs writes of the run, as "KEY = VALUE".</summary>
+    static string[] Saved() { return Host.Lines.With("] PlayerPrefs ").Select(l => l.Substring(l.IndexOf("PlayerPrefs ") + 12)).ToArray(); }
+
+    static string Text(string name) { return GameObject.Find(name).GetComponent<UILabel>().text; }
+
+    [Fact]
+    public void HudStartSpawnsTheStoredWeaponsButtonsOutOfChallengeModeAndHidesTheWinPanel()
+    {
+        string[] scene = { "pref PlayerPrefs_Weapon01=4", "pref PlayerPrefs_Weapon02=6",
+            "object Weapon01_Button04 prefab", "object Weapon02_Button06 prefab", "object WinPanel", "object WinBackground",
+            "object HUDManager", "  A_GUI_HUD_Manager_Component Weapon01_Button_V3=1,2,0 Weapon02_Button_V3=3,2,0", "run 2" };
+        var lines = Scenes.Run(scene);
+        Assert.Equal(new[] { "[2] Instantiate Weapon01_Button04(Clone) at (1, 2, 0)", "[2] Instantiate Weapon02_Button06(Clone) at (3, 2, 0)" }, lines.With("Instantiate"));
+        Assert.False(GameObject.Find("WinPanel") || GameObject.Find("WinBackground"));
+
+        scene[7] += " ChallengeMode=true";
+        Assert.Empty(Scenes.Run(scene).With("Instantiate"));
+    }
+
+    [Fact]
+    public void GameOverShowsTheFailLabelAfterTheDelaySlowsTimeAndSavesTheBeatenHighScore()
+    {
+        RunWithEvent("GameOver", 4, "object GlobalVariables", "  globalVariables currentScore=500 hiScore=300",
+            "object HUD", "object GameOverPanel", "object GameOverLabel", "  UILabel", "  Transform localScale=0,0,0",
+            "object HUDManager", "  A_GUI_HUD_Manager_Component GameOver_Delay=0.5 GameFail_String=Failed");
+        Assert.False(GameObject.Find("HUD"));
+        Assert.Equal("", Text("GameOverLabel"));
+        for (int i = 0; i < 2; i++) Host.Frame(0.1f);
+        Assert.Equal("Failed", Text("GameOverLabel"));
+        Assert.Equal(Vector3.one, GameObject.Find("GameOverLabel").transform.localScale);
+        Assert.Equal(0.2f, Time.timeScale);
+        Assert.Equal(new[] { "PlayerPrefs_CurrentScore = 0", "PlayerPrefs_HiScore = 500" }, Saved());
+    }
+
+    [Fact]
+    public void MissionClearShowsTheWinPanelSavesTheRunUnlocksTheWeaponAndLoadsTheNextLevelOrTheEnding()
+    {
+        string[] scene = { "pref PlayerPrefs_Difficulty=2", "pref Unlock_Switchblade=1",
+            "object GlobalVariables", "  globalVariables currentScore=800 hiScore=900", "object Player tag=Player",
+            "object WinPanel", "object WinBackground", "object WeaponUnlockLabel", "  UILabel",
+            "object HUDManager", "  A_GUI_HUD_Manager_Component Next_Mission_String=M02 UnlockWeaponOnMissionClear=true UnlockWeaponDifficulty=2 WeaponPrefKey=Unlock_Switchblade" };
+        RunWithEvent("MissionClear", 30, scene);
+        Assert.True(GameObject.Find("WinPanel") && GameObject.Find("WinBackground"));
+        Assert.Equal(999f, GameObject.Find("GlobalVariables").GetComponent<globalVariables>().Player_HitPoints);
+        Assert.Equal("Switchblade Unlocked", Text("WeaponUnlockLabel"));
+        Assert.Equal(new[] { "Unlock_Switchblade = 0", "PlayerPrefs_CurrentScore = 800", "PlayerPrefs_CurrentMission = M02" }, Saved());
+        Assert.Equal(30f, GameObject.Find("Player").transform.position.x, 3);
+        Assert.Equal("02_WeaponSelection", Application.loadedLevelName);
+
+        scene[10] += " LoadEnding=true";
+        RunWithEvent("MissionClear", 30, scene.Concat(new[] { "object WinLabelA", "  UILabel", "object WinLabelB", "  UILabel" }).ToArray());
+        Assert.Equal("The End|Final Objective", Text("WinLabelA") + "|" + Text("WinLabelB"));
+        Assert.Equal("04_Ending", Application.loadedLevelName);
+    }
+
+    [Fact]
+    public void ChallengeClearShowsTheLabelsRecordsTheNextChallengeOnceAndStopsTime()
+    {
+        string[] scene = { "object WinPanel", "object WinBackground", "object PauseButton",
+            "object WinLabelA", "  UILabel", "object WinLabelB", "  UILabel",
+            "object HUDManager", "  A_GUI_HUD_Manager_Component ChallengeMode=true LabelB=Unlocked Next_Challenge_PrefKey=Challenge02" };
+        RunWithEvent("ChallengeClear", 1, scene);
+        Assert.True(GameObject.Find("WinPanel") && !GameObject.Find("PauseButton"));
+        Assert.Equal("Winner|Unlocked", Text("WinLabelA") + "|" + Text("WinLabelB"));
+        Assert.Equal(new[] { "Challenge02 = 1" }, Saved());
+        Assert.Equal(0f, Time.timeScale);
+
+        RunWithEvent("ChallengeClear", 1, new[] { "pref Challenge02=1" }.Concat(scene).ToArray());
+        Assert.Equal("", Text("WinLabelB"));
+        Assert.Empty(Saved());
+    }
+}
