@@ -83,4 +83,52 @@ public class HudTests
         Assert.Equal("", Text("WinLabelB"));
         Assert.Empty(Saved());
     }
+
+    [Fact]
+    public void ChallengeManagerFailsAtTheTimeLimitAndRatesAClearByHpTimeOrCount()
+    {
+        var lines = Scenes.Run("object Manager", "  A_GUI_ChallengeManager_Component ChallengeManager=true TimerStart=true FailOnTimeLimit=true TimeLimit=0.5", "run 5 0.25");
+        Assert.Equal(new[] { "[3] event GameOver from Manager" }, lines.With("event"));
+
+        System.Func<string, string[]> clear = settings =>
+        {
+            Scenes.Run("object GlobalVariables", "  globalVariables Player_HitPoints=5", "object Hostage tag=Hostage", "object Hostage tag=Hostage",
+                "object WeaponUnlockLabel", "  UILabel", "object Manager",
+                "  A_GUI_ChallengeManager_Component ChallengeManager=true TimerStart=true CurrentChallengePrefKey=C1 " + settings, "run 7 0.25");
+            GameObject.Find("Manager").GetComponent<A_GUI_ChallengeManager_Component>().ChallengeClear = true;
+            Host.Frame(0.25f);
+            Assert.Single(Host.Lines.With("event ChallengeClear from Manager"));
+            return Saved();
+        };
+        Assert.Equal(new[] { "C1 = 2", "Unlock_W5 = 0" }, clear("RateByTime=true TimeA=1 TimeB=2 UnlockWeapon=true WeaponToUnlock_PrefKey=Unlock_W5 WeaponUnlockText=Unlocked"));
+        Assert.Equal("Unlocked", Text("WeaponUnlockLabel"));
+        Assert.Equal(new[] { "C1 = 3" }, clear("RateByHP=true"));
+        Assert.Equal(new[] { "C1 = 2" }, clear("RateByCount=true RateByCountTag=Hostage CountA=3 CountB=2 CountC=1"));
+        Assert.Empty(clear("RateByCount=true RateByCountTag=Hostage CountA=5 CountB=4 CountC=3"));
+    }
+
+    [Fact]
+    public void WeaponButtonClickSwitchesThePlayersWeaponAsItsFieldsSay()
+    {
+        Scenes.Run("object GlobalVariables", "  globalVariables", "object Laser prefab", "object Button",
+            "  A_GUI_HUD_WeaponButtons_Component FireRate=0.1 Turn_On_Attack02=true Turn_Off_Attack01=true SingleAttack=true Weapon=@Laser DroneAngle=15 DroneFireRate=0.5",
+            "at 2 click Button", "run 2");
+        var g = GameObject.Find("GlobalVariables").GetComponent<globalVariables>();
+        Assert.Equal("Laser|0.1|True|False|True|15|0.5", string.Join("|", g.Weapon02.name, g.fire_rate_02, g.attack02, g.attack01, g.singleAttack, g.drone_angle, g.drone_fire_rate));
+    }
+
+    public class RelativeTouch : MonoBehaviour { }
+    public class TapControl : MonoBehaviour { }
+    public class JoyStick : MonoBehaviour { }
+
+    [Fact]
+    public void ControlSchemeAppliesTheStoredSchemeAndAClickChangesItOrFlipsVibrateOnHit()
+    {
+        var lines = Scenes.Run("pref PlayerPrefs_ControlScheme=2", "object Ship", "  HudTests+RelativeTouch", "  HudTests+TapControl", "  HudTests+JoyStick",
+            "object JoyStickButton", "  A_GUI_HUD_ControlScheme_Component JoyStick=true PlayerObject=@Ship",
+            "object VibrateButton", "  A_GUI_HUD_ControlScheme_Component VibrateHit=true",
+            "at 3 click JoyStickButton", "at 3 click VibrateButton", "run 3");
+        Assert.Equal(new[] { "[2] disable RelativeTouch on Ship", "[2] disable JoyStick on Ship", "[3] PlayerPrefs PlayerPrefs_ControlScheme = 3",
+            "[3] disable TapControl on Ship", "[3] enable JoyStick on Ship", "[3] PlayerPrefs PlayerPrefs_VibrateHit = 1" }, lines.Where(l => l.Contains("able ") || l.Contains("] PlayerPrefs")));
+    }
 }
