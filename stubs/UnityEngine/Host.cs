@@ -135,7 +135,7 @@ namespace UnityEngine
                 Print("Destroy " + g.name);
                 foreach (GameObject o in Tree(g).ToList())
                 {
-                    foreach (Component c in o.components.ToList()) DestroyNow(c);
+                    foreach (Component c in Enumerable.Reverse(o.components).ToList()) DestroyNow(c); // the Transform (first) goes last, as OnDestroy may read it
                     o.destroyed = true;
                 }
                 if (g.transform.parent != null) g.transform.parent.children.Remove(g.transform);
