@@ -56,4 +56,59 @@ public class LevelPlayerTests
         Assert.Equal(new[] { "[10] emitter on Boom emits", "[10] event GameOver from Ship" }, Host.Lines.With("[10] e"));
         Assert.Equal(0f, Globals().Player_HitPoints);
     }
+
+    [Fact]
+    public void FixturesManagerRunsItsThreeLegsThenScrollsLeftAndWrapsAtVectorXLoop()
+    {
+        var lines = Scenes.Run("object Fixture at=10,0,0", "  A_Fixtures_Manager_Component Vector3_1=4,0,0 VectorAOffset=false SpeedA=0.2 SequenceB=true " +
+            "Vector3_2=0,3,0 SpeedB=0.2 SequenceC=true Vector3_3=-3,0,0 SpeedC=0.1 Loop=true VectorXLoop=-1 LoopToVector3=6,0,0",
+            "run 4 0.25", "run 2 0.25", "run 2 0.25");
+        Assert.Equal(new[] { "[4] object Fixture active=true position=(1, 3, 0) rotation=(0, 0, 0)", "[6] object Fixture active=true position=(5, 3, 0) rotation=(0, 0, 0)",
+            "[8] object Fixture active=true position=(4, 3, 0) rotation=(0, 0, 0)" }, lines.With("object Fixture"));
+    }
+
+    [Fact]
+    public void EnemySpawnerSpawnsByNameWhenReachedOrFromThePoolAtTheAlternateAfterItsDelay()
+    {
+        var lines = Scenes.Run("object Enemy prefab", "object Player tag=Player", "object Lamp inactive", "object Marker at=5,0,0",
+            "  A_SceneFixture_EnemySpawner_Component EnemyPrefab=Enemy Offset=0,2,0 ComponentToActivate=Animation ObjectsToActivate=@Lamp",
+            "  Animation enabled=false", "at 3 trigger Marker Player", "run 4");
+        Assert.Equal(new[] { "[3] Instantiate Enemy(Clone) at (5, 2, 0)", "[3] enable Animation on Marker", "[3] SetActive Lamp true" }, lines.With("[3] ").Skip(1));
+
+        lines = Scenes.Run("object AttacksPool", "  SpawnPool", "object Enemy prefab", "object Other at=1,1,0", "object Marker",
+            "  A_SceneFixture_EnemySpawner_Component ActivateByTime=true Delay=0.5 SpawnFromPool=true PrefabToSpawn=@Enemy SpawnFromOther=true Alternate=@Other Offset=0,2,0",
+            "run 6 0.25");
+        Assert.Equal(new[] { "[3] Spawn Enemy(Clone) from AttacksPool at (1, 3, 0)" }, lines.With("Spawn"));
+    }
+
+    [Fact]
+    public void RotateTurnsTheOwnerEnablesTheObjectThenTurnsTheOwnerOff()
+    {
+        var lines = Scenes.Run("object Spinner", "  A_Rotate_Component Rotate=true Degrees=90 Seconds=1 Axis=Y DisableOnTimer=true Timer=2 " +
+            "DelayEnableObject=true DelayEnable=1 EnableObject=@Lamp", "object Lamp inactive", "run 5 0.25", "run 5 0.25");
+        Assert.Equal(new[] { "[5] SetActive Lamp true", "[9] SetActive Spinner false" }, lines.With("SetActive"));
+        Assert.Single(lines.With("[5] object Spinner", "rotation=(0, 90, 0)"));
+    }
+
+    [Fact]
+    public void EffectsTriggerTurnsItsEffectsOnAndOffAsThePlayerEntersItsTriggers()
+    {
+        var lines = Scenes.Run("object Player tag=Player", "object Shot", "object Start", "object End", "object Fog inactive", "object Camera",
+            "  Effects_Trigger_Component StartTrigger=@Start EndTrigger=@End EnableComponents=Animation EnableObjects=@Fog", "  Animation enabled=false",
+            "at 3 trigger Start Player", "at 4 trigger End Shot", "at 5 trigger End Player", "run 6");
+        Assert.Equal(new[] { "[3] enable Animation on Camera", "[3] SetActive Fog true", "[5] disable Animation on Camera", "[5] SetActive Fog false" },
+            lines.Where(l => l.Contains("able Animation") || l.Contains("SetActive")).Skip(1));
+    }
+
+    [Fact]
+    public void EndingSequenceExplodesInSlowMotionFadesTheMusicThenHandsOver()
+    {
+        var lines = Scenes.Run("pref PlayerPrefs_MusicVolume=0.8", "object Music", "  AudioSource", "  AudioPlayer", "object Boom", "  ParticleEmitter",
+            "object Ending", "  A_EndingSequence_Component ParticelExplosion=@Boom No_Of_Explosions=2 ExplosionTiming=0.5 DelayActive=0.5 SlowMotion=true ControlVolume=true",
+            "run 25 0.25");
+        Assert.Equal(new[] { "[3] emitter on Boom emits", "[9] emitter on Boom emits", "[19] PlayerPrefs PlayerPrefs_MainBG = 2", "[19] event MissionClear from Ending" },
+            lines.Where(l => l.Contains("emits") || l.Contains("MainBG = ") || l.Contains("event ")));
+        Assert.Equal(0.2f, Time.timeScale);
+        Assert.Equal(0f, GameObject.Find("Music").GetComponent<AudioSource>().volume);
+    }
 }
