@@ -28,6 +28,7 @@ public class A_EndingSequence : uScriptLogic
     private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat = new uScriptAct_GetPreferenceKeyFloat();
     private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt = new uScriptAct_SetPreferenceKeyInt();
     private uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent = new uScriptAct_SendCustomEvent();
+    private uScriptAct_EmitParticles logic_uScriptAct_EmitParticles = new uScriptAct_EmitParticles();
 
     public override void SetParent(GameObject g)
     {
@@ -38,6 +39,7 @@ public class A_EndingSequence : uScriptLogic
         logic_uScriptAct_GetPreferenceKeyFloat.SetParent(g);
         logic_uScriptAct_SetPreferenceKeyInt.SetParent(g);
         logic_uScriptAct_SendCustomEvent.SetParent(g);
+        logic_uScriptAct_EmitParticles.SetParent(g);
     }
 
     public void Awake()
@@ -84,7 +86,7 @@ public class A_EndingSequence : uScriptLogic
             logic_uScriptAct_SendCustomEvent.In("MissionClear", parentGameObject, true);
             return;
         }
-        ParticelExplosion.Emit();
+        logic_uScriptAct_EmitParticles.In(new[] { ParticelExplosion });
         local_Explosions++;
         if (ControlVolume)
             foreach (AudioPlayer player in UnityEngine.Object.FindObjectsOfType(typeof(AudioPlayer)))

@@ -20,14 +20,14 @@ public class Player_Attack_Controller : uScriptLogic
     private globalVariables local_globalVariables;
     private uScriptCon_TimedGate logic_uScriptCon_TimedGate_Weapon01 = new uScriptCon_TimedGate();
     private uScriptCon_TimedGate logic_uScriptCon_TimedGate_Weapon02 = new uScriptCon_TimedGate();
-    private uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation = new uScriptAct_GetPositionAndRotation();
+    private uScriptAct_SpawnFromPool logic_uScriptAct_SpawnFromPool = new uScriptAct_SpawnFromPool();
 
     public override void SetParent(GameObject g)
     {
         parentGameObject = g;
         logic_uScriptCon_TimedGate_Weapon01.SetParent(g);
         logic_uScriptCon_TimedGate_Weapon02.SetParent(g);
-        logic_uScriptAct_GetPositionAndRotation.SetParent(g);
+        logic_uScriptAct_SpawnFromPool.SetParent(g);
     }
 
     public void Awake()
@@ -69,16 +69,6 @@ public class Player_Attack_Controller : uScriptLogic
 
     void Fire(Transform weapon)
     {
-        Spawn(weapon, WeaponRef02);
-        if (!local_globalVariables.singleAttack) Spawn(weapon, WeaponRef03);
-    }
-
-    void Spawn(Transform prefab, GameObject reference)
-    {
-        Vector3 position;
-        Quaternion rotation;
-        logic_uScriptAct_GetPositionAndRotation.In(reference, false, out position, out rotation, out _, out _, out _, out _);
-        SpawnPool spawnPool = Pool.GetComponent<SpawnPool>();
-        if (null != spawnPool) spawnPool.Spawn(prefab, position, rotation);
+        logic_uScriptAct_SpawnFromPool.In(Pool, weapon, local_globalVariables.singleAttack ? new[] { WeaponRef02 } : new[] { WeaponRef02, WeaponRef03 });
     }
 }

@@ -30,6 +30,7 @@ public class Player_Drones : uScriptLogic
     private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation = new uScriptAct_MoveToLocation();
     private uScriptCon_TimedGate logic_uScriptCon_TimedGate = new uScriptCon_TimedGate();
     private uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation = new uScriptAct_GetPositionAndRotation();
+    private uScriptAct_SpawnFromPool logic_uScriptAct_SpawnFromPool = new uScriptAct_SpawnFromPool();
 
     public override void SetParent(GameObject g)
     {
@@ -41,6 +42,7 @@ public class Player_Drones : uScriptLogic
         logic_uScriptAct_MoveToLocation.SetParent(g);
         logic_uScriptCon_TimedGate.SetParent(g);
         logic_uScriptAct_GetPositionAndRotation.SetParent(g);
+        logic_uScriptAct_SpawnFromPool.SetParent(g);
     }
 
     public void Awake()
@@ -70,7 +72,7 @@ public class Player_Drones : uScriptLogic
         uScript_Update update = parentGameObject.GetComponent<uScript_Update>();
         if (update != null) update.OnUpdate -= Instance_OnUpdate;
         logic_uScriptCon_TimedGate.Out -= TimedGate_Out;
-        if (local_Drone) Spawn(ExplosionPrefab, parentGameObject, Quaternion.identity);
+        if (local_Drone) logic_uScriptAct_SpawnFromPool.In(local_Pool, ExplosionPrefab, new[] { parentGameObject });
     }
 
     void Instance_uScriptStart(object o, EventArgs e)

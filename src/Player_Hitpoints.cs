@@ -31,6 +31,8 @@ public class Player_Hitpoints : uScriptLogic
     private uScriptCon_GameObjectHasTag logic_uScriptCon_GameObjectHasTag = new uScriptCon_GameObjectHasTag();
     private uScriptAct_Delay logic_uScriptAct_Delay = new uScriptAct_Delay();
     private uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent = new uScriptAct_SendCustomEvent();
+    private uScriptAct_DespawnToPool logic_uScriptAct_DespawnToPool = new uScriptAct_DespawnToPool();
+    private uScriptAct_EmitParticles logic_uScriptAct_EmitParticles = new uScriptAct_EmitParticles();
 
     public override void SetParent(GameObject g)
     {
@@ -41,6 +43,8 @@ public class Player_Hitpoints : uScriptLogic
         logic_uScriptCon_GameObjectHasTag.SetParent(g);
         logic_uScriptAct_Delay.SetParent(g);
         logic_uScriptAct_SendCustomEvent.SetParent(g);
+        logic_uScriptAct_DespawnToPool.SetParent(g);
+        logic_uScriptAct_EmitParticles.SetParent(g);
     }
 
     public void Awake()
@@ -79,8 +83,7 @@ public class Player_Hitpoints : uScriptLogic
     {
         logic_uScriptCon_GameObjectHasTag.In(e.GameObject, new[] { "EnemyAttack" });
         if (!logic_uScriptCon_GameObjectHasTag.HasAllTags) return;
-        SpawnPool spawnPool = Pool.GetComponent<SpawnPool>();
-        if (null != spawnPool) spawnPool.Despawn(e.GameObject.transform);
+        logic_uScriptAct_DespawnToPool.In(Pool, new[] { e.GameObject });
         if (local_Invincible || local_globalVariables.Player_HitPoints <= 0f) return;
         local_globalVariables.Player_HitPoints -= 1f;
         logic_uScriptAct_GetPreferenceKeyBool.In("PlayerPrefs_VibrateHit", false, out local_globalVariables.vibrate);
@@ -88,7 +91,7 @@ public class Player_Hitpoints : uScriptLogic
         logic_uScriptAct_Delay.In(Invincible);
         if (logic_uScriptAct_Delay.AfterDelay) Relay_AfterDelay();
         if (local_globalVariables.Player_HitPoints > 0f) return;
-        ParticelExplosion.Emit();
+        logic_uScriptAct_EmitParticles.In(new[] { ParticelExplosion });
         logic_uScriptAct_SendCustomEvent.In("GameOver", parentGameObject, true);
     }
 

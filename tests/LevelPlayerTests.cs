@@ -25,6 +25,17 @@ public class LevelPlayerTests
     }
 
     [Fact]
+    public void StrikerTakesDamageFromTheEnemyItHitsAndDespawnsAfterItsLife()
+    {
+        var lines = Scenes.Run("object AttacksPool", "  SpawnPool", "object Strike prefab", "  Player_Attack_Striker_Component Damage=3 Life=0.5",
+            "object GlobalVariables", "  globalVariables fire_rate=10 Weapon01=@Strike singleAttack=true",
+            "object Ship", "  Player_Attack_Controller_Component Pool=@AttacksPool WeaponRef02=@Ship AttackOn=true",
+            "object Foe tag=enemy", "  Enemy_Basic_Component Hitpoints=10", "at 4 trigger Strike(Clone) Foe", "run 30");
+        Assert.Equal(7f, GameObject.Find("Foe").GetComponent<Enemy_Basic_Component>().CurrentHP);
+        Assert.Equal(new[] { "[27] Despawn Strike(Clone) into AttacksPool" }, lines.With("Despawn"));
+    }
+
+    [Fact]
     public void DroneFollowsTurnsFiresAndExplodesOnlyWhenTheDronePreferenceIsSet()
     {
         string[] scene = { "object AttacksPool", "  SpawnPool poolName=Attacks", "object Shot1 prefab", "object Boom prefab",
