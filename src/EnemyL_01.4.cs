@@ -558,7 +558,7 @@ public partial class EnemyL_01 : uScriptLogic {
   private void Relay_Spawn_49(){
     if(relayCallCount++<MaxRelayCallCount){
     if(CheckDebugBreak("98e93fa5-2657-4e85-b3fa-cf378af10130","SpawnPool",new ContinueExecution(this.Relay_Spawn_49))){return;}
-    method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_prefab_49 = Attack03Prefab01 as UnityEngine.GameObject;
+    method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_prefab_49 = Attack03Prefab01;
     method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_pos_49 = local_47_UnityEngine_Vector3;
     method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_rot_49 = local_50_UnityEngine_Quaternion;
     // GetComponent returns null when the object has no SpawnPool; the spawn is then skipped and

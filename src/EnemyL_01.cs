@@ -13,7 +13,7 @@ public partial class EnemyL_01 : uScriptLogic
    private const int MaxRelayCallCount = 10000;
    private UnityEngine.GameObject parentGameObject;
    private uScript_GUI thisScriptsOnGuiListener;
-   private ContinueExecution m_ContinueExecution = ContinueExecution.WhileIsTrue;
+   private ContinueExecution m_ContinueExecution = null;
    private bool m_Breakpoint = false;
    /// <summary>
    /// This starts at zero for each new instance. It is meant to be read together with
