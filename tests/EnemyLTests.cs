@@ -38,4 +38,41 @@ public class EnemyLTests
         Assert.NotEmpty(lines.With("Spawn Orb1", "at (8, 0, 1)"));
         Assert.NotEmpty(lines.With("Spawn Orb2", "at (8, 0, 1)"));
     }
+
+    [Fact]
+    public void EnemyL05FliesInThenAttacksInARandomPatternOfSixWithTheirDelays()
+    {
+        var lines = Scenes.Run(Common.Concat(new[] {
+            "object Shot prefab", "object SeekA prefab", "object SeekB prefab",
+            "object Boss at=20,1,3", "  Animation clipLength=5",
+            "  EnemyL_05_Component AttackPrefab=@Shot Reference=@Muzzle SeekPrefab01=@SeekA SeekPrefab02=@SeekB BlazeAttack=@Blaze"
+                + " SeekRef01=@S1 SeekRef02=@S2 SeekRef03=@S3 SeekRef04=@S4 SeekDelay01=0.5 SeekDelay02=2 SeekInterval=0.5 TDelay01=1 TDelay02=2"
+                + " delay01=0.5 delay02=1 delay03=2 Rdelay01=0.25 RDelay02=0.5 RDelay03=0.75 CDelay01=1.5 CDelay02=2.5",
+            "object Muzzle parent=Boss at=-1,0,0", "object S1 parent=Boss at=0,1,0", "object S2 parent=Boss at=0,-1,0",
+            "object S3 parent=Boss at=0,2,0", "object S4 parent=Boss at=0,-2,0", "object Blaze parent=Boss at=-3,0,0",
+            "run 2400 0.25" }).ToArray());
+        Assert.Equal(new[] { "[2] SetActive Blaze false", "[2] animation Idle plays on Boss" }, lines.Take(2));
+        Assert.Equal(new Vector3(8, 1, 3), GameObject.Find("Boss").transform.position);
+        Assert.Equal(25, Scenes.FrameOf(lines.With("animation")[1]));   // the 6 s fly-in ends, the first attack is picked
+
+        // Frames are 0.25 s and each attack's animation 5 s (20 frames): what each attack does, in frames after its start
+        System.Func<string, int[]> at = what => lines.With(what).Select(Scenes.FrameOf).ToArray();
+        int[] shots = at("Spawn Shot(Clone) from AttacksPool at (7, 1, 3)"), on = at("SetActive Blaze true"), off = at("SetActive Blaze false");
+        int[] seekA = at("Spawn SeekA(Clone) from AttacksPool at (8, 2, 3)"), seekB = at("Spawn SeekB(Clone) from AttacksPool at (8, -1, 3)");
+        System.Action<string, int[], int[]> expect = (clip, frames, after) =>
+        {
+            Assert.NotEmpty(at("animation " + clip));
+            foreach (int f in at("animation " + clip)) Assert.Equal(after, frames.Where(x => x >= f && x < f + 20).Select(x => x - f));
+        };
+        expect("Burst", shots, new[] { 2, 5 });
+        expect("RBurst", shots, new[] { 1, 3, 5 });
+        expect("Charge", shots, new[] { 0 });
+        expect("Thrust", on, new[] { 4 });
+        expect("Thrust", off, new[] { 11 });
+        expect("Combo", on, new[] { 6 });
+        expect("Combo", shots, new[] { 8, 11 });
+        expect("Combo", off, new[] { 15 });
+        expect("Seek", seekA, new[] { 2, 4, 6, 8 });
+        expect("Seek", seekB, new[] { 2, 4, 6, 8 });
+    }
 }
