@@ -483,6 +483,11 @@ public partial class A_GUI_HUD_Manager : uScriptLogic
 
    private void property_AttackOn_Detox_ScriptEditor_Parameter_AttackOn_97_Set_Refresh()
    {
+      Player_Attack_Controller_Component component = property_AttackOn_Detox_ScriptEditor_Parameter_Instance_97.GetComponent<Player_Attack_Controller_Component>();
+      if (null != component)
+      {
+         component.AttackOn = property_AttackOn_Detox_ScriptEditor_Parameter_AttackOn_97;
+      }
    }
 
    private void property_text_Detox_ScriptEditor_Parameter_text_108_Set_Refresh()

@@ -50,18 +50,20 @@ public class HudTests
     public void MissionClearShowsTheWinPanelSavesTheRunUnlocksTheWeaponAndLoadsTheNextLevelOrTheEnding()
     {
         string[] scene = { "pref PlayerPrefs_Difficulty=2", "pref Unlock_Switchblade=1",
-            "object GlobalVariables", "  globalVariables currentScore=800 hiScore=900", "object Player tag=Player",
+            "object GlobalVariables", "  globalVariables currentScore=800 hiScore=900", "object Player tag=Player", "  Player_Attack_Controller_Component AttackOn=true",
             "object WinPanel", "object WinBackground", "object WeaponUnlockLabel", "  UILabel",
             "object HUDManager", "  A_GUI_HUD_Manager_Component Next_Mission_String=M02 UnlockWeaponOnMissionClear=true UnlockWeaponDifficulty=2 WeaponPrefKey=Unlock_Switchblade" };
         RunWithEvent("MissionClear", 30, scene);
         Assert.True(GameObject.Find("WinPanel") && GameObject.Find("WinBackground"));
         Assert.Equal(999f, GameObject.Find("GlobalVariables").GetComponent<globalVariables>().Player_HitPoints);
+        Assert.False(GameObject.Find("Player").GetComponent<Player_Attack_Controller_Component>().AttackOn);
+        Assert.Empty(Host.Lines.With("Exception"));
         Assert.Equal("Switchblade Unlocked", Text("WeaponUnlockLabel"));
         Assert.Equal(new[] { "Unlock_Switchblade = 0", "PlayerPrefs_CurrentScore = 800", "PlayerPrefs_CurrentMission = M02" }, Saved());
         Assert.Equal(30f, GameObject.Find("Player").transform.position.x, 3);
         Assert.Equal("02_WeaponSelection", Application.loadedLevelName);
 
-        scene[10] += " LoadEnding=true";
+        scene[11] += " LoadEnding=true";
         RunWithEvent("MissionClear", 30, scene.Concat(new[] { "object WinLabelA", "  UILabel", "object WinLabelB", "  UILabel" }).ToArray());
         Assert.Equal("The End|Final Objective", Text("WinLabelA") + "|" + Text("WinLabelB"));
         Assert.Equal("04_Ending", Application.loadedLevelName);
@@ -124,11 +126,13 @@ public class HudTests
     [Fact]
     public void ControlSchemeAppliesTheStoredSchemeAndAClickChangesItOrFlipsVibrateOnHit()
     {
-        var lines = Scenes.Run("pref PlayerPrefs_ControlScheme=2", "object Ship", "  HudTests+RelativeTouch", "  HudTests+TapControl", "  HudTests+JoyStick",
+        var lines = Scenes.Run("pref PlayerPrefs_ControlScheme=2", "object GlobalVariables", "  globalVariables", "object Shot tag=EnemyAttack",
+            "object Ship", "  HudTests+RelativeTouch", "  HudTests+TapControl", "  HudTests+JoyStick", "  Player_Hitpoints_Component Max_HP=3 Invincible=1",
             "object JoyStickButton", "  A_GUI_HUD_ControlScheme_Component JoyStick=true PlayerObject=@Ship",
             "object VibrateButton", "  A_GUI_HUD_ControlScheme_Component VibrateHit=true",
-            "at 3 click JoyStickButton", "at 3 click VibrateButton", "run 3");
+            "at 3 click JoyStickButton", "at 3 click VibrateButton", "at 4 trigger Ship Shot", "run 4");
         Assert.Equal(new[] { "[2] disable RelativeTouch on Ship", "[2] disable JoyStick on Ship", "[3] PlayerPrefs PlayerPrefs_ControlScheme = 3",
             "[3] disable TapControl on Ship", "[3] enable JoyStick on Ship", "[3] PlayerPrefs PlayerPrefs_VibrateHit = 1" }, lines.Where(l => l.Contains("able ") || l.Contains("] PlayerPrefs")));
+        Assert.True(GameObject.Find("GlobalVariables").GetComponent<globalVariables>().vibrate);
     }
 }
