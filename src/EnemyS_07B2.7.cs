@@ -605,5 +605,58 @@ using System;
 			return logic_uScriptAct_Delay_DrivenDelay_108;
 		} // End of DrivenDelay_108
 		
+		private void UpdateEditorValues()
+		{
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Upper", Upper);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Lower", Lower);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Speed", Speed);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Thrusters", Thrusters);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:ColliderObject", ColliderObject);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:RotateMesh", RotateMesh);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Attack01IntervalA", Attack01IntervalA);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Attack01RefA", Attack01RefA);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Attack01Prefab", Attack01Prefab);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Attack01RefB", Attack01RefB);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:CycleSpeed", CycleSpeed);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Attack01IntervalB", Attack01IntervalB);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:ColliderDetector", ColliderDetector);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Attack02RefA", Attack02RefA);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Attack02Prefab", Attack02Prefab);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:EnrageDelay", EnrageDelay);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:MergeSound", MergeSound);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:ThrusterSounds", ThrusterSounds);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Vector0", Vector0);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Vector1", Vector1);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Vector2", Vector2);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Vector3", Vector3);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Axis", Axis);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:CycleVectorA", CycleVectorA);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:CycleVectorB", CycleVectorB);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:CycleVectorC", CycleVectorC);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:FollowInterval", FollowInterval);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:EnrageAttack01Interval", EnrageAttack01Interval);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:31", local_31_UnityEngine_Vector3);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:32", local_32_UnityEngine_Quaternion);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:34", local_34_UnityEngine_Quaternion);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:37", local_37_UnityEngine_Vector3);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:41", local_41_System_Boolean);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:55", local_55_UnityEngine_GameObject);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:58", local_58_UnityEngine_Quaternion);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:60", local_60_UnityEngine_Vector3);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:66", local_66_System_Boolean);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:70", local_70_System_Boolean);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:82", local_82_System_Boolean);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:86", local_86_System_Single);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:87", local_87_System_Boolean);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:91", local_91_UnityEngine_GameObject);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:92", local_92_UnityEngine_Vector3);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:94", local_94_System_Single);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:97", local_97_UnityEngine_Vector3);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:113", local_113_System_Boolean);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Pool", local_Pool_UnityEngine_GameObject);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:Enrage", local_Enrage_System_Boolean);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("EnemyS_07B2.uscript:ActivateAttack", local_ActivateAttack_System_Boolean);
+		} // End of UpdateEditorValues
+		
 		#endregion
 	} // End of class EnemyS_07B2

@@ -19,6 +19,10 @@ public partial class EnemyS_07B2 : uScriptLogic
     /// bound.
     /// </summary>
     private int relayCallCount;
+    /// <summary>
+    /// A relay paused at a breakpoint, resumed by the next Update.
+    /// </summary>
+    delegate void ContinueExecution();
     public GameObject Upper;
     /// <summary>
     /// Each public GameObject has a matching _previous field holding the last value seen, so a
@@ -223,4 +227,14 @@ public partial class EnemyS_07B2 : uScriptLogic
     UnityEngine.Transform method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_33 = default(UnityEngine.Transform);
     UnityEngine.Transform method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_prefab_57 = default(UnityEngine.Transform);
     UnityEngine.Transform method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_57 = default(UnityEngine.Transform);
+
+    /// <summary>
+    /// While a breakpoint is set, the relay is kept to run on the next Update and stops here.
+    /// </summary>
+    bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+    {
+        if (!m_Breakpoint) return false;
+        m_ContinueExecution = method;
+        return true;
+    }
 }
