@@ -33,4 +33,53 @@ public class EnemyS2Tests
         Assert.Equal(11, a[a.Length - 1] - a[a.Length - 2]);
         Assert.Equal(new Vector3(15, 90, 5), GameObject.Find("Boss").transform.position);
     }
+
+    [Fact]
+    public void EnemyS_07AWaitsThenFliesItsFourLegsTurningAndFiresAtItsInterval()
+    {
+        var lines = Scenes.Run(Base, "object E at=10,0,0",
+            "  EnemyS_07A_Component Initial_Delay=0.5 V3=-3,0,0 V3_1=-3,0,3 V3_2=-3,0,0 V3_3=-3,0,-3 Speed=0.1 Speed2=0.05 z=30" +
+            " RotateTime_01=0.5 RotateTime_02=0.5 AttackSpawn=@S AttackPrefab=@Shot1 AttackInterval=0.5",
+            "object S parent=E at=-1,0,0", "run 250");
+        var shots = Frames(lines.With("Spawn Shot1(Clone)"));
+        Assert.Equal(new float[] { 26, 51, 76 }, shots.Take(3));
+        Assert.Contains("[51] Spawn Shot1(Clone) from Attacks at (6, ", lines.With("[51] Spawn")[0]);   // V3 flown at Speed by then
+        Assert.Contains("rotation=(0, 0, 30)", lines.With("object Shot1(Clone)")[2]);                  // turned by z on the V3_1 leg
+        Transform e = GameObject.Find("E").transform;
+        Assert.Equal(new Vector3(-2, 0, 0), e.position);
+        Assert.Equal(0f, e.eulerAngles.z, 3);
+    }
+
+    [Fact]
+    public void EnemyS_08ADropsThenIgnitesFliesForwardAndExplodes()
+    {
+        var lines = Scenes.Run("object M at=0,0,0", "  ParticleEmitter",
+            "  EnemyS_08A_Component DropSpeed=0.05 MinDelay=0.5 MaxDelay=0.5 ThrusterDelay=0.2 ForwardVector=-6,0,0 ForwardSpeed=0.1" +
+            " ThrusterEffect=@T SoundEffect=@Snd ParticleExplosion=@M", "object T parent=M", "object Snd parent=M", "run 100");
+        Assert.Equal(new[] { "[2] SetActive T false", "[26] SetActive T true" }, lines.With("SetActive T"));
+        Assert.Equal(new[] { "[86] emitter on M emits" }, lines.With("emits"));
+        Assert.Equal(new Vector3(-6, 0, -1.5f), GameObject.Find("M").transform.position);
+    }
+
+    [Fact]
+    public void EnemyS_08BFliesSpinsAndFiresAttacksAndMissiles()
+    {
+        var lines = Scenes.Run(Base, "object C at=10,0,0",
+            "  EnemyS_08B_Component Speed=0.05 Rotate=true RotateTime=1 CanAttack_=true AttackPrefab=@Shot1 AttackInterval=0.5" +
+            " AttackSpawn=@S SpawnMissile=true PrefabToSpawn=@Shot2", "object S parent=C", "run 60");
+        Assert.Equal(new float[] { 2, 27, 52 }, Frames(lines.With("Spawn Shot1(Clone)")));
+        Assert.Equal(new float[] { 2, 27, 52 }, Frames(lines.With("Spawn Shot2(Clone)")));
+        Transform c = GameObject.Find("C").transform;
+        Assert.Equal(10 - 0.05f * 60 * 0.02f * 59, c.position.x, 3);
+        Assert.Equal(360f * 0.02f * 59 % 360, c.eulerAngles.y, 1);
+    }
+
+    [Fact]
+    public void EnemyS_08CWarnsThenStrikesForItsDurationOverAndOver()
+    {
+        var lines = Scenes.Run("object L", "  EnemyS_08C_Component AttackDuration=0.5 LightningSound=@LS FlareObject=@F WarningSound=@W LightningAttack=@A",
+            "object LS parent=L", "object F parent=L", "object W parent=L", "object A parent=L", "run 200");
+        Assert.Equal(new[] { "[2] SetActive A false", "[52] SetActive A true", "[77] SetActive A false", "[179] SetActive A true" }, lines.With("SetActive A"));
+        Assert.Equal(new[] { "[52] SetActive F false", "[128] SetActive F true", "[179] SetActive F false" }, lines.With("SetActive F"));
+    }
 }
