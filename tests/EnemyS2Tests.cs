@@ -82,4 +82,76 @@ public class EnemyS2Tests
         Assert.Equal(new[] { "[2] SetActive A false", "[52] SetActive A true", "[77] SetActive A false", "[179] SetActive A true" }, lines.With("SetActive A"));
         Assert.Equal(new[] { "[52] SetActive F false", "[128] SetActive F true", "[179] SetActive F false" }, lines.With("SetActive F"));
     }
+
+    [Fact]
+    public void EnemyS_09AAimsAtThePlayerTurnsItsTurretAndFiresFromBothPoints()
+    {
+        var lines = Scenes.Run(Base, "object Player tag=Player at=0,0,10", "object T at=10,0,0",
+            "  EnemyS_09A_Component Speed=0.05 LookAt=true WeaponRotate=@W RotateTurret=@R x=90 RotateTime=1 RotateToLeft=true" +
+            " AttackPrefab=@Shot1 AttackInterval=0.5 AttackSpawnPoint=@S1 Attack02=true AttackSpawnPoint02=@S2",
+            "object W parent=T", "object R parent=T", "object S1 parent=R at=1,0,0", "object S2 parent=R at=-1,0,0", "run 30");
+        Assert.Equal(new float[] { 2, 2, 27, 27 }, Frames(lines.With("Spawn Shot1(Clone)")));
+        Assert.Equal(10 - 0.05f * 60 * 0.02f * 29, GameObject.Find("T").transform.position.x, 3);
+        Assert.Equal(360 - 90 * 0.02f * 29, GameObject.Find("R").transform.eulerAngles.y, 1);   // to the left
+        Vector3 p = GameObject.Find("T").transform.position;
+        Assert.Equal((float)(System.Math.Atan2(-p.x, 10) * 180 / System.Math.PI) + 360, GameObject.Find("W").transform.eulerAngles.y, 1);
+    }
+
+    [Fact]
+    public void EnemyS_10BAfterItsDelaySpawnsItsNamedAttackAtItsInterval()
+    {
+        var lines = Scenes.Run("object Bolt prefab", "object B at=5,0,0",
+            "  EnemyS_10B_Component Speed=0.05 Attack=Bolt Interval=0.3 Delay=0.2 AttackSpawn=@BS", "object BS parent=B at=-1,0,0", "run 30");
+        Assert.Equal(new[] { "[12] Instantiate Bolt(Clone) at (3.34, 0, 0)", "[28] Instantiate Bolt(Clone) at (2.38, 0, 0)" }, lines.With("Instantiate Bolt"));
+    }
+
+    [Fact]
+    public void EnemyS_10CFliesInBouncesBackByTypeSpinsAndFiresFromBothRefs()
+    {
+        var lines = Scenes.Run(Base, "object E at=10,0,0",
+            "  EnemyS_10C_Component Speed=0.1 Rotate_Time=1 RotateMesh=@Mesh RotateAxis=Y Type=2 V3=-3,0,0 BounceDelay=0.4 InitialDelay=0.2" +
+            " DelayBeforeAttack=0.2 CanAttack=true Attack_Timing=0.5 AttackSpawn=@S AttackPrefab=@Shot1 SecondAttack=true AttackRef02=@S2",
+            "object Mesh parent=E", "object S parent=E at=-1,0,0", "object S2 parent=E at=-1,0,1", "run 100");
+        Assert.Equal(new float[] { 22, 22, 47, 47, 72, 72, 97, 97 }, Frames(lines.With("Spawn Shot1(Clone)")));
+        Assert.Contains("[47] Spawn Shot1(Clone) from Attacks at (6, 0, 0)", lines);            // flown by V3
+        Assert.Equal(new Vector3(10, 0, 0), GameObject.Find("E").transform.position);          // and bounced back
+        Assert.Equal(360 * 0.02f * 99 % 360, GameObject.Find("Mesh").transform.eulerAngles.y, 1);
+    }
+
+    [Fact]
+    public void EnemyS_11AFliesInSweepsItsShotsBackAndForthThenLeaves()
+    {
+        var lines = Scenes.Run(Base, "object F at=10,0,0",
+            "  EnemyS_11A_Component Speed=0.1 EndLocationA=7,0,0 Type=1 AttackInterval=0.2 AttackAngle=30 AttackCounter=3 CycleCounter=2" +
+            " Speed2=0.1 AttackPrefab=@Shot1 AttackRef=@FR RotatePivot=@P Type0AttackInterval=1 Type0Angle=5",
+            "object P parent=F", "object FR parent=P at=-1,0,0", "run 120");
+        var at = lines.With("Spawn Shot1(Clone)").Select(l => l.Substring(l.IndexOf(" at ") + 4)).ToArray();
+        Assert.Equal(new[] { "(6, 0, 0)", "(6.13, 0, 0.5)", "(6.5, 0, 0.87)", "(7, 0, 1)", "(6.5, 0, 0.87)", "(6.13, 0, 0.5)" }, at);
+        Assert.Equal(0f, GameObject.Find("P").transform.eulerAngles.y, 3);
+        Assert.Equal(2.32f, GameObject.Find("F").transform.position.x, 2);
+    }
+
+    [Fact]
+    public void EnemyS_12BEntersFiresThreeAttacksWhileCyclingAndOnDestructionSmokesAndClearsTheMission()
+    {
+        var lines = Scenes.Run(Base, "object G at=20,0,0",
+            "  EnemyS_12B_Component VectorInitial=10,0,0 InitialSpeed=0.1 InitialDelay=0.5 Speed=0.05 VectorA=10,0,3 VectorB=10,0,-3 RotateMesh=@Mesh" +
+            " SmokeObject=@Smoke ColliderObject=@Col SpawnPoint_01=@P1 SpawnPoint_02=@P2 SpawnPoint_03=@P3 AttackPrefab01=@Shot1 AttackPrefab02=@Shot2" +
+            " AttackPrefab03=@Shot3 AttackInterval_01=0.5 AttackInterval_02=1 AttackInterval_03=2 Send_MissionClear_Event=true",
+            "object Mesh parent=G", "object Smoke parent=G", "object Col parent=G", "object P1 parent=G at=-1,0,0",
+            "object P2 parent=G at=-1,0,1", "object P3 parent=G at=-1,0,-1", "run 200");
+        Assert.Equal(new float[] { 109, 134, 159, 184 }, Frames(lines.With("Spawn Shot1(Clone)")));
+        Assert.Equal(new float[] { 109, 160 }, Frames(lines.With("Spawn Shot2(Clone)")));
+        Assert.Equal(new[] { "[109] Spawn Shot3(Clone) from Attacks at (9, 0, -1)" }, lines.With("Spawn Shot3(Clone)"));
+        Assert.Equal(10f, GameObject.Find("G").transform.position.x);
+        Assert.NotEqual(0f, GameObject.Find("Mesh").transform.eulerAngles.y);
+
+        new uScriptAct_SendCustomEvent().In("IsDestroyed", GameObject.Find("Col"), false);      // as Enemy_Basic on the collider does
+        Vector3 at = GameObject.Find("G").transform.position;
+        for (int i = 0; i < 60; i++) Host.Frame(0.02f);
+        Assert.Single(Host.Lines.With("event MissionClear from G"));
+        Assert.Single(Host.Lines.With("SetActive Smoke true"));
+        Assert.Empty(Host.Lines.With("Spawn").Where(l => Scenes.FrameOf(l) > 200));
+        Assert.Equal(at, GameObject.Find("G").transform.position);
+    }
 }
