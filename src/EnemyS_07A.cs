@@ -31,7 +31,7 @@ public class EnemyS_07A : uScriptLogic
     private uScriptAct_Delay logic_uScriptAct_Delay = new uScriptAct_Delay();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_Rotate logic_uScriptAct_Rotate = new uScriptAct_Rotate();
-    private uScriptAct_SpawnAtInterval logic_uScriptAct_SpawnAtInterval = new uScriptAct_SpawnAtInterval();
+    private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
 
     public override void SetParent(GameObject g)
     {
@@ -39,7 +39,7 @@ public class EnemyS_07A : uScriptLogic
         logic_uScriptAct_Delay.SetParent(g);
         logic_uScriptAct_MoveToLocationFixed.SetParent(g);
         logic_uScriptAct_Rotate.SetParent(g);
-        logic_uScriptAct_SpawnAtInterval.SetParent(g);
+        logic_uScriptAct_SpawnAttack.SetParent(g);
     }
 
     public void Awake()
@@ -57,13 +57,13 @@ public class EnemyS_07A : uScriptLogic
     {
         logic_uScriptAct_MoveToLocationFixed.Update();
         logic_uScriptAct_Rotate.Update();
-        logic_uScriptAct_SpawnAtInterval.Update();
+        logic_uScriptAct_SpawnAttack.Update();
         if (logic_uScriptAct_Delay.DrivenDelay() && logic_uScriptAct_Delay.AfterDelay)
         {
             local_Active = true;
             Leg(0);
         }
-        if (local_Active) logic_uScriptAct_SpawnAtInterval.In(AttackInterval, AttackPrefab, AttackSpawn);
+        if (local_Active) logic_uScriptAct_SpawnAttack.Every(AttackInterval, AttackPrefab, AttackSpawn);
     }
 
     public void OnDestroy()

@@ -16,15 +16,15 @@ public class EnemyS_08C : uScriptLogic
     public GameObject FlareObject;
     public GameObject WarningSound;
     public GameObject LightningAttack;
-    private int local_Phase;
+    private bool local_Started;
     private uScriptAct_Toggle logic_uScriptAct_Toggle = new uScriptAct_Toggle();
-    private uScriptAct_Delay logic_uScriptAct_Delay = new uScriptAct_Delay();
+    private uScriptAct_ChargedAttack logic_uScriptAct_ChargedAttack = new uScriptAct_ChargedAttack();
 
     public override void SetParent(GameObject g)
     {
         parentGameObject = g;
         logic_uScriptAct_Toggle.SetParent(g);
-        logic_uScriptAct_Delay.SetParent(g);
+        logic_uScriptAct_ChargedAttack.SetParent(g);
     }
 
     public void Awake()
@@ -36,10 +36,12 @@ public class EnemyS_08C : uScriptLogic
         Hook<uScript_Global>(parentGameObject).uScriptStart += Instance_uScriptStart;
     }
 
-    /// <summary>Polls the delay; each time it ends the next phase starts.</summary>
+    /// <summary>Steps the charged attack and, once started, enters it again each time its cycle (warning, lightning, 1 s pause) ends.</summary>
     public void Update()
     {
-        if (logic_uScriptAct_Delay.DrivenDelay() && logic_uScriptAct_Delay.AfterDelay) Phase((local_Phase + 1) % 3);
+        logic_uScriptAct_ChargedAttack.Update();
+        if (local_Started)
+            logic_uScriptAct_ChargedAttack.Every(2f + AttackDuration, new[] { WarningSound, FlareObject }, 1f, new[] { LightningAttack, LightningSound }, AttackDuration);
     }
 
     public void OnDestroy()
@@ -51,17 +53,6 @@ public class EnemyS_08C : uScriptLogic
     void Instance_uScriptStart(object o, EventArgs e)
     {
         logic_uScriptAct_Toggle.TurnOff(new[] { LightningAttack, LightningSound }, false);
-        Phase(0);
-    }
-
-    /// <summary>0: warning, 1: lightning, 2: pause.</summary>
-    void Phase(int phase)
-    {
-        local_Phase = phase;
-        GameObject[] warning = { WarningSound, FlareObject }, lightning = { LightningAttack, LightningSound };
-        if (phase == 0) logic_uScriptAct_Toggle.TurnOn(warning, false);
-        if (phase == 1) { logic_uScriptAct_Toggle.TurnOff(warning, false); logic_uScriptAct_Toggle.TurnOn(lightning, false); }
-        if (phase == 2) logic_uScriptAct_Toggle.TurnOff(lightning, false);
-        logic_uScriptAct_Delay.In(phase == 1 ? AttackDuration : 1f);
+        local_Started = true;
     }
 }

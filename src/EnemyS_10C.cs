@@ -3,9 +3,9 @@ using UnityEngine;
 
 /// <summary>
 /// Started by uScriptStart: RotateMesh turns 360 degrees about RotateAxis every Rotate_Time, over and over. After
-/// InitialDelay it flies by the offset V3 at Speed, and then by Type: 2 waits BounceDelay and flies back by -V3, 3 waits
-/// DelayForType3 and flies on by V3 again. DelayBeforeAttack after InitialDelay, while CanAttack, it fires AttackPrefab
-/// from AttackSpawn every Attack_Timing, and with SecondAttack from AttackRef02 too.
+/// InitialDelay it flies by the offset V3 at Speed, and then by Type: 2 waits BounceDelay and flies back by -V3, 3
+/// waits DelayForType3 and flies on by V3 again. DelayBeforeAttack after InitialDelay, while CanAttack, it fires
+/// AttackPrefab from AttackSpawn every Attack_Timing, and with SecondAttack from AttackRef02 too.
 /// </summary>
 [System.Serializable]
 [NodePath("Graphs")]
@@ -38,7 +38,7 @@ public class EnemyS_10C : uScriptLogic
     private uScriptAct_Delay logic_uScriptAct_Delay_Type = new uScriptAct_Delay();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
     private uScriptCon_ManualSwitch logic_uScriptCon_ManualSwitch = new uScriptCon_ManualSwitch();
-    private uScriptAct_SpawnAtInterval logic_uScriptAct_SpawnAtInterval = new uScriptAct_SpawnAtInterval();
+    private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
 
     public override void SetParent(GameObject g)
     {
@@ -49,7 +49,7 @@ public class EnemyS_10C : uScriptLogic
         logic_uScriptAct_Delay_Type.SetParent(g);
         logic_uScriptAct_MoveToLocationFixed.SetParent(g);
         logic_uScriptCon_ManualSwitch.SetParent(g);
-        logic_uScriptAct_SpawnAtInterval.SetParent(g);
+        logic_uScriptAct_SpawnAttack.SetParent(g);
     }
 
     public void Awake()
@@ -69,7 +69,7 @@ public class EnemyS_10C : uScriptLogic
     {
         logic_uScriptAct_Rotate.Update();
         logic_uScriptAct_MoveToLocationFixed.Update();
-        logic_uScriptAct_SpawnAtInterval.Update();
+        logic_uScriptAct_SpawnAttack.Update();
         if (logic_uScriptAct_Delay_Initial.DrivenDelay() && logic_uScriptAct_Delay_Initial.AfterDelay)
         {
             Move(V3);
@@ -77,7 +77,7 @@ public class EnemyS_10C : uScriptLogic
         }
         if (logic_uScriptAct_Delay_Attack.DrivenDelay() && logic_uScriptAct_Delay_Attack.AfterDelay) local_Attack = true;
         if (logic_uScriptAct_Delay_Type.DrivenDelay() && logic_uScriptAct_Delay_Type.AfterDelay) Move(local_NextV3);
-        if (local_Attack && CanAttack) logic_uScriptAct_SpawnAtInterval.In(Attack_Timing, AttackPrefab, AttackSpawn, SecondAttack ? AttackRef02 : null);
+        if (local_Attack && CanAttack) logic_uScriptAct_SpawnAttack.Every(Attack_Timing, AttackPrefab, AttackSpawn, SecondAttack ? AttackRef02 : null);
     }
 
     public void OnDestroy()

@@ -2,10 +2,10 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// A sweeping shooter, started by uScriptStart: it flies to EndLocationA at Speed, then fires AttackPrefab from AttackRef
-/// every AttackInterval, turning RotatePivot by AttackAngle about Y over each interval (Type 0: Type0AttackInterval and
-/// Type0Angle); after AttackCounter shots it sweeps back the other way, and after CycleCounter such sweeps it stops
-/// firing and flies off along world -X at Speed2.
+/// A sweeping shooter, started by uScriptStart: it flies to EndLocationA at Speed, then fires AttackPrefab from
+/// AttackRef every AttackInterval, turning RotatePivot by AttackAngle about Y over each interval (Type 0:
+/// Type0AttackInterval and Type0Angle); after AttackCounter shots it sweeps back the other way, and after CycleCounter
+/// such sweeps it stops firing and flies off along world -X at Speed2 units a second.
 /// </summary>
 [System.Serializable]
 [NodePath("Graphs")]
@@ -26,25 +26,27 @@ public class EnemyS_11A : uScriptLogic
     public float Speed2;
     public float Type0AttackInterval;
     public float Type0Angle;
-    private bool local_Attack;
+    private bool local_Attack, local_Leaving;
     private int local_Shots, local_Cycles;
     private float local_Direction = 1f;
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
+    private uScriptAct_Translate logic_uScriptAct_Translate = new uScriptAct_Translate();
     private uScriptAct_Rotate logic_uScriptAct_Rotate = new uScriptAct_Rotate();
-    private uScriptAct_SpawnAtInterval logic_uScriptAct_SpawnAtInterval = new uScriptAct_SpawnAtInterval();
+    private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
 
     public override void SetParent(GameObject g)
     {
         parentGameObject = g;
         logic_uScriptAct_MoveToLocationFixed.SetParent(g);
+        logic_uScriptAct_Translate.SetParent(g);
         logic_uScriptAct_Rotate.SetParent(g);
-        logic_uScriptAct_SpawnAtInterval.SetParent(g);
+        logic_uScriptAct_SpawnAttack.SetParent(g);
     }
 
     public void Awake()
     {
         logic_uScriptAct_MoveToLocationFixed.Finished += Instance_Finished;
-        logic_uScriptAct_SpawnAtInterval.Out += Instance_Out;
+        logic_uScriptAct_SpawnAttack.Out += Instance_Out;
     }
 
     public void Start()
@@ -52,13 +54,14 @@ public class EnemyS_11A : uScriptLogic
         Hook<uScript_Global>(parentGameObject).uScriptStart += Instance_uScriptStart;
     }
 
-    /// <summary>Steps the move, the turn and the attack gate, and fires while attacking.</summary>
+    /// <summary>Steps the move, the turn and the attack gate, fires while attacking and flies off once leaving.</summary>
     public void Update()
     {
         logic_uScriptAct_MoveToLocationFixed.Update();
         logic_uScriptAct_Rotate.Update();
-        logic_uScriptAct_SpawnAtInterval.Update();
-        if (local_Attack) logic_uScriptAct_SpawnAtInterval.In(Type == 0 ? Type0AttackInterval : AttackInterval, AttackPrefab, AttackRef);
+        logic_uScriptAct_SpawnAttack.Update();
+        if (local_Leaving) logic_uScriptAct_Translate.In(new[] { parentGameObject }, new Vector3(-Speed2, 0f, 0f), false);
+        if (local_Attack) logic_uScriptAct_SpawnAttack.Every(Type == 0 ? Type0AttackInterval : AttackInterval, AttackPrefab, AttackRef);
     }
 
     public void OnDestroy()
@@ -66,7 +69,7 @@ public class EnemyS_11A : uScriptLogic
         uScript_Global global = parentGameObject.GetComponent<uScript_Global>();
         if (global != null) global.uScriptStart -= Instance_uScriptStart;
         logic_uScriptAct_MoveToLocationFixed.Finished -= Instance_Finished;
-        logic_uScriptAct_SpawnAtInterval.Out -= Instance_Out;
+        logic_uScriptAct_SpawnAttack.Out -= Instance_Out;
     }
 
     void Instance_uScriptStart(object o, EventArgs e)
@@ -74,7 +77,7 @@ public class EnemyS_11A : uScriptLogic
         logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, EndLocationA, false, Speed);
     }
 
-    void Instance_Finished(object o, EventArgs e) { if (local_Cycles == 0) local_Attack = true; }
+    void Instance_Finished(object o, EventArgs e) { local_Attack = true; }
 
     /// <summary>After each shot: turn the pivot, count the shot, and at the ends of sweeps turn back or leave.</summary>
     void Instance_Out(object o, EventArgs e)
@@ -86,6 +89,6 @@ public class EnemyS_11A : uScriptLogic
         local_Direction = -local_Direction;
         if (++local_Cycles < CycleCounter) return;
         local_Attack = false;
-        logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, new Vector3(-1000f, 0f, 0f), true, Speed2);
+        local_Leaving = true;
     }
 }

@@ -35,24 +35,25 @@ public class EnemyS_12B : uScriptLogic
     public Vector3 VectorInitial;
     public float InitialSpeed;
     public GameObject ColliderObject;
-    private bool local_Active, local_Entered, local_ToB;
+    private bool local_Active;
     private uScriptAct_Toggle logic_uScriptAct_Toggle = new uScriptAct_Toggle();
     private uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent = new uScriptAct_ToggleComponent();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
+    private uScriptAct_MoveCycle logic_uScriptAct_MoveCycle = new uScriptAct_MoveCycle();
     private uScriptAct_Delay logic_uScriptAct_Delay = new uScriptAct_Delay();
     private uScriptAct_Rotate logic_uScriptAct_Rotate = new uScriptAct_Rotate();
-    private uScriptAct_SpawnAtInterval logic_uScriptAct_SpawnAtInterval_01 = new uScriptAct_SpawnAtInterval();
-    private uScriptAct_SpawnAtInterval logic_uScriptAct_SpawnAtInterval_02 = new uScriptAct_SpawnAtInterval();
-    private uScriptAct_SpawnAtInterval logic_uScriptAct_SpawnAtInterval_03 = new uScriptAct_SpawnAtInterval();
+    private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack_01 = new uScriptAct_SpawnAttack();
+    private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack_02 = new uScriptAct_SpawnAttack();
+    private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack_03 = new uScriptAct_SpawnAttack();
     private uScriptCon_CompareString logic_uScriptCon_CompareString = new uScriptCon_CompareString();
     private uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent = new uScriptAct_SendCustomEvent();
 
     public override void SetParent(GameObject g)
     {
         parentGameObject = g;
-        foreach (uScriptLogic node in new uScriptLogic[] { logic_uScriptAct_Toggle, logic_uScriptAct_ToggleComponent, logic_uScriptAct_MoveToLocationFixed,
-            logic_uScriptAct_Delay, logic_uScriptAct_Rotate, logic_uScriptAct_SpawnAtInterval_01, logic_uScriptAct_SpawnAtInterval_02,
-            logic_uScriptAct_SpawnAtInterval_03, logic_uScriptCon_CompareString, logic_uScriptAct_SendCustomEvent }) node.SetParent(g);
+        foreach (uScriptLogic node in new uScriptLogic[] { logic_uScriptAct_Toggle, logic_uScriptAct_ToggleComponent, logic_uScriptAct_MoveToLocationFixed, logic_uScriptAct_MoveCycle,
+            logic_uScriptAct_Delay, logic_uScriptAct_Rotate, logic_uScriptAct_SpawnAttack_01, logic_uScriptAct_SpawnAttack_02,
+            logic_uScriptAct_SpawnAttack_03, logic_uScriptCon_CompareString, logic_uScriptAct_SendCustomEvent }) node.SetParent(g);
     }
 
     public void Awake()
@@ -66,25 +67,26 @@ public class EnemyS_12B : uScriptLogic
         Hook<uScript_CustomEvent>(parentGameObject).OnCustomEvent += Instance_OnCustomEvent;
     }
 
-    /// <summary>Steps the move, the turn and the three attack gates, polls the delay and fires while active.</summary>
+    /// <summary>Steps the moves, the turn and the three attack gates, polls the delay and fires while active.</summary>
     public void Update()
     {
         logic_uScriptAct_MoveToLocationFixed.Update();
+        logic_uScriptAct_MoveCycle.Update();
         logic_uScriptAct_Rotate.Update();
-        logic_uScriptAct_SpawnAtInterval_01.Update();
-        logic_uScriptAct_SpawnAtInterval_02.Update();
-        logic_uScriptAct_SpawnAtInterval_03.Update();
+        logic_uScriptAct_SpawnAttack_01.Update();
+        logic_uScriptAct_SpawnAttack_02.Update();
+        logic_uScriptAct_SpawnAttack_03.Update();
         if (logic_uScriptAct_Delay.DrivenDelay() && logic_uScriptAct_Delay.AfterDelay)
         {
             logic_uScriptAct_ToggleComponent.TurnOn(new[] { ColliderObject }, new[] { "Enemy_Basic_Component" });
             logic_uScriptAct_Rotate.In(new[] { RotateMesh }, 360f, "Y", 1f, true);
             local_Active = true;
-            Instance_Finished(null, EventArgs.Empty);
+            logic_uScriptAct_MoveCycle.In(new[] { parentGameObject }, new[] { VectorA, VectorB }, Speed);
         }
         if (!local_Active) return;
-        logic_uScriptAct_SpawnAtInterval_01.In(AttackInterval_01, AttackPrefab01, SpawnPoint_01);
-        logic_uScriptAct_SpawnAtInterval_02.In(AttackInterval_02, AttackPrefab02, SpawnPoint_02);
-        logic_uScriptAct_SpawnAtInterval_03.In(AttackInterval_03, AttackPrefab03, SpawnPoint_03);
+        logic_uScriptAct_SpawnAttack_01.Every(AttackInterval_01, AttackPrefab01, SpawnPoint_01);
+        logic_uScriptAct_SpawnAttack_02.Every(AttackInterval_02, AttackPrefab02, SpawnPoint_02);
+        logic_uScriptAct_SpawnAttack_03.Every(AttackInterval_03, AttackPrefab03, SpawnPoint_03);
     }
 
     public void OnDestroy()
@@ -102,21 +104,14 @@ public class EnemyS_12B : uScriptLogic
         logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, VectorInitial, false, InitialSpeed);
     }
 
-    /// <summary>The entry ends in the delay; once active, each leg ends in the next, VectorA and VectorB by turns.</summary>
-    void Instance_Finished(object o, EventArgs e)
-    {
-        if (!local_Entered) { local_Entered = true; logic_uScriptAct_Delay.In(InitialDelay); return; }
-        if (!local_Active) return;
-        local_ToB = !local_ToB;
-        logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, local_ToB ? VectorA : VectorB, false, Speed);
-    }
+    void Instance_Finished(object o, EventArgs e) { logic_uScriptAct_Delay.In(InitialDelay); }
 
     void Instance_OnCustomEvent(object o, uScript_CustomEvent.CustomEventBoolArgs e)
     {
         logic_uScriptCon_CompareString.In(e.EventName, "IsDestroyed");
         if (!logic_uScriptCon_CompareString.Same || !local_Active) return;
         local_Active = false;
-        logic_uScriptAct_MoveToLocationFixed.Cancel(new[] { parentGameObject }, VectorA, false, Speed);
+        logic_uScriptAct_MoveCycle.Cancel(new[] { parentGameObject }, VectorA, false, Speed);
         logic_uScriptAct_Toggle.TurnOn(new[] { SmokeObject }, false);
         if (Send_MissionClear_Event) logic_uScriptAct_SendCustomEvent.In("MissionClear", parentGameObject, true);
         if (EndingSequence) logic_uScriptAct_ToggleComponent.TurnOn(new[] { parentGameObject }, new[] { "A_EndingSequence_Component" });
