@@ -3,7 +3,7 @@ using System;
 using UnityEngine;
 
 /// <summary>Raises the graphs' per-frame events from the owner's Update, LateUpdate and FixedUpdate.</summary>
-public partial class uScript_Update : MonoBehaviour
+public class uScript_Update : MonoBehaviour
 {
     public delegate void uScriptEventHandler(object sender, EventArgs args);
     public event uScriptEventHandler OnUpdate, OnLateUpdate, OnFixedUpdate;
@@ -14,7 +14,7 @@ public partial class uScript_Update : MonoBehaviour
 }
 
 /// <summary>Raises uScriptStart once, in its Start.</summary>
-public partial class uScript_Global : MonoBehaviour
+public class uScript_Global : MonoBehaviour
 {
     public delegate void uScriptEventHandler(object sender, EventArgs args);
     public event uScriptEventHandler uScriptStart;
@@ -23,7 +23,7 @@ public partial class uScript_Global : MonoBehaviour
 }
 
 /// <summary>Turns the owner's trigger messages into events; TimesToTrigger limits the enter events (0 = unlimited).</summary>
-public partial class uScript_Triggers : MonoBehaviour
+public class uScript_Triggers : MonoBehaviour
 {
     public delegate void uScriptEventHandler(object sender, TriggerEventArgs args);
 
@@ -49,7 +49,7 @@ public partial class uScript_Triggers : MonoBehaviour
 }
 
 /// <summary>Receives the events that uScriptAct_SendCustomEvent sends.</summary>
-public partial class uScript_CustomEvent : MonoBehaviour
+public class uScript_CustomEvent : MonoBehaviour
 {
     public delegate void uScriptEventHandler(object sender, CustomEventBoolArgs args);
 
@@ -76,10 +76,19 @@ public abstract class uScript_NGUIMessages : MonoBehaviour
 }
 
 /// <summary>NGUI click source: the OnClick message (sent on a click) raises the OnClick event.</summary>
-public partial class uScript_NGUIEvents : uScript_NGUIMessages
+public class uScript_NGUIEvents : uScript_NGUIMessages
 {
     public delegate void uScriptEventHandler(object sender, EventArgs args);
     public event uScriptEventHandler OnClick;
 
     protected override void RaiseClick() { if (OnClick != null) OnClick(this, EventArgs.Empty); }
+}
+
+/// <summary>Raises OnEnabled each time its object is turned on again, as a SpawnPool does when it reuses an instance.</summary>
+public class uScript_Enable : MonoBehaviour
+{
+    public delegate void uScriptEventHandler(object sender, EventArgs args);
+    public event uScriptEventHandler OnEnabled;
+
+    void OnEnable() { if (OnEnabled != null) OnEnabled(this, EventArgs.Empty); }
 }

@@ -6,7 +6,7 @@ using UnityEngine;
 
 // ---- flow: delays, gates, switches, comparisons ---------------------------------------------------------------
 
-public partial class uScriptAct_Delay : uScriptLogic
+public class uScriptAct_Delay : uScriptLogic
 {
     float remaining;
     bool waiting;
@@ -35,7 +35,7 @@ public partial class uScriptAct_Delay : uScriptLogic
     }
 }
 
-public partial class uScriptCon_TimedGate : uScriptLogic
+public class uScriptCon_TimedGate : uScriptLogic
 {
     public delegate void uScriptEventHandler(object sender, EventArgs args);
     public event uScriptEventHandler Out;
@@ -56,7 +56,7 @@ public partial class uScriptCon_TimedGate : uScriptLogic
     }
 }
 
-public partial class uScriptCon_ManualSwitch : uScriptLogic
+public class uScriptCon_ManualSwitch : uScriptLogic
 {
     public delegate void uScriptEventHandler(object sender, EventArgs args);
     public event uScriptEventHandler Output1, Output2, Output3, Output4, Output5, Output6;
@@ -68,14 +68,14 @@ public partial class uScriptCon_ManualSwitch : uScriptLogic
     }
 }
 
-public partial class uScriptCon_CompareBool : uScriptLogic
+public class uScriptCon_CompareBool : uScriptLogic
 {
     public bool True { get; private set; }
     public bool False { get; private set; }
     public void In(bool Bool) { True = Bool; False = !Bool; }
 }
 
-public partial class uScriptCon_CompareInt : uScriptLogic
+public class uScriptCon_CompareInt : uScriptLogic
 {
     public bool GreaterThan { get; private set; }
     public bool GreaterThanOrEqualTo { get; private set; }
@@ -85,21 +85,21 @@ public partial class uScriptCon_CompareInt : uScriptLogic
     public void In(int A, int B) { GreaterThan = A > B; GreaterThanOrEqualTo = A >= B; EqualTo = A == B; LessThan = A < B; }
 }
 
-public partial class uScriptCon_CompareFloat : uScriptLogic
+public class uScriptCon_CompareFloat : uScriptLogic
 {
     public bool GreaterThanOrEqualTo { get; private set; }
     public bool LessThanOrEqualTo { get; private set; }
     public void In(float A, float B) { GreaterThanOrEqualTo = A >= B; LessThanOrEqualTo = A <= B; }
 }
 
-public partial class uScriptCon_CompareString : uScriptLogic
+public class uScriptCon_CompareString : uScriptLogic
 {
     public bool Same { get; private set; }
     public bool Different { get; private set; }
     public void In(string A, string B) { Same = (A ?? "") == (B ?? ""); Different = !Same; }
 }
 
-public partial class uScriptCon_GameObjectHasTag : uScriptLogic
+public class uScriptCon_GameObjectHasTag : uScriptLogic
 {
     public bool HasAllTags { get; private set; }
 
@@ -112,26 +112,26 @@ public partial class uScriptCon_GameObjectHasTag : uScriptLogic
 
 // ---- variables -------------------------------------------------------------------------------------------------
 
-public partial class uScriptAct_SetBool : uScriptLogic
+public class uScriptAct_SetBool : uScriptLogic
 {
     public bool Out { get; private set; }
     public void True(out bool Target) { Target = true; Out = true; }
     public void False(out bool Target) { Target = false; Out = true; }
 }
 
-public partial class uScriptAct_SetFloat : uScriptLogic
+public class uScriptAct_SetFloat : uScriptLogic
 {
     public bool Out { get; private set; }
     public void In(float Value, out float Target) { Target = Value; Out = true; }
 }
 
-public partial class uScriptAct_SetColor : uScriptLogic
+public class uScriptAct_SetColor : uScriptLogic
 {
     public bool Out { get; private set; }
     public void In(Color Value, out Color TargetColor) { TargetColor = Value; Out = true; }
 }
 
-public partial class uScriptAct_SetString : uScriptLogic
+public class uScriptAct_SetString : uScriptLogic
 {
     public bool Out { get; private set; }
 
@@ -145,7 +145,7 @@ public partial class uScriptAct_SetString : uScriptLogic
     }
 }
 
-public partial class uScriptAct_SetRandomInt : uScriptLogic
+public class uScriptAct_SetRandomInt : uScriptLogic
 {
     public bool Out { get; private set; }
 
@@ -158,7 +158,7 @@ public partial class uScriptAct_SetRandomInt : uScriptLogic
     }
 }
 
-public partial class uScriptAct_AddFloat : uScriptLogic
+public class uScriptAct_AddFloat : uScriptLogic
 {
     public bool Out { get; private set; }
 
@@ -171,13 +171,13 @@ public partial class uScriptAct_AddFloat : uScriptLogic
     }
 }
 
-public partial class uScriptAct_GetComponentsVector3 : uScriptLogic
+public class uScriptAct_GetComponentsVector3 : uScriptLogic
 {
     public bool Out { get; private set; }
     public void In(Vector3 InputVector3, out float X, out float Y, out float Z) { X = InputVector3.x; Y = InputVector3.y; Z = InputVector3.z; Out = true; }
 }
 
-public partial class uScriptAct_SetComponentsVector3 : uScriptLogic
+public class uScriptAct_SetComponentsVector3 : uScriptLogic
 {
     public bool Out { get; private set; }
     public void In(float X, float Y, float Z, out Vector3 OutputVector3) { OutputVector3 = new Vector3(X, Y, Z); Out = true; }
@@ -185,56 +185,56 @@ public partial class uScriptAct_SetComponentsVector3 : uScriptLogic
 
 // ---- preferences, levels, assets, time ------------------------------------------------------------------------
 
-public partial class uScriptAct_GetPreferenceKeyInt : uScriptLogic
+public class uScriptAct_GetPreferenceKeyInt : uScriptLogic
 {
     public bool Out { get; private set; }
     public void In(string KeyName, int DefaultValue, out int Value) { Value = PlayerPrefs.GetInt(KeyName, DefaultValue); Out = true; }
 }
 
-public partial class uScriptAct_GetPreferenceKeyFloat : uScriptLogic
+public class uScriptAct_GetPreferenceKeyFloat : uScriptLogic
 {
     public bool Out { get; private set; }
     public void In(string KeyName, float DefaultValue, out float Value) { Value = PlayerPrefs.GetFloat(KeyName, DefaultValue); Out = true; }
 }
 
-public partial class uScriptAct_GetPreferenceKeyString : uScriptLogic
+public class uScriptAct_GetPreferenceKeyString : uScriptLogic
 {
     public bool Out { get; private set; }
     public void In(string KeyName, string DefaultValue, out string Value) { Value = PlayerPrefs.GetString(KeyName, DefaultValue); Out = true; }
 }
 
 /// <summary>A bool preference is stored as the int 1 or 0.</summary>
-public partial class uScriptAct_GetPreferenceKeyBool : uScriptLogic
+public class uScriptAct_GetPreferenceKeyBool : uScriptLogic
 {
     public bool Out { get; private set; }
     public void In(string KeyName, bool DefaultValue, out bool Value) { Value = PlayerPrefs.GetInt(KeyName, DefaultValue ? 1 : 0) != 0; Out = true; }
 }
 
-public partial class uScriptAct_SetPreferenceKeyInt : uScriptLogic
+public class uScriptAct_SetPreferenceKeyInt : uScriptLogic
 {
     public bool Out { get; private set; }
     public void In(string KeyName, int Value) { PlayerPrefs.SetInt(KeyName, Value); Out = true; }
 }
 
-public partial class uScriptAct_SetPreferenceKeyString : uScriptLogic
+public class uScriptAct_SetPreferenceKeyString : uScriptLogic
 {
     public bool Out { get; private set; }
     public void In(string KeyName, string Value) { PlayerPrefs.SetString(KeyName, Value); Out = true; }
 }
 
-public partial class uScriptAct_SetPreferenceKeyBool : uScriptLogic
+public class uScriptAct_SetPreferenceKeyBool : uScriptLogic
 {
     public bool Out { get; private set; }
     public void In(string KeyName, bool Value) { PlayerPrefs.SetInt(KeyName, Value ? 1 : 0); Out = true; }
 }
 
-public partial class uScriptAct_DeleteAllPreferenceKeys : uScriptLogic
+public class uScriptAct_DeleteAllPreferenceKeys : uScriptLogic
 {
     public bool Out { get; private set; }
     public void In() { PlayerPrefs.DeleteAll(); Out = true; }
 }
 
-public partial class uScriptAct_LoadLevel : uScriptLogic
+public class uScriptAct_LoadLevel : uScriptLogic
 {
     public bool Out { get; private set; }
     public event EventHandler Loaded;
@@ -247,18 +247,18 @@ public partial class uScriptAct_LoadLevel : uScriptLogic
     }
 }
 
-public partial class uScriptAct_Quit : uScriptLogic
+public class uScriptAct_Quit : uScriptLogic
 {
     public void In() { Application.Quit(); }
 }
 
-public partial class uScriptAct_LoadMaterial : uScriptLogic
+public class uScriptAct_LoadMaterial : uScriptLogic
 {
     public bool Out { get; private set; }
     public void In(string name, out Material materialFile) { materialFile = Resources.Load(name, typeof(Material)) as Material; Out = true; }
 }
 
-public partial class uScriptAct_AssignMaterial : uScriptLogic
+public class uScriptAct_AssignMaterial : uScriptLogic
 {
     /// <summary>Sets the material of each target's Renderer (added when missing); only channel 0 is supported.</summary>
     public void In(GameObject[] Target, Material materialName, int MatChannel)
@@ -269,7 +269,7 @@ public partial class uScriptAct_AssignMaterial : uScriptLogic
     }
 }
 
-public partial class uScriptAct_SetGameTime : uScriptLogic
+public class uScriptAct_SetGameTime : uScriptLogic
 {
     public bool Out { get; private set; }
 
@@ -285,7 +285,7 @@ public partial class uScriptAct_SetGameTime : uScriptLogic
 
 // ---- objects -----------------------------------------------------------------------------------------------------
 
-public partial class uScriptAct_GetGameObjectsByTag : uScriptLogic
+public class uScriptAct_GetGameObjectsByTag : uScriptLogic
 {
     public bool GameObjectsFound { get; private set; }
     public bool GameObjectsNotFound { get; private set; }
@@ -300,7 +300,7 @@ public partial class uScriptAct_GetGameObjectsByTag : uScriptLogic
     }
 }
 
-public partial class uScriptAct_GetPositionAndRotation : uScriptLogic
+public class uScriptAct_GetPositionAndRotation : uScriptLogic
 {
     public bool Out { get; private set; }
 
@@ -318,7 +318,7 @@ public partial class uScriptAct_GetPositionAndRotation : uScriptLogic
     }
 }
 
-public partial class uScriptAct_SetGameObjectScale : uScriptLogic
+public class uScriptAct_SetGameObjectScale : uScriptLogic
 {
     public bool Out { get; private set; }
 
@@ -329,7 +329,7 @@ public partial class uScriptAct_SetGameObjectScale : uScriptLogic
     }
 }
 
-public partial class uScriptAct_Toggle : uScriptLogic
+public class uScriptAct_Toggle : uScriptLogic
 {
     public bool Out { get; private set; }
     public event EventHandler OnOut, OffOut, ToggleOut;
@@ -348,7 +348,7 @@ public partial class uScriptAct_Toggle : uScriptLogic
 }
 
 /// <summary>Enables, disables or flips the Behaviour named (by class name) on each target.</summary>
-public partial class uScriptAct_ToggleComponent : uScriptLogic
+public class uScriptAct_ToggleComponent : uScriptLogic
 {
     public bool Out { get; private set; }
     public event EventHandler OnOut, OffOut, ToggleOut;
@@ -371,7 +371,7 @@ public partial class uScriptAct_ToggleComponent : uScriptLogic
     void Raise(EventHandler e) { if (e != null) e(this, EventArgs.Empty); }
 }
 
-public partial class uScriptAct_SpawnPrefabAtLocation : uScriptLogic
+public class uScriptAct_SpawnPrefabAtLocation : uScriptLogic
 {
     public delegate void uScriptEventHandler(object sender, EventArgs args);
     public event uScriptEventHandler FinishedSpawning;
@@ -393,7 +393,7 @@ public partial class uScriptAct_SpawnPrefabAtLocation : uScriptLogic
 }
 
 /// <summary>Raises OnCustomEvent on every uScript_CustomEvent in the scene (Broadcast) or on Sender and its parents.</summary>
-public partial class uScriptAct_SendCustomEvent : uScriptLogic
+public class uScriptAct_SendCustomEvent : uScriptLogic
 {
     public bool Out { get; private set; }
 
@@ -413,7 +413,7 @@ public partial class uScriptAct_SendCustomEvent : uScriptLogic
 // ---- motion, animation, sound ------------------------------------------------------------------------------------
 
 /// <summary>Moves the targets at speed units per 1/60 s towards the location (an offset from each one's start when asOffset).</summary>
-public partial class uScriptAct_MoveToLocationFixed : uScriptLogic
+public class uScriptAct_MoveToLocationFixed : uScriptLogic
 {
     public bool Out { get; private set; }
     public event EventHandler Finished;
@@ -451,7 +451,7 @@ public partial class uScriptAct_MoveToLocationFixed : uScriptLogic
 }
 
 /// <summary>Moves the targets to the location over totalTime seconds (0 = at once); Finished on the Update that ends it.</summary>
-public partial class uScriptAct_MoveToLocation : uScriptLogic
+public class uScriptAct_MoveToLocation : uScriptLogic
 {
     public event EventHandler Finished;
     GameObject[] targets = new GameObject[0];
@@ -488,7 +488,7 @@ public partial class uScriptAct_MoveToLocation : uScriptLogic
 }
 
 /// <summary>Turns the targets by Degrees over Seconds about their local X, Y or Z axis; Loop starts the turn again.</summary>
-public partial class uScriptAct_Rotate : uScriptLogic
+public class uScriptAct_Rotate : uScriptLogic
 {
     public bool Out { get; private set; }
     GameObject[] targets = new GameObject[0];
@@ -521,7 +521,7 @@ public partial class uScriptAct_Rotate : uScriptLogic
 }
 
 /// <summary>Plays an animation on each target's Animation; Finished once none is still playing it.</summary>
-public partial class uScriptAct_PlayAnimation : uScriptLogic
+public class uScriptAct_PlayAnimation : uScriptLogic
 {
     public delegate void uScriptEventHandler(object sender, EventArgs args);
     public event uScriptEventHandler Finished;
@@ -552,7 +552,7 @@ public partial class uScriptAct_PlayAnimation : uScriptLogic
 }
 
 /// <summary>Plays, stops or re-levels a clip on each target's AudioSource (added when missing).</summary>
-public partial class uScriptAct_PlaySound : uScriptLogic
+public class uScriptAct_PlaySound : uScriptLogic
 {
     public delegate void uScriptEventHandler(object sender, EventArgs args);
     public event uScriptEventHandler Finished;
@@ -576,5 +576,182 @@ public partial class uScriptAct_PlaySound : uScriptLogic
     static IEnumerable<AudioSource> Sources(GameObject[] targets)
     {
         return (targets ?? new GameObject[0]).Where(g => g).Select(g => g.GetComponent<AudioSource>() ?? g.AddComponent<AudioSource>()).ToList();
+    }
+}
+
+// ---- steps the missing graphs share ------------------------------------------------------------------------
+
+public class uScriptAct_SetPreferenceKeyFloat : uScriptLogic
+{
+    public bool Out { get; private set; }
+    public void In(string KeyName, float Value) { PlayerPrefs.SetFloat(KeyName, Value); Out = true; }
+}
+
+/// <summary>Stops the animations playing on each target's Animation.</summary>
+public class uScriptAct_StopAnimation : uScriptLogic
+{
+    public bool Out { get; private set; }
+
+    public void In(GameObject[] Target)
+    {
+        foreach (GameObject g in Target) if (g && g.GetComponent<Animation>()) g.GetComponent<Animation>().Stop();
+        Out = true;
+    }
+}
+
+public class uScriptAct_SetRandomFloat : uScriptLogic
+{
+    public bool Out { get; private set; }
+    public void In(float Min, float Max, out float TargetFloat) { TargetFloat = UnityEngine.Random.Range(Min, Max); Out = true; }
+}
+
+/// <summary>Moves the targets by Velocity (units a second) for this frame, along their own axes when Local.</summary>
+public class uScriptAct_Translate : uScriptLogic
+{
+    public bool Out { get; private set; }
+
+    public void In(GameObject[] Target, Vector3 Velocity, bool Local)
+    {
+        foreach (GameObject g in Target ?? new GameObject[0]) if (g) g.transform.Translate(Velocity * Time.deltaTime, Local ? Space.Self : Space.World);
+        Out = true;
+    }
+}
+
+/// <summary>Turns each target's forward towards Focus, the whole way in Time seconds (at once when Time is 0).</summary>
+public class uScriptAct_LookAt : uScriptLogic
+{
+    public bool Out { get; private set; }
+
+    public void In(GameObject[] Target, GameObject Focus, float Time)
+    {
+        foreach (GameObject g in Target ?? new GameObject[0])
+        {
+            if (!g || !Focus) continue;
+            float f = Time <= 0f ? 1f : Mathf.Clamp01(UnityEngine.Time.deltaTime / Time);
+            Vector3 to = (Focus.transform.position - g.transform.position).normalized;
+            g.transform.rotation = Quaternion.LookRotation(Vector3.Lerp(g.transform.forward, to, f));
+        }
+        Out = true;
+    }
+}
+
+/// <summary>Emits a burst from each emitter.</summary>
+public class uScriptAct_EmitParticles : uScriptLogic
+{
+    public bool Out { get; private set; }
+
+    public void In(ParticleEmitter[] Emitter)
+    {
+        foreach (ParticleEmitter e in Emitter ?? new ParticleEmitter[0]) if (e) e.Emit();
+        Out = true;
+    }
+}
+
+/// <summary>Spawns Prefab through the SpawnPool on Pool at the position and rotation of each set object in At.</summary>
+public class uScriptAct_SpawnFromPool : uScriptLogic
+{
+    public bool Out { get; private set; }
+
+    public void In(GameObject Pool, Transform Prefab, GameObject[] At)
+    {
+        SpawnPool pool = Pool ? Pool.GetComponent<SpawnPool>() : null;
+        if (pool && Prefab) foreach (GameObject g in At ?? new GameObject[0]) if (g) pool.Spawn(Prefab, g.transform.position, g.transform.rotation);
+        Out = true;
+    }
+}
+
+/// <summary>Returns each target to the SpawnPool on Pool.</summary>
+public class uScriptAct_DespawnToPool : uScriptLogic
+{
+    public bool Out { get; private set; }
+
+    public void In(GameObject Pool, GameObject[] Target)
+    {
+        SpawnPool pool = Pool ? Pool.GetComponent<SpawnPool>() : null;
+        if (pool) foreach (GameObject g in Target ?? new GameObject[0]) if (g) pool.Despawn(g.transform);
+        Out = true;
+    }
+}
+
+public class uScriptAct_Destroy : uScriptLogic
+{
+    public bool Out { get; private set; }
+
+    public void In(GameObject[] Target, float DelayTime)
+    {
+        foreach (GameObject g in Target ?? new GameObject[0]) if (g) UnityEngine.Object.Destroy(g, DelayTime);
+        Out = true;
+    }
+}
+
+/// <summary>Spawns a prefab through the SpawnPool of "AttacksPool" at each ref's position and rotation (the graphs'
+/// Get Position And Rotation → SpawnPool.Spawn); Every does it through the timed gate, at most once per Interval.</summary>
+public class uScriptAct_SpawnAttack : uScriptCon_TimedGate
+{
+    readonly uScriptAct_SpawnFromPool spawn = new uScriptAct_SpawnFromPool();
+    GameObject pool;
+    Transform prefab;
+    GameObject[] refs;
+
+    public uScriptAct_SpawnAttack() { Out += (s, e) => Spawn(prefab, refs); }
+
+    public void Every(float Interval, Transform Prefab, params GameObject[] Refs) { prefab = Prefab; refs = Refs; In(Interval); }
+
+    public void Spawn(Transform Prefab, params GameObject[] Refs)
+    {
+        if (!pool) pool = GameObject.Find("AttacksPool");
+        spawn.In(pool, Prefab, Refs);
+    }
+}
+
+/// <summary>Moves the targets to each location in turn at speed, over and over: Move To Location Fixed legs chained
+/// through Finished (as the cycle moves of the present graphs); Cancel ends the cycle.</summary>
+public class uScriptAct_MoveCycle : uScriptAct_MoveToLocationFixed
+{
+    GameObject[] targets;
+    Vector3[] locations;
+    float step;
+    int next;
+
+    public uScriptAct_MoveCycle() { Finished += (s, e) => Next(); }
+
+    public void In(GameObject[] targetArray, Vector3[] Locations, float speed) { targets = targetArray; locations = Locations; step = speed; next = 0; Next(); }
+
+    void Next() { In(targets, locations[next], false, step); next = (next + 1) % locations.Length; }
+}
+
+/// <summary>A charged attack through the timed gate, at most once per Interval: the Warn objects come on for WarnTime,
+/// then go off as the Fire objects come on (Fired) for FireTime, then those go off (Ended).</summary>
+public class uScriptAct_ChargedAttack : uScriptCon_TimedGate
+{
+    public event EventHandler Fired, Ended;
+    readonly uScriptAct_Toggle toggle = new uScriptAct_Toggle();
+    readonly uScriptAct_Delay warning = new uScriptAct_Delay(), firing = new uScriptAct_Delay();
+    GameObject[] warn, fire;
+    float warnTime, fireTime;
+
+    public uScriptAct_ChargedAttack() { Out += (s, e) => { toggle.TurnOn(warn, false); warning.In(warnTime); }; }
+
+    public void Every(float Interval, GameObject[] Warn, float WarnTime, GameObject[] Fire, float FireTime)
+    {
+        warn = Warn; warnTime = WarnTime; fire = Fire; fireTime = FireTime;
+        In(Interval);
+    }
+
+    public new void Update()
+    {
+        base.Update();
+        if (warning.DrivenDelay() && warning.AfterDelay)
+        {
+            toggle.TurnOff(warn, false);
+            toggle.TurnOn(fire, false);
+            if (Fired != null) Fired(this, EventArgs.Empty);
+            firing.In(fireTime);
+        }
+        if (firing.DrivenDelay() && firing.AfterDelay)
+        {
+            toggle.TurnOff(fire, false);
+            if (Ended != null) Ended(this, EventArgs.Empty);
+        }
     }
 }
