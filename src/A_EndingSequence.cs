@@ -67,7 +67,6 @@ public class A_EndingSequence : uScriptLogic
     void Instance_uScriptStart(object o, EventArgs e)
     {
         logic_uScriptAct_Delay_DelayActive.In(DelayActive);
-        if (logic_uScriptAct_Delay_DelayActive.AfterDelay) Relay_AfterDelay_DelayActive();
     }
 
     void Relay_AfterDelay_DelayActive()
@@ -92,6 +91,5 @@ public class A_EndingSequence : uScriptLogic
             foreach (AudioPlayer player in UnityEngine.Object.FindObjectsOfType(typeof(AudioPlayer)))
                 player.updateVolume(local_MusicVolume * (No_Of_Explosions - local_Explosions) / No_Of_Explosions);
         logic_uScriptAct_Delay_ExplosionTiming.In(ExplosionTiming);
-        if (logic_uScriptAct_Delay_ExplosionTiming.AfterDelay) Relay_Explosion();
     }
 }

@@ -69,7 +69,6 @@ public class A_SceneFixture_EnemySpawner : uScriptLogic
     {
         if (!ActivateByTime) return;
         logic_uScriptAct_Delay.In(Delay);
-        if (logic_uScriptAct_Delay.AfterDelay) Relay_Activate();
     }
 
     void Instance_OnEnterTrigger(object o, uScript_Triggers.TriggerEventArgs e)

@@ -66,7 +66,6 @@ public class EnemyS_01 : uScriptLogic
     void Instance_uScriptStart(object o, EventArgs e)
     {
         logic_uScriptAct_Delay_DelayActive.In(DelayActive);
-        if (logic_uScriptAct_Delay_DelayActive.AfterDelay) Activate();
     }
 
     void Activate()

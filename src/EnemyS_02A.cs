@@ -74,7 +74,6 @@ public class EnemyS_02A : uScriptLogic
     {
         local_Attack = true;
         logic_uScriptAct_Delay_DelayA.In(DelayA);
-        if (logic_uScriptAct_Delay_DelayA.AfterDelay) MoveToB();
     }
 
     void MoveToB()

@@ -83,7 +83,6 @@ public class EnemyS_02B : uScriptLogic {
     void Instance_uScriptStart(object o, EventArgs e)
     {
         logic_uScriptAct_Delay_ActiveDelay.In(ActiveDelay);
-        if (logic_uScriptAct_Delay_ActiveDelay.AfterDelay) Activate();
     }
 
     void Activate()
@@ -92,7 +91,6 @@ public class EnemyS_02B : uScriptLogic {
         if (Rotate) logic_uScriptAct_Rotate.In(new[] { RotateMesh }, Rotation, RotationAxis, RotateTime, true);
         if (VerticalType) uScriptAct_MoveToLocationFixed_Finished(this, EventArgs.Empty);
         logic_uScriptAct_Delay_Disengage.In(Disengage);
-        if (logic_uScriptAct_Delay_Disengage.AfterDelay) DisengageNow();
     }
 
     /// <summary>Each sweep leg ends by starting the other, until the exit.</summary>

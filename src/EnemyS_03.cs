@@ -74,7 +74,6 @@ public class EnemyS_03 : uScriptLogic
         local_Attack = true;
         if (Rotate) logic_uScriptAct_Rotate.In(new[] { parentGameObject }, 360f, "Y", 1f, true);
         logic_uScriptAct_Delay_CeaseAttack.In(CeaseAttackDelay);
-        if (logic_uScriptAct_Delay_CeaseAttack.AfterDelay) CeaseAttack();
     }
 
     void CeaseAttack()

@@ -62,14 +62,12 @@ public class EnemyS_05 : uScriptLogic
     void Instance_uScriptStart(object o, EventArgs e)
     {
         logic_uScriptAct_Delay_DelayActive.In(DelayActive);
-        if (logic_uScriptAct_Delay_DelayActive.AfterDelay) Play();
     }
 
     void Play()
     {
         logic_uScriptAct_PlayAnimation.In(new[] { parentGameObject }, Animation, AnimationSpeed, WrapMode.Default, false);
         logic_uScriptAct_Delay_DelayAttack.In(DelayAttack);
-        if (logic_uScriptAct_Delay_DelayAttack.AfterDelay) Attack();
     }
 
     void Attack()
@@ -77,7 +75,6 @@ public class EnemyS_05 : uScriptLogic
         logic_uScriptAct_StopAnimation.In(new[] { parentGameObject });
         logic_uScriptAct_SpawnAttack.Spawn(AttackPrefab, AttackSpawn);
         logic_uScriptAct_Delay_DelayResume.In(DelayResume);
-        if (logic_uScriptAct_Delay_DelayResume.AfterDelay) Resume();
     }
 
     void Resume()

@@ -84,7 +84,6 @@ public class EnemyS_06A : uScriptLogic
         logic_uScriptAct_Toggle.TurnOn(new[] { SoundsAlert, Material_Color_Change }, false);
         logic_uScriptAct_PlayAnimation.In(new[] { AnimatedObject }, Animation, 1f, WrapMode.Loop, false);
         logic_uScriptAct_Delay.In(DelayTime);
-        if (logic_uScriptAct_Delay.AfterDelay) Explode();
     }
 
     void Explode()

@@ -90,7 +90,6 @@ public class EnemyS_06C : uScriptLogic
         if (!Warning_) { Fire(); return; }
         logic_uScriptAct_Toggle.TurnOn(new[] { Signal, SoundAlert }, false);
         logic_uScriptAct_Delay_Warning.In(WarningTiming);
-        if (logic_uScriptAct_Delay_Warning.AfterDelay) Fire();
     }
 
     void Fire()

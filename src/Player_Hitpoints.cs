@@ -89,7 +89,6 @@ public class Player_Hitpoints : uScriptLogic
         logic_uScriptAct_GetPreferenceKeyBool.In("PlayerPrefs_VibrateHit", false, out local_globalVariables.vibrate);
         local_Invincible = true;
         logic_uScriptAct_Delay.In(Invincible);
-        if (logic_uScriptAct_Delay.AfterDelay) Relay_AfterDelay();
         if (local_globalVariables.Player_HitPoints > 0f) return;
         logic_uScriptAct_EmitParticles.In(new[] { ParticelExplosion });
         logic_uScriptAct_SendCustomEvent.In("GameOver", parentGameObject, true);
