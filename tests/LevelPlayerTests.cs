@@ -115,10 +115,11 @@ public class LevelPlayerTests
     public void EndingSequenceExplodesInSlowMotionFadesTheMusicThenHandsOver()
     {
         var lines = Scenes.Run("pref PlayerPrefs_MusicVolume=0.8", "object Music", "  AudioSource", "  AudioPlayer", "object Boom", "  ParticleEmitter",
-            "object Ending", "  A_EndingSequence_Component ParticelExplosion=@Boom No_Of_Explosions=2 ExplosionTiming=0.5 DelayActive=0.5 SlowMotion=true ControlVolume=true",
-            "run 25 0.25");
-        Assert.Equal(new[] { "[3] emitter on Boom emits", "[9] emitter on Boom emits", "[19] PlayerPrefs PlayerPrefs_MainBG = 2", "[19] event MissionClear from Ending" },
-            lines.Where(l => l.Contains("emits") || l.Contains("MainBG = ") || l.Contains("event ")));
+            "object Ending", "  EnemyS_12B_Component EndingSequence=true ColliderObject=@Core InitialDelay=0.25",     // switches the ending on as it dies
+            "  A_EndingSequence_Component enabled=false ParticelExplosion=@Boom No_Of_Explosions=2 ExplosionTiming=0.5 DelayActive=0.5 SlowMotion=true ControlVolume=true",
+            "object Core parent=Ending", "  Enemy_Basic_Component enabled=false", "run 25 0.25");
+        Assert.Equal(new[] { "[6] emitter on Boom emits", "[12] emitter on Boom emits", "[22] PlayerPrefs PlayerPrefs_MainBG = 2", "[22] event MissionClear from Ending" },
+            lines.Where(l => l.Contains("emits") || l.Contains("MainBG = ") || l.Contains("MissionClear")));
         Assert.Equal(0.2f, Time.timeScale);
         Assert.Equal(0f, GameObject.Find("Music").GetComponent<AudioSource>().volume);
     }
