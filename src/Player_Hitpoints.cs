@@ -3,8 +3,8 @@ using UnityEngine;
 
 /// <summary>
 /// The player's hit points, kept in globalVariables.Player_HitPoints. At uScriptStart they are ChallengeHP in a
-/// challenge ("PlayerPrefs_Challenge" set), else Max_HP, divided by Difficulty + 1 ("PlayerPrefs_Difficulty": 0 easy,
-/// 1 normal, 2 hard) unless IgnoreDifficulty. An enemy attack entering the owner goes back into the SpawnPool on Pool
+/// challenge ("PlayerPrefs_Challenge", which the menu sets and nothing clears, names this level), else Max_HP, divided
+/// by Difficulty + 1 ("PlayerPrefs_Difficulty": 0 easy, 1 normal, 2 hard) unless IgnoreDifficulty. An enemy attack entering the owner goes back into the SpawnPool on Pool
 /// and takes 1 hit point unless the player is within Invincible seconds of the last hit; a hit sets
 /// globalVariables.vibrate from "PlayerPrefs_VibrateHit" for those seconds. At 0 the ParticelExplosion emits and
 /// "GameOver" is broadcast.
@@ -76,7 +76,7 @@ public class Player_Hitpoints : uScriptLogic
     {
         logic_uScriptAct_GetPreferenceKeyInt.In("PlayerPrefs_Difficulty", Difficulty, out Difficulty);
         logic_uScriptAct_GetPreferenceKeyString.In("PlayerPrefs_Challenge", "", out local_Challenge);
-        local_globalVariables.Player_HitPoints = local_Challenge != "" ? ChallengeHP : IgnoreDifficulty ? Max_HP : Max_HP / (Difficulty + 1);
+        local_globalVariables.Player_HitPoints = local_Challenge == Application.loadedLevelName ? ChallengeHP : IgnoreDifficulty ? Max_HP : Max_HP / (Difficulty + 1);
     }
 
     void Instance_OnEnterTrigger(object o, uScript_Triggers.TriggerEventArgs e)

@@ -45,6 +45,7 @@ public class LevelPlayerTests
         var lines = Scenes.Run(new[] { "pref PlayerPrefs_Drone=1" }.Concat(scene).ToArray());
         Assert.Single(lines.With("object Drone active=true position=(2, 1, 0)"));
         Assert.Single(lines.With("object Pivot", "rotation=(45, 0, 0)"));
+        Assert.Equal(2, lines.With("object Shot1(Clone)", "rotation=(0, 0, 90)").Count);
         Assert.Equal(new[] { "[2] Spawn Shot1(Clone) from Attacks at (3, 1, 0)", "[4] Spawn Shot1(Clone) from Attacks at (3, 1, 0)" }, lines.With("Spawn Shot1"));
         Object.Destroy(GameObject.Find("Drone"));
         Host.Frame(0.25f);
@@ -58,9 +59,9 @@ public class LevelPlayerTests
     [Fact]
     public void HitpointsStartScaledByDifficultyAndLoseOneAHitOutsideInvincibilityThenGameOver()
     {
-        Scenes.Run("pref PlayerPrefs_Difficulty=1", "pref PlayerPrefs_VibrateHit=1", "object AttacksPool", "  SpawnPool",
+        Scenes.Run("pref PlayerPrefs_Difficulty=1", "pref PlayerPrefs_VibrateHit=1", "pref PlayerPrefs_Challenge=C03", "object AttacksPool", "  SpawnPool",
             "object GlobalVariables", "  globalVariables", "object Boom", "  ParticleEmitter", "object Shot tag=EnemyAttack",
-            "object Ship tag=Player", "  Player_Hitpoints_Component Max_HP=4 Invincible=0.1 ParticelExplosion=@Boom Pool=@AttacksPool",
+            "object Ship tag=Player", "  Player_Hitpoints_Component Max_HP=4 ChallengeHP=1 Invincible=0.1 ParticelExplosion=@Boom Pool=@AttacksPool",
             "at 3 trigger Ship Shot", "at 4 trigger Ship Shot", "at 10 trigger Ship Shot", "run 12");
         Assert.Single(Host.Lines.With("[3] Vibrate"));
         Assert.Empty(Host.Lines.With("[9] Vibrate"));
