@@ -5,8 +5,8 @@ using UnityEngine;
 /// A support drone, on only when "PlayerPrefs_Drone" is set (else uScriptStart turns the owner off). It turns
 /// RotateObject by Rotation degrees every OrbitSpeed seconds about X, over and over; on every update it stands at the
 /// player (tag "Player") plus Offset and, once every globalVariables.drone_fire_rate seconds, fires the weapons on
-/// (Weapon01 while attack01, Weapon02 while attack02) from AttackReference, turned by drone_angle degrees about Z,
-/// through the SpawnPool on "AttacksPool". Destroyed, it leaves ExplosionPrefab at its place.
+/// (Weapon01 while attack01, Weapon02 while attack02) from AttackReference, turned by drone_angle degrees about Y (in
+/// the X-Z play plane), through the SpawnPool on "AttacksPool". Destroyed, it leaves ExplosionPrefab at its place.
 /// </summary>
 [System.Serializable]
 [NodePath("Graphs")]
@@ -93,7 +93,7 @@ public class Player_Drones : uScriptLogic
 
     void TimedGate_Out(object o, EventArgs e)
     {
-        Quaternion angle = Quaternion.Euler(0f, 0f, local_globalVariables.drone_angle);
+        Quaternion angle = Quaternion.Euler(0f, local_globalVariables.drone_angle, 0f);
         if (local_globalVariables.attack01) Spawn(local_globalVariables.Weapon01, AttackReference, angle);
         if (local_globalVariables.attack02) Spawn(local_globalVariables.Weapon02, AttackReference, angle);
     }

@@ -45,7 +45,7 @@ public class LevelPlayerTests
         var lines = Scenes.Run(new[] { "pref PlayerPrefs_Drone=1" }.Concat(scene).ToArray());
         Assert.Single(lines.With("object Drone active=true position=(2, 1, 0)"));
         Assert.Single(lines.With("object Pivot", "rotation=(45, 0, 0)"));
-        Assert.Equal(2, lines.With("object Shot1(Clone)", "rotation=(0, 0, 90)").Count);
+        Assert.Equal(2, lines.With("object Shot1(Clone)", "rotation=(0, 90, 0)").Count);
         Assert.Equal(new[] { "[2] Spawn Shot1(Clone) from Attacks at (3, 1, 0)", "[4] Spawn Shot1(Clone) from Attacks at (3, 1, 0)" }, lines.With("Spawn Shot1"));
         Object.Destroy(GameObject.Find("Drone"));
         Host.Frame(0.25f);
