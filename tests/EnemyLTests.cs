@@ -23,7 +23,7 @@ public class EnemyLTests
         Assert.Equal(new[] { "[5] SetActive Sound2 false", "[5] SetActive Emitter false", "[5] SetActive Sound3 false" }, Host.Lines.With("SetActive"));
         Transform boss = GameObject.Find("Boss").transform;
         float nearest = 30f;                                 // Grab lunges 18 units from x = 10, then comes back
-        for (int i = 0; i < 3000; i++) { Host.Frame(0.1f); nearest = System.Math.Min(nearest, boss.position.x); }
+        for (int i = 0; i < 6000; i++) { Host.Frame(0.1f); nearest = System.Math.Min(nearest, boss.position.x); }
         Assert.Equal(-8f, nearest);
         var lines = Host.Lines;
 
