@@ -2,7 +2,8 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// The final set piece: DelayActive seconds after uScriptStart it slows game time to 0.2 (SlowMotion) and fires
+/// The final set piece: DelayActive seconds after the component comes on (its Start: EnemyS_12B with EndingSequence
+/// turns it on when the guardian dies, after uScriptStart has passed) it slows game time to 0.2 (SlowMotion) and fires
 /// ParticelExplosion No_Of_Explosions times, one every ExplosionTiming seconds; with ControlVolume each explosion
 /// lowers the music (AudioPlayer.updateVolume) a step from "PlayerPrefs_MusicVolume" towards silence. ExplosionTiming
 /// after the last one it stores "PlayerPrefs_MainBG" = 2 (the menu's end background) and broadcasts "MissionClear",
@@ -48,7 +49,7 @@ public class A_EndingSequence : uScriptLogic
 
     public void Start()
     {
-        Hook<uScript_Global>(parentGameObject).uScriptStart += Instance_uScriptStart;
+        logic_uScriptAct_Delay_DelayActive.In(DelayActive);
     }
 
     /// <summary>Polls the two delays.</summary>
@@ -60,13 +61,6 @@ public class A_EndingSequence : uScriptLogic
 
     public void OnDestroy()
     {
-        uScript_Global global = parentGameObject.GetComponent<uScript_Global>();
-        if (global != null) global.uScriptStart -= Instance_uScriptStart;
-    }
-
-    void Instance_uScriptStart(object o, EventArgs e)
-    {
-        logic_uScriptAct_Delay_DelayActive.In(DelayActive);
     }
 
     void Relay_AfterDelay_DelayActive()

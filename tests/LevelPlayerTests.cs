@@ -114,11 +114,13 @@ public class LevelPlayerTests
     [Fact]
     public void EndingSequenceExplodesInSlowMotionFadesTheMusicThenHandsOver()
     {
-        var lines = Scenes.Run("pref PlayerPrefs_MusicVolume=0.8", "object Music", "  AudioSource", "  AudioPlayer", "object Boom", "  ParticleEmitter",
-            "object Ending", "  A_EndingSequence_Component ParticelExplosion=@Boom No_Of_Explosions=2 ExplosionTiming=0.5 DelayActive=0.5 SlowMotion=true ControlVolume=true",
-            "run 25 0.25");
-        Assert.Equal(new[] { "[3] emitter on Boom emits", "[9] emitter on Boom emits", "[19] PlayerPrefs PlayerPrefs_MainBG = 2", "[19] event MissionClear from Ending" },
-            lines.Where(l => l.Contains("emits") || l.Contains("MainBG = ") || l.Contains("event ")));
+        Scenes.Run("pref PlayerPrefs_MusicVolume=0.8", "object Music", "  AudioSource", "  AudioPlayer", "object Boom", "  ParticleEmitter",
+            "object Ending", "  uScript_Global", "  A_EndingSequence_Component enabled=false ParticelExplosion=@Boom No_Of_Explosions=2 ExplosionTiming=0.5 DelayActive=0.5 SlowMotion=true ControlVolume=true",
+            "run 3 0.25");
+        GameObject.Find("Ending").GetComponent<A_EndingSequence_Component>().enabled = true;   // as EnemyS_12B turns it on, after uScriptStart
+        for (int i = 0; i < 22; i++) Host.Frame(0.25f);
+        Assert.Equal(new[] { "[5] emitter on Boom emits", "[11] emitter on Boom emits", "[21] PlayerPrefs PlayerPrefs_MainBG = 2", "[21] event MissionClear from Ending" },
+            Host.Lines.Where(l => l.Contains("emits") || l.Contains("MainBG = ") || l.Contains("event ")));
         Assert.Equal(0.2f, Time.timeScale);
         Assert.Equal(0f, GameObject.Find("Music").GetComponent<AudioSource>().volume);
     }
