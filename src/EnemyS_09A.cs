@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// A turret, started by uScriptStart: it flies along world -X at Speed units a second; with LookAt it turns
+/// A turret, started by uScriptStart: it flies toward -X at Speed; with LookAt it turns
 /// WeaponRotate to face the Player every frame; RotateTurret turns by x degrees about Y every RotateTime, over and
 /// over, to the left (RotateToLeft) or right (RotateToRight). It fires AttackPrefab from AttackSpawnPoint every
 /// AttackInterval, and with Attack02 from AttackSpawnPoint02 too.
@@ -30,7 +30,7 @@ public class EnemyS_09A : uScriptLogic
     private GameObject local_Player;
     private GameObject[] local_Players;
     private int local_PlayerCount;
-    private uScriptAct_Translate logic_uScriptAct_Translate = new uScriptAct_Translate();
+    private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_Rotate logic_uScriptAct_Rotate = new uScriptAct_Rotate();
     private uScriptAct_GetGameObjectsByTag logic_uScriptAct_GetGameObjectsByTag = new uScriptAct_GetGameObjectsByTag();
     private uScriptAct_LookAt logic_uScriptAct_LookAt = new uScriptAct_LookAt();
@@ -39,7 +39,7 @@ public class EnemyS_09A : uScriptLogic
     public override void SetParent(GameObject g)
     {
         parentGameObject = g;
-        logic_uScriptAct_Translate.SetParent(g);
+        logic_uScriptAct_MoveToLocationFixed.SetParent(g);
         logic_uScriptAct_Rotate.SetParent(g);
         logic_uScriptAct_GetGameObjectsByTag.SetParent(g);
         logic_uScriptAct_LookAt.SetParent(g);
@@ -55,13 +55,13 @@ public class EnemyS_09A : uScriptLogic
         Hook<uScript_Global>(parentGameObject).uScriptStart += Instance_uScriptStart;
     }
 
-    /// <summary>Steps the turn and the attack gate; once started it flies, aims and fires.</summary>
+    /// <summary>Steps the move, the turn and the attack gate; once started it aims and fires.</summary>
     public void Update()
     {
+        logic_uScriptAct_MoveToLocationFixed.Update();
         logic_uScriptAct_Rotate.Update();
         logic_uScriptAct_SpawnAttack.Update();
         if (!local_Started) return;
-        logic_uScriptAct_Translate.In(new[] { parentGameObject }, new Vector3(-Speed, 0f, 0f), false);
         if (LookAt)
         {
             logic_uScriptAct_GetGameObjectsByTag.In("Player", out local_Player, out local_Players, out local_PlayerCount);
@@ -79,6 +79,7 @@ public class EnemyS_09A : uScriptLogic
     void Instance_uScriptStart(object o, EventArgs e)
     {
         local_Started = true;
+        logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, new Vector3(-1000f, 0f, 0f), true, Speed);
         if (RotateToLeft || RotateToRight) logic_uScriptAct_Rotate.In(new[] { RotateTurret }, RotateToLeft ? -x : x, "Y", RotateTime, true);
     }
 }

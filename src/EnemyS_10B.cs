@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Started by uScriptStart: it flies along world -X at Speed units a second; after Delay it spawns the prefab named
+/// Started by uScriptStart: it flies toward -X at Speed; after Delay it spawns the prefab named
 /// Attack (Spawn Prefab At Location) at AttackSpawn's position and rotation every Interval.
 /// </summary>
 [System.Serializable]
@@ -16,8 +16,8 @@ public class EnemyS_10B : uScriptLogic
     public float Interval;
     public float Delay;
     public GameObject AttackSpawn;
-    private bool local_Started, local_Active;
-    private uScriptAct_Translate logic_uScriptAct_Translate = new uScriptAct_Translate();
+    private bool local_Active;
+    private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_Delay logic_uScriptAct_Delay = new uScriptAct_Delay();
     private uScriptCon_TimedGate logic_uScriptCon_TimedGate = new uScriptCon_TimedGate();
     private uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation = new uScriptAct_GetPositionAndRotation();
@@ -26,7 +26,7 @@ public class EnemyS_10B : uScriptLogic
     public override void SetParent(GameObject g)
     {
         parentGameObject = g;
-        logic_uScriptAct_Translate.SetParent(g);
+        logic_uScriptAct_MoveToLocationFixed.SetParent(g);
         logic_uScriptAct_Delay.SetParent(g);
         logic_uScriptCon_TimedGate.SetParent(g);
         logic_uScriptAct_GetPositionAndRotation.SetParent(g);
@@ -43,11 +43,11 @@ public class EnemyS_10B : uScriptLogic
         Hook<uScript_Global>(parentGameObject).uScriptStart += Instance_uScriptStart;
     }
 
-    /// <summary>Flies once started, steps the gate, polls the delay and enters the gate while active.</summary>
+    /// <summary>Steps the move and the gate, polls the delay and enters the gate while active.</summary>
     public void Update()
     {
         logic_uScriptCon_TimedGate.Update();
-        if (local_Started) logic_uScriptAct_Translate.In(new[] { parentGameObject }, new Vector3(-Speed, 0f, 0f), false);
+        logic_uScriptAct_MoveToLocationFixed.Update();
         if (logic_uScriptAct_Delay.DrivenDelay() && logic_uScriptAct_Delay.AfterDelay) local_Active = true;
         if (local_Active) logic_uScriptCon_TimedGate.In(Interval);
     }
@@ -61,7 +61,7 @@ public class EnemyS_10B : uScriptLogic
 
     void Instance_uScriptStart(object o, EventArgs e)
     {
-        local_Started = true;
+        logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, new Vector3(-1000f, 0f, 0f), true, Speed);
         logic_uScriptAct_Delay.In(Delay);
     }
 

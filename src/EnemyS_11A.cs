@@ -5,7 +5,7 @@ using UnityEngine;
 /// A sweeping shooter, started by uScriptStart: it flies to EndLocationA at Speed, then fires AttackPrefab from
 /// AttackRef every AttackInterval, turning RotatePivot by AttackAngle about Y over each interval (Type 0:
 /// Type0AttackInterval and Type0Angle); after AttackCounter shots it sweeps back the other way, and after CycleCounter
-/// such sweeps it stops firing and flies off along world -X at Speed2 units a second.
+/// such sweeps it stops firing and leaves, 15 to the right at Speed2.
 /// </summary>
 [System.Serializable]
 [NodePath("Graphs")]
@@ -30,15 +30,13 @@ public class EnemyS_11A : uScriptLogic
     private int local_Shots, local_Cycles;
     private float local_Direction = 1f;
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
-    private uScriptAct_Translate logic_uScriptAct_Translate = new uScriptAct_Translate();
-    private uScriptAct_Rotate logic_uScriptAct_Rotate = new uScriptAct_Rotate();
+        private uScriptAct_Rotate logic_uScriptAct_Rotate = new uScriptAct_Rotate();
     private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
 
     public override void SetParent(GameObject g)
     {
         parentGameObject = g;
         logic_uScriptAct_MoveToLocationFixed.SetParent(g);
-        logic_uScriptAct_Translate.SetParent(g);
         logic_uScriptAct_Rotate.SetParent(g);
         logic_uScriptAct_SpawnAttack.SetParent(g);
     }
@@ -54,13 +52,12 @@ public class EnemyS_11A : uScriptLogic
         Hook<uScript_Global>(parentGameObject).uScriptStart += Instance_uScriptStart;
     }
 
-    /// <summary>Steps the move, the turn and the attack gate, fires while attacking and flies off once leaving.</summary>
+    /// <summary>Steps the move, the turn and the attack gate and fires while attacking.</summary>
     public void Update()
     {
         logic_uScriptAct_MoveToLocationFixed.Update();
         logic_uScriptAct_Rotate.Update();
         logic_uScriptAct_SpawnAttack.Update();
-        if (local_Leaving) logic_uScriptAct_Translate.In(new[] { parentGameObject }, new Vector3(-Speed2, 0f, 0f), false);
         if (local_Attack) logic_uScriptAct_SpawnAttack.Every(Type == 0 ? Type0AttackInterval : AttackInterval, AttackPrefab, AttackRef);
     }
 
@@ -77,7 +74,7 @@ public class EnemyS_11A : uScriptLogic
         logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, EndLocationA, false, Speed);
     }
 
-    void Instance_Finished(object o, EventArgs e) { local_Attack = true; }
+    void Instance_Finished(object o, EventArgs e) { local_Attack = !local_Leaving; }
 
     /// <summary>After each shot: turn the pivot, count the shot, and at the ends of sweeps turn back or leave.</summary>
     void Instance_Out(object o, EventArgs e)
@@ -90,5 +87,6 @@ public class EnemyS_11A : uScriptLogic
         if (++local_Cycles < CycleCounter) return;
         local_Attack = false;
         local_Leaving = true;
+        logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, new Vector3(15f, 0f, 0f), true, Speed2);
     }
 }

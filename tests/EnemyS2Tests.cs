@@ -66,12 +66,12 @@ public class EnemyS2Tests
     public void EnemyS_08BFliesSpinsAndFiresAttacksAndMissiles()
     {
         var lines = Scenes.Run(Base, "object C at=10,0,0",
-            "  EnemyS_08B_Component Speed=3 Rotate=true RotateTime=1 CanAttack_=true AttackPrefab=@Shot1 AttackInterval=0.5" +
+            "  EnemyS_08B_Component Speed=0.05 Rotate=true RotateTime=1 CanAttack_=true AttackPrefab=@Shot1 AttackInterval=0.5" +
             " AttackSpawn=@S SpawnMissile=true PrefabToSpawn=@Shot2", "object S parent=C", "run 60");
         Assert.Equal(new[] { 2, 27, 52 }, Frames(lines.With("Spawn Shot1(Clone)")));
         Assert.Equal(new[] { 2, 27, 52 }, Frames(lines.With("Spawn Shot2(Clone)")));
         Transform c = GameObject.Find("C").transform;
-        Assert.Equal(10 - 3 * 0.02f * 59, c.position.x, 3);
+        Assert.Equal(10 - 0.06f * 59, c.position.x, 3);   // 0.06 a frame
         Assert.Equal(360f * 0.02f * 59 % 360, c.eulerAngles.y, 1);
     }
 
@@ -88,11 +88,11 @@ public class EnemyS2Tests
     public void EnemyS_09AAimsAtThePlayerTurnsItsTurretAndFiresFromBothPoints()
     {
         var lines = Scenes.Run(Base, "object Player tag=Player at=0,0,10", "object T at=10,0,0",
-            "  EnemyS_09A_Component Speed=3 LookAt=true WeaponRotate=@W RotateTurret=@R x=90 RotateTime=1 RotateToLeft=true" +
+            "  EnemyS_09A_Component Speed=0.05 LookAt=true WeaponRotate=@W RotateTurret=@R x=90 RotateTime=1 RotateToLeft=true" +
             " AttackPrefab=@Shot1 AttackInterval=0.5 AttackSpawnPoint=@S1 Attack02=true AttackSpawnPoint02=@S2",
             "object W parent=T", "object R parent=T", "object S1 parent=R at=1,0,0", "object S2 parent=R at=-1,0,0", "run 30");
         Assert.Equal(new[] { 2, 2, 27, 27 }, Frames(lines.With("Spawn Shot1(Clone)")));
-        Assert.Equal(10 - 3 * 0.02f * 29, GameObject.Find("T").transform.position.x, 3);
+        Assert.Equal(10 - 0.06f * 29, GameObject.Find("T").transform.position.x, 3);
         Assert.Equal(360 - 90 * 0.02f * 29, GameObject.Find("R").transform.eulerAngles.y, 1);   // to the left
         Vector3 p = GameObject.Find("T").transform.position;
         Assert.Equal((float)(System.Math.Atan2(-p.x, 10) * 180 / System.Math.PI) + 360, GameObject.Find("W").transform.eulerAngles.y, 1);
@@ -102,7 +102,7 @@ public class EnemyS2Tests
     public void EnemyS_10BAfterItsDelaySpawnsItsNamedAttackAtItsInterval()
     {
         var lines = Scenes.Run("object Bolt prefab", "object B at=5,0,0",
-            "  EnemyS_10B_Component Speed=3 Attack=Bolt Interval=0.3 Delay=0.2 AttackSpawn=@BS", "object BS parent=B at=-1,0,0", "run 30");
+            "  EnemyS_10B_Component Speed=0.05 Attack=Bolt Interval=0.3 Delay=0.2 AttackSpawn=@BS", "object BS parent=B at=-1,0,0", "run 30");
         Assert.Equal(new[] { "[12] Instantiate Bolt(Clone) at (3.34, 0, 0)", "[28] Instantiate Bolt(Clone) at (2.38, 0, 0)" }, lines.With("Instantiate Bolt"));
     }
 
@@ -124,12 +124,12 @@ public class EnemyS2Tests
     {
         var lines = Scenes.Run(Base, "object F at=10,0,0",
             "  EnemyS_11A_Component Speed=0.1 EndLocationA=7,0,0 Type=1 AttackInterval=0.2 AttackAngle=30 AttackCounter=3 CycleCounter=2" +
-            " Speed2=6 AttackPrefab=@Shot1 AttackRef=@FR RotatePivot=@P Type0AttackInterval=1 Type0Angle=5",
+            " Speed2=0.1 AttackPrefab=@Shot1 AttackRef=@FR RotatePivot=@P Type0AttackInterval=1 Type0Angle=5",
             "object P parent=F", "object FR parent=P at=-1,0,0", "run 120");
         var at = lines.With("Spawn Shot1(Clone)").Select(l => l.Substring(l.IndexOf(" at ") + 4)).ToArray();
         Assert.Equal(new[] { "(6, 0, 0)", "(6.13, 0, 0.5)", "(6.5, 0, 0.87)", "(7, 0, 1)", "(6.5, 0, 0.87)", "(6.13, 0, 0.5)" }, at);
         Assert.Equal(0f, GameObject.Find("P").transform.eulerAngles.y, 3);
-        Assert.Equal(2.32f, GameObject.Find("F").transform.position.x, 2);
+        Assert.Equal(11.68f, GameObject.Find("F").transform.position.x, 2);   // leaving to the right at 0.12 a frame
     }
 
     [Fact]
