@@ -37,11 +37,12 @@ public class EnemyS_02B : uScriptLogic {
     /// </summary>
     public Vector3 VerticalVectorA = Vector3.zero;
     public Vector3 VerticalVectorB = Vector3.zero;
-    private bool local_Attack, local_Exit, local_SweepToB;
+    private bool local_Attack;
     private float local_SweepSpeed = 0.1f;
     private uScriptAct_Delay logic_uScriptAct_Delay_ActiveDelay = new uScriptAct_Delay();
     private uScriptAct_Delay logic_uScriptAct_Delay_Disengage = new uScriptAct_Delay();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
+    private uScriptAct_MoveCycle logic_uScriptAct_MoveCycle = new uScriptAct_MoveCycle();
     private uScriptAct_Rotate logic_uScriptAct_Rotate = new uScriptAct_Rotate();
     private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
 
@@ -51,12 +52,12 @@ public class EnemyS_02B : uScriptLogic {
         logic_uScriptAct_Delay_ActiveDelay.SetParent(g);
         logic_uScriptAct_Delay_Disengage.SetParent(g);
         logic_uScriptAct_MoveToLocationFixed.SetParent(g);
+        logic_uScriptAct_MoveCycle.SetParent(g);
         logic_uScriptAct_Rotate.SetParent(g);
         logic_uScriptAct_SpawnAttack.SetParent(g);
     }
     public void Awake()
     {
-        logic_uScriptAct_MoveToLocationFixed.Finished += uScriptAct_MoveToLocationFixed_Finished;
     }
     public void Start()
     {
@@ -66,6 +67,7 @@ public class EnemyS_02B : uScriptLogic {
     public void Update()
     {
         logic_uScriptAct_MoveToLocationFixed.Update();
+        logic_uScriptAct_MoveCycle.Update();
         logic_uScriptAct_Rotate.Update();
         logic_uScriptAct_SpawnAttack.Update();
         if (logic_uScriptAct_Delay_ActiveDelay.DrivenDelay() && logic_uScriptAct_Delay_ActiveDelay.AfterDelay) Activate();
@@ -77,7 +79,6 @@ public class EnemyS_02B : uScriptLogic {
         if (global != null) global.uScriptStart -= Instance_uScriptStart;
         uScript_Update update = parentGameObject.GetComponent<uScript_Update>();
         if (update != null) update.OnUpdate -= Instance_OnUpdate;
-        logic_uScriptAct_MoveToLocationFixed.Finished -= uScriptAct_MoveToLocationFixed_Finished;
     }
 
     void Instance_uScriptStart(object o, EventArgs e)
@@ -89,22 +90,14 @@ public class EnemyS_02B : uScriptLogic {
     {
         local_Attack = true;
         if (Rotate) logic_uScriptAct_Rotate.In(new[] { RotateMesh }, Rotation, RotationAxis, RotateTime, true);
-        if (VerticalType) uScriptAct_MoveToLocationFixed_Finished(this, EventArgs.Empty);
+        if (VerticalType) logic_uScriptAct_MoveCycle.In(new[] { parentGameObject }, new[] { VerticalVectorA, VerticalVectorB }, local_SweepSpeed);
         logic_uScriptAct_Delay_Disengage.In(Disengage);
-    }
-
-    /// <summary>Each sweep leg ends by starting the other, until the exit.</summary>
-    void uScriptAct_MoveToLocationFixed_Finished(object o, EventArgs e)
-    {
-        if (local_Exit) return;
-        local_SweepToB = !local_SweepToB;
-        logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, local_SweepToB ? VerticalVectorA : VerticalVectorB, false, local_SweepSpeed);
     }
 
     void DisengageNow()
     {
         local_Attack = false;
-        local_Exit = true;
+        logic_uScriptAct_MoveCycle.Cancel(new[] { parentGameObject }, VerticalVectorA, false, local_SweepSpeed);
         logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, new Vector3(15f, 0f, 0f), true, ExitSpeed);
     }
 
