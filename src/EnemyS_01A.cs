@@ -2,9 +2,9 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// EnemyS_01 that warns before it shoots: it flies toward -X at Speed; at uScriptStart WarningEmitter starts emitting
-/// and SoundObjectA comes on; a second later it spawns AttackPrefab at AttackSpawn through "AttacksPool", the warning
-/// stops and SoundObjectB comes on.
+/// EnemyS_01 that warns before it shoots: it flies toward -X at Speed; at uScriptStart SoundObjectB goes off and a
+/// charged attack starts: WarningEmitter and SoundObjectA come on for a second, then they go off and SoundObjectB comes
+/// on for a second as it spawns AttackPrefab at AttackSpawn through "AttacksPool".
 /// </summary>
 [System.Serializable]
 [NodePath("Graphs")]
@@ -19,7 +19,7 @@ public class EnemyS_01A : uScriptLogic
     public GameObject AttackSpawn;
     public Transform AttackPrefab;
     private float local_WarningTime = 1f;
-    private uScriptAct_Delay logic_uScriptAct_Delay_Warning = new uScriptAct_Delay();
+    private uScriptAct_ChargedAttack logic_uScriptAct_ChargedAttack = new uScriptAct_ChargedAttack();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_Toggle logic_uScriptAct_Toggle = new uScriptAct_Toggle();
     private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
@@ -27,7 +27,7 @@ public class EnemyS_01A : uScriptLogic
     public override void SetParent(GameObject g)
     {
         parentGameObject = g;
-        logic_uScriptAct_Delay_Warning.SetParent(g);
+        logic_uScriptAct_ChargedAttack.SetParent(g);
         logic_uScriptAct_MoveToLocationFixed.SetParent(g);
         logic_uScriptAct_Toggle.SetParent(g);
         logic_uScriptAct_SpawnAttack.SetParent(g);
@@ -35,6 +35,7 @@ public class EnemyS_01A : uScriptLogic
 
     public void Awake()
     {
+        logic_uScriptAct_ChargedAttack.Fired += (s, e) => logic_uScriptAct_SpawnAttack.Spawn(AttackPrefab, AttackSpawn);
     }
 
     public void Start()
@@ -45,13 +46,7 @@ public class EnemyS_01A : uScriptLogic
     public void Update()
     {
         logic_uScriptAct_MoveToLocationFixed.Update();
-        if (logic_uScriptAct_Delay_Warning.DrivenDelay() && logic_uScriptAct_Delay_Warning.AfterDelay)
-        {
-            logic_uScriptAct_SpawnAttack.Spawn(AttackPrefab, AttackSpawn);
-            WarningEmitter.emit = false;
-            logic_uScriptAct_Toggle.TurnOff(new[] { SoundObjectA }, false);
-            logic_uScriptAct_Toggle.TurnOn(new[] { SoundObjectB }, false);
-        }
+        logic_uScriptAct_ChargedAttack.Update();
     }
 
     public void OnDestroy()
@@ -63,9 +58,7 @@ public class EnemyS_01A : uScriptLogic
     void Instance_uScriptStart(object o, EventArgs e)
     {
         logic_uScriptAct_Toggle.TurnOff(new[] { SoundObjectB }, false);
-        logic_uScriptAct_Toggle.TurnOn(new[] { SoundObjectA }, false);
-        WarningEmitter.emit = true;
-        logic_uScriptAct_Delay_Warning.In(local_WarningTime);
+        logic_uScriptAct_ChargedAttack.Every(local_WarningTime, new[] { WarningEmitter.gameObject, SoundObjectA }, local_WarningTime, new[] { SoundObjectB }, local_WarningTime);
         logic_uScriptAct_MoveToLocationFixed.In(new[] { parentGameObject }, new Vector3(-1000f, 0f, 0f), true, Speed);
     }
 }

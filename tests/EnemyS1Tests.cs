@@ -25,11 +25,11 @@ public class EnemyS1Tests
     {
         var lines = Run("object E at=10,0,0",
             "  EnemyS_01A_Component Speed=0.1 SoundObjectA=@SoundA SoundObjectB=@SoundB WarningEmitter=@Warn AttackSpawn=@Gun AttackPrefab=@Shot",
-            "object SoundA parent=E inactive", "object SoundB parent=E", "object Warn parent=E", "  ParticleEmitter emit=false",
-            "object Gun parent=E", "run 100");
-        Assert.Equal(new[] { "[2] SetActive SoundB false", "[2] SetActive SoundA true", "[2] emitter on Warn starts",
-            "[52] Spawn Shot(Clone) from AttacksPool at (3.88, 0, 0)", "[52] emitter on Warn stops", "[52] SetActive SoundA false", "[52] SetActive SoundB true" },
-            lines.Where(l => l.Contains("SetActive Sound") || l.Contains("emitter") || l.Contains("Spawn")).Skip(1));   // [0]: emit=false from the scene
+            "object SoundA parent=E inactive", "object SoundB parent=E", "object Warn parent=E inactive", "  ParticleEmitter",
+            "object Gun parent=E", "run 120");
+        Assert.Equal(new[] { "[2] SetActive SoundB false", "[2] SetActive Warn true", "[2] SetActive SoundA true",
+            "[52] SetActive Warn false", "[52] SetActive SoundA false", "[52] SetActive SoundB true", "[52] Spawn Shot(Clone) from AttacksPool at (3.88, 0, 0)",
+            "[102] SetActive SoundB false" }, lines.Where(l => l.Contains("] SetActive") || l.Contains("Spawn")));
     }
 
     [Fact]
