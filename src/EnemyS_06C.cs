@@ -28,24 +28,24 @@ public class EnemyS_06C : uScriptLogic
     public GameObject AttackRef;
     public float WarningTiming;
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
-    private uScriptCon_TimedGate logic_uScriptCon_TimedGate = new uScriptCon_TimedGate();
+    private uScriptAct_ChargedAttack logic_uScriptAct_ChargedAttack = new uScriptAct_ChargedAttack();
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation = new uScriptAct_PlayAnimation();
     private uScriptAct_StopAnimation logic_uScriptAct_StopAnimation = new uScriptAct_StopAnimation();
     private uScriptAct_Toggle logic_uScriptAct_Toggle = new uScriptAct_Toggle();
-    private uScriptAct_Delay logic_uScriptAct_Delay_Warning = new uScriptAct_Delay();
     private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
 
     public override void SetParent(GameObject g)
     {
         parentGameObject = g;
-        foreach (uScriptLogic node in new uScriptLogic[] { logic_uScriptAct_MoveToLocationFixed, logic_uScriptCon_TimedGate,
-            logic_uScriptAct_PlayAnimation, logic_uScriptAct_StopAnimation, logic_uScriptAct_Toggle, logic_uScriptAct_Delay_Warning, logic_uScriptAct_SpawnAttack })
+        foreach (uScriptLogic node in new uScriptLogic[] { logic_uScriptAct_MoveToLocationFixed, logic_uScriptAct_ChargedAttack,
+            logic_uScriptAct_PlayAnimation, logic_uScriptAct_StopAnimation, logic_uScriptAct_Toggle, logic_uScriptAct_SpawnAttack })
             node.SetParent(g);
     }
 
     public void Awake()
     {
-        logic_uScriptCon_TimedGate.Out += uScriptCon_TimedGate_Out;
+        logic_uScriptAct_ChargedAttack.Out += Instance_Out;
+        logic_uScriptAct_ChargedAttack.Fired += Instance_Fired;
     }
 
     public void Start()
@@ -54,13 +54,12 @@ public class EnemyS_06C : uScriptLogic
         Hook<uScript_Update>(parentGameObject).OnUpdate += Instance_OnUpdate;
     }
 
-    /// <summary>Steps the move, the gate and the animation and polls the warning.</summary>
+    /// <summary>Steps the move, the charged attack and the animation.</summary>
     public void Update()
     {
         logic_uScriptAct_MoveToLocationFixed.Update();
-        logic_uScriptCon_TimedGate.Update();
+        logic_uScriptAct_ChargedAttack.Update();
         logic_uScriptAct_PlayAnimation.Update();
-        if (logic_uScriptAct_Delay_Warning.DrivenDelay() && logic_uScriptAct_Delay_Warning.AfterDelay) Fire();
     }
 
     public void OnDestroy()
@@ -69,7 +68,8 @@ public class EnemyS_06C : uScriptLogic
         if (global != null) global.uScriptStart -= Instance_uScriptStart;
         uScript_Update update = parentGameObject.GetComponent<uScript_Update>();
         if (update != null) update.OnUpdate -= Instance_OnUpdate;
-        logic_uScriptCon_TimedGate.Out -= uScriptCon_TimedGate_Out;
+        logic_uScriptAct_ChargedAttack.Out -= Instance_Out;
+        logic_uScriptAct_ChargedAttack.Fired -= Instance_Fired;
     }
 
     void Instance_uScriptStart(object o, EventArgs e)
@@ -81,20 +81,13 @@ public class EnemyS_06C : uScriptLogic
 
     void Instance_OnUpdate(object o, EventArgs e)
     {
-        if (CanAttack_) logic_uScriptCon_TimedGate.In(AttackInterval);
+        if (CanAttack_) logic_uScriptAct_ChargedAttack.Every(AttackInterval, Warning_ ? new[] { Signal, SoundAlert } : new GameObject[0], Warning_ ? WarningTiming : 0f, new GameObject[0], 0f);
     }
 
-    void uScriptCon_TimedGate_Out(object o, EventArgs e)
-    {
-        logic_uScriptAct_StopAnimation.In(new[] { Child_with_Animation });
-        if (!Warning_) { Fire(); return; }
-        logic_uScriptAct_Toggle.TurnOn(new[] { Signal, SoundAlert }, false);
-        logic_uScriptAct_Delay_Warning.In(WarningTiming);
-    }
+    void Instance_Out(object o, EventArgs e) { logic_uScriptAct_StopAnimation.In(new[] { Child_with_Animation }); }
 
-    void Fire()
+    void Instance_Fired(object o, EventArgs e)
     {
-        logic_uScriptAct_Toggle.TurnOff(new[] { Signal, SoundAlert }, false);
         logic_uScriptAct_SpawnAttack.Spawn(AttackPrefab, AttackRef);
         if (PlaySound)
         {
