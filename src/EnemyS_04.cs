@@ -20,7 +20,7 @@ public class EnemyS_04 : uScriptLogic
     private GameObject local_Player;
     private GameObject[] local_Players;
     private int local_PlayerCount;
-    private Vector3 local_Step = new Vector3(-1f, 0f, 0f);
+    private Vector3 local_Step = new Vector3(-1000f, 0f, 0f);
     private uScriptAct_GetGameObjectsByTag logic_uScriptAct_GetGameObjectsByTag = new uScriptAct_GetGameObjectsByTag();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
