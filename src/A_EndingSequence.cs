@@ -2,8 +2,8 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// The final set piece, from its own start (EnemyS_12B switches it on when the guardian dies, after uScriptStart):
-/// DelayActive seconds later it slows game time to 0.2 (SlowMotion) and fires
+/// The final set piece: DelayActive seconds after the component comes on (its Start: EnemyS_12B with EndingSequence
+/// turns it on when the guardian dies, after uScriptStart has passed) it slows game time to 0.2 (SlowMotion) and fires
 /// ParticelExplosion No_Of_Explosions times, one every ExplosionTiming seconds; with ControlVolume each explosion
 /// lowers the music (AudioPlayer.updateVolume) a step from "PlayerPrefs_MusicVolume" towards silence. ExplosionTiming
 /// after the last one it stores "PlayerPrefs_MainBG" = 2 (the menu's end background) and broadcasts "MissionClear",
