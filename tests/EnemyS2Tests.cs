@@ -19,7 +19,7 @@ public class EnemyS2Tests
             "object Up parent=Boss at=0,2,0", "object Low parent=Boss at=0,-2,0", "object Thr parent=Boss", "object ThrS parent=Boss",
             "object Merge parent=Boss", "object Col parent=Boss", "  Enemy_Basic_Component enabled=false Hitpoints=5", "object Mesh parent=Boss",
             "object RA parent=Boss at=1,0,0", "object RB parent=Boss at=-1,0,0", "object R2 parent=Boss at=0,0,1", "object Det parent=Boss",
-            "at 300 trigger Det Player", "run 900");
+            "at 300 trigger Det Player", "at 450 exit Det Player", "run 900");
         Assert.Equal(new[] { "[2] SetActive Merge false", "[152] SetActive Merge true" }, lines.With("SetActive Merge"));
         Assert.Equal(new[] { "[2] SetActive Thr false", "[202] SetActive Thr true" }, lines.With("SetActive Thr "));
         Assert.Equal(new[] { "[302] enable Enemy_Basic_Component on Col" }, lines.With("] enable Enemy_Basic_Component"));   // hittable from then on
@@ -28,7 +28,7 @@ public class EnemyS2Tests
         Assert.Equal(352, a[0]);
         Assert.Equal(25, a[1] - a[0]);
         Assert.Equal(352, Scenes.FrameOf(lines.With("Spawn Shot1", "at (9, 0, 0)")[0]));
-        Assert.Single(lines.With("Spawn Shot2(Clone) from Attacks at (10, 0,"));          // the player entered the detector
+        Assert.Equal(new[] { 353, 435 }, Frames(lines.With("Spawn Shot2(Clone) from Attacks at (10, 0,")));   // while the player is inside the detector
         Assert.NotEqual(0f, GameObject.Find("Mesh").transform.eulerAngles.y);
         // enraged after the cycle: faster shots, and it follows the player's z
         Assert.Equal(11, a[a.Length - 1] - a[a.Length - 2]);

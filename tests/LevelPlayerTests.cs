@@ -67,6 +67,10 @@ public class LevelPlayerTests
         Assert.Empty(Host.Lines.With("[9] Vibrate"));
         Assert.Equal(new[] { "[10] emitter on Boom emits", "[10] event GameOver from Ship" }, Host.Lines.With("[10] e"));
         Assert.Equal(0f, Globals().Player_HitPoints);
+
+        Scenes.RunLevel("C03", "pref PlayerPrefs_Challenge=C03", "object GlobalVariables", "  globalVariables", "object Shot tag=EnemyAttack",
+            "object Ship tag=Player", "  Player_Hitpoints_Component Max_HP=5 ChallengeHP=1", "at 3 trigger Ship Shot", "run 4");
+        Assert.Single(Host.Lines.With("[3] event GameOver from Ship"));
     }
 
     [Fact]
@@ -109,7 +113,7 @@ public class LevelPlayerTests
             "  Effects_Trigger_Component StartTrigger=@Start EndTrigger=@End EnableComponents=Animation EnableObjects=@Fog", "  Animation enabled=false",
             "at 3 trigger Start Player", "at 4 trigger End Shot", "at 5 trigger End Player", "run 6");
         Assert.Equal(new[] { "[3] enable Animation on Camera", "[3] SetActive Fog true", "[5] disable Animation on Camera", "[5] SetActive Fog false" },
-            lines.Where(l => l.Contains("able Animation") || l.Contains("SetActive")).Skip(1));
+            lines.Where(l => l.Contains("able Animation") || l.Contains("SetActive")));
     }
 
     [Fact]

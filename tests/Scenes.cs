@@ -8,9 +8,12 @@ using Xunit;
 /// <summary>Runs scene text through the host's loader, as Player.exe does, and reads what it printed.</summary>
 static class Scenes
 {
-    public static List<string> Run(params string[] lines)
+    public static List<string> Run(params string[] lines) { return RunLevel("Test", lines); }
+
+    /// <summary>Runs the scene as the level of that name, as Player.exe runs LEVEL.scene.</summary>
+    public static List<string> RunLevel(string level, params string[] lines)
     {
-        return Host.RunScene(string.Join("\n", lines)).ToList();
+        return Host.RunScene(string.Join("\n", lines), level).ToList();
     }
 
     /// <summary>The lines that contain every one of the given parts.</summary>

@@ -81,6 +81,8 @@ public abstract class UIItemSlot : MonoBehaviour
         Host.Print("holding " + (held == null ? "nothing" : held.name));
     }
 
+    void OnDestroy() { held = null; }
+
     void Update()
     {
         InvGameItem item = observedItem;

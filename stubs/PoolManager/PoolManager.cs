@@ -30,6 +30,8 @@ public class SpawnPool : MonoBehaviour
         PoolManager.Pools[poolName] = this;
     }
 
+    void OnDestroy() { PoolManager.Pools.Remove(poolName); }
+
     public void CreatePrefabPool(PrefabPool prefabPool)
     {
         prefabPools.Add(prefabPool);

@@ -31,7 +31,7 @@ namespace UnityEngine
 
         public static Object[] FindObjectsOfType(Type type)
         {
-            return Host.SceneObjects().SelectMany(g => new Object[] { g }.Concat(g.components))
+            return Host.SceneObjects().Where(g => g.activeInHierarchy).SelectMany(g => new Object[] { g }.Concat(g.components))
                 .Where(o => type.IsInstanceOfType(o)).ToArray();
         }
     }

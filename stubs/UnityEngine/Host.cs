@@ -16,6 +16,7 @@ namespace UnityEngine
         static readonly List<GameObject> objects = new List<GameObject>();
         static readonly List<KeyValuePair<float, Object>> pendingDestroys = new List<KeyValuePair<float, Object>>();
         static readonly Dictionary<string, MethodInfo> methodCache = new Dictionary<string, MethodInfo>();
+        static readonly List<KeyValuePair<GameObject, Collider>> overlaps = new List<KeyValuePair<GameObject, Collider>>();
         static List<string> guiLabels = new List<string>(), lastGuiLabels = new List<string>();
         static bool loading;
 
@@ -23,12 +24,14 @@ namespace UnityEngine
         public static readonly List<string> Lines = new List<string>();
         public static TextWriter Echo;
 
-        public static void Reset()
+        /// <summary>Unloads the scene (its objects are destroyed, as a level load does) and starts clean.</summary>
+        static void Reset(string level)
         {
-            objects.Clear(); pendingDestroys.Clear(); Lines.Clear(); guiLabels.Clear(); lastGuiLabels.Clear();
+            foreach (GameObject g in objects.Where(o => o.transform.parent == null).ToList()) DestroyNow(g);
+            objects.Clear(); overlaps.Clear(); pendingDestroys.Clear(); Lines.Clear(); guiLabels.Clear(); lastGuiLabels.Clear();
             PlayerPrefs.entries.Clear();
             Time.time = 0f; Time.deltaTime = 0f; Time.frameCount = 0; Time.timeScale = 1f;
-            Application.loadedLevelName = null; Application.isQuitting = false;
+            Application.loadedLevelName = level; Application.isQuitting = false;
         }
 
         public static void Print(string text)
@@ -111,7 +114,7 @@ namespace UnityEngine
 
         internal static void EnabledChanged(Behaviour b)
         {
-            if (!b.gameObject.activeInHierarchy) return;
+            if (!b.awoken || !b.gameObject.activeInHierarchy) return;
             if (b.enabled) Wake(b); else Call(b, "OnDisable");
             Print((b.enabled ? "enable " : "disable ") + b.GetType().Name + " on " + b.name);
         }
@@ -133,11 +136,9 @@ namespace UnityEngine
             if (g != null)
             {
                 Print("Destroy " + g.name);
-                foreach (GameObject o in Tree(g).ToList())
-                {
-                    foreach (Component c in Enumerable.Reverse(o.components).ToList()) DestroyNow(c); // the Transform (first) goes last, as OnDestroy may read it
-                    o.destroyed = true;
-                }
+                var tree = Tree(g).ToList();
+                foreach (GameObject o in tree) foreach (Component c in Enumerable.Reverse(o.components).Skip(1).ToList()) DestroyNow(c);
+                foreach (GameObject o in tree) { DestroyNow(o.transform); o.destroyed = true; } // Transforms last, as OnDestroy may read them
                 if (g.transform.parent != null) g.transform.parent.children.Remove(g.transform);
                 return;
             }
@@ -223,6 +224,8 @@ namespace UnityEngine
             Time.frameCount++;
             Time.deltaTime = seconds * Time.timeScale;
             Time.time += Time.deltaTime;
+            overlaps.RemoveAll(o => !o.Key.activeInHierarchy || !o.Value.gameObject.activeInHierarchy);
+            foreach (var o in overlaps.ToList()) SendMessage(o.Key, "OnTriggerStay", o.Value);
             List<Action> due;
             if (scheduled.TryGetValue(Time.frameCount, out due)) foreach (Action a in due) a();
             var live = SceneObjects().SelectMany(g => g.components).Where(Live).ToList();
@@ -247,12 +250,12 @@ namespace UnityEngine
 
         static readonly Dictionary<int, List<Action>> scheduled = new Dictionary<int, List<Action>>();
 
-        public static void RunSceneFile(string path) { RunScene(File.ReadAllText(path)); }
+        public static void RunSceneFile(string path) { RunScene(File.ReadAllText(path), Path.GetFileNameWithoutExtension(path)); }
 
-        /// <summary>Loads scene text (see README) and runs its statements; returns the printed lines.</summary>
-        public static List<string> RunScene(string text)
+        /// <summary>Loads scene text (see README) as the level of that name and runs its statements; returns the printed lines.</summary>
+        public static List<string> RunScene(string text, string level)
         {
-            Reset(); scheduled.Clear();
+            Reset(level); scheduled.Clear();
             var sets = new List<Action>();
             var actions = new List<string[]>();
             GameObject current = null;
@@ -327,11 +330,15 @@ namespace UnityEngine
             Print(w[2] + " " + string.Join(" ", w.Skip(3)));
             if (w[2] == "click") SendMessage(target, "OnClick", null);
             else if (w[2] == "send") SendMessage(target, w[4], w.Length > 5 ? ParseByLook(w[5]) : null);
-            else if (w[2] == "trigger")
+            else
             {
+                // OTHER stays inside NAME (OnTriggerStay each frame) from "trigger" until "exit", or until either is gone.
                 GameObject other = Named(w[4]);
                 Collider col = other.GetComponent<Collider>() ?? other.AddComponent<Collider>();
-                SendMessage(target, "OnTriggerEnter", col);
+                var overlap = new KeyValuePair<GameObject, Collider>(target, col);
+                overlaps.Remove(overlap);
+                if (w[2] == "trigger") overlaps.Add(overlap);
+                SendMessage(target, w[2] == "trigger" ? "OnTriggerEnter" : "OnTriggerExit", col);
             }
         }
 

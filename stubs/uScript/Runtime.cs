@@ -24,6 +24,7 @@ public class uScript_MasterComponent : MonoBehaviour
     public static uScript_MasterComponent LatestMasterComponent { get; private set; }
 
     void Awake() { LatestMasterComponent = this; }
+    void OnDestroy() { if (LatestMasterComponent == this) LatestMasterComponent = null; }
 
     public void UpdateNodeValue(string guid, object value) { }
 }
