@@ -157,8 +157,7 @@ namespace UnityEngine
         public Vector3 forward { get { return rotation * Vector3.forward; } }
         public Vector3 right { get { return rotation * Vector3.right; } }
         public Vector3 up { get { return rotation * Vector3.up; } }
-        public int childCount { get { return children.Count; } }
-        public Transform GetChild(int index) { return children[index]; }
+        public Transform Find(string name) { return children.FirstOrDefault(c => c.name == name); }
 
         public Vector3 TransformPoint(Vector3 p)
         {
