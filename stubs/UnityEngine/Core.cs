@@ -27,7 +27,6 @@ namespace UnityEngine
         public static void Destroy(Object obj, float t) { Host.Destroy(obj, t); }
         public static Object Instantiate(Object original) { return Host.Instantiate(original, null, null); }
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) { return Host.Instantiate(original, position, rotation); }
-        public static T Instantiate<T>(T original) where T : Object { return (T)Host.Instantiate(original, null, null); }
 
         public static Object[] FindObjectsOfType(Type type)
         {
@@ -39,7 +38,7 @@ namespace UnityEngine
     public sealed class GameObject : Object
     {
         internal readonly List<Component> components = new List<Component>();
-        internal bool activeSelfFlag = true, isPrefab, awoken;
+        internal bool activeSelfFlag = true, isPrefab;
         public string tag = "Untagged";
         public Transform transform { get; private set; }
 
@@ -68,9 +67,6 @@ namespace UnityEngine
         public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
 
         public AudioSource audio { get { return GetComponent<AudioSource>(); } }
-        public Animation animation { get { return GetComponent<Animation>(); } }
-        public Renderer renderer { get { return GetComponent<Renderer>(); } }
-        public ParticleEmitter particleEmitter { get { return GetComponent<ParticleEmitter>(); } }
 
         public void SendMessage(string methodName) { SendMessage(methodName, null); }
         public void SendMessage(string methodName, object value) { Host.SendMessage(this, methodName, value); }
@@ -88,9 +84,6 @@ namespace UnityEngine
         public override string name { get { return gameObject.name; } set { gameObject.name = value; } }
         public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
         public AudioSource audio { get { return gameObject.audio; } }
-        public Animation animation { get { return gameObject.animation; } }
-        public Renderer renderer { get { return gameObject.renderer; } }
-        public ParticleEmitter particleEmitter { get { return gameObject.particleEmitter; } }
         public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
         public Component GetComponent(Type type) { return gameObject.GetComponent(type); }
         public void SendMessage(string methodName, object value = null) { gameObject.SendMessage(methodName, value); }
@@ -109,13 +102,9 @@ namespace UnityEngine
     public class MonoBehaviour : Behaviour
     {
         public bool useGUILayout = true;
-        public static void print(object message) { Debug.Log(message); }
     }
 
-    public class Collider : Component
-    {
-        public bool isTrigger;
-    }
+    public class Collider : Component { }
 
     public enum Space { World, Self }
 
@@ -153,10 +142,8 @@ namespace UnityEngine
         }
 
         public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
-        public Vector3 localEulerAngles { get { return localRotation.eulerAngles; } set { localRotation = Quaternion.Euler(value); } }
         public Vector3 forward { get { return rotation * Vector3.forward; } }
         public Vector3 right { get { return rotation * Vector3.right; } }
-        public Vector3 up { get { return rotation * Vector3.up; } }
         public Transform Find(string name) { return children.FirstOrDefault(c => c.name == name); }
 
         public Vector3 TransformPoint(Vector3 p)
@@ -185,7 +172,6 @@ namespace UnityEngine
             if (relativeTo == Space.Self) localRotation = localRotation * q;
             else rotation = q * rotation;
         }
-        public void Rotate(Vector3 eulerAngles) { localRotation = localRotation * Quaternion.Euler(eulerAngles); }
 
         public void LookAt(Transform target) { LookAt(target.position); }
         public void LookAt(Vector3 worldPosition) { rotation = Quaternion.LookRotation(worldPosition - position); }

@@ -13,8 +13,6 @@ namespace UnityEngine
         public static float time { get; internal set; }
         public static int frameCount { get; internal set; }
         public static float timeScale = 1f;
-        public static float fixedDeltaTime = 0.02f;
-        public static float maximumDeltaTime = 0.3333333f;
     }
 
     public static class PlayerPrefs
@@ -37,23 +35,19 @@ namespace UnityEngine
         public static int GetInt(string key, int defaultValue) { return Get(key, defaultValue); }
         public static float GetFloat(string key) { return Get(key, 0f); }
         public static float GetFloat(string key, float defaultValue) { return Get(key, defaultValue); }
-        public static string GetString(string key) { return Get(key, ""); }
         public static string GetString(string key, string defaultValue) { return Get(key, defaultValue); }
         public static void SetInt(string key, int value) { Set(key, value); }
         public static void SetFloat(string key, float value) { Set(key, value); }
         public static void SetString(string key, string value) { Set(key, value); }
         public static bool HasKey(string key) { return entries.ContainsKey(key); }
-        public static void DeleteKey(string key) { if (entries.Remove(key)) Host.Print("PlayerPrefs delete " + key); }
         public static void DeleteAll() { entries.Clear(); Host.Print("PlayerPrefs delete all"); }
-        public static void Save() { }
     }
 
     public static class Application
     {
         public static string loadedLevelName { get; internal set; }
-        public static bool isQuitting { get; internal set; }
         public static void LoadLevel(string name) { loadedLevelName = name; Host.Print("LoadLevel " + name); }
-        public static void Quit() { isQuitting = true; Host.Print("Quit"); }
+        public static void Quit() { Host.Print("Quit"); }
     }
 
     public static class Debug
@@ -100,7 +94,6 @@ namespace UnityEngine
     {
         Material mat;
         public Material material { get { return mat; } set { mat = value; Host.Print("material " + (value ? value.name : "none") + " on " + name); } }
-        public Material[] materials { get { return new[] { mat }; } set { material = value.Length > 0 ? value[0] : null; } }
     }
 
     public class AudioSource : Behaviour
@@ -113,10 +106,6 @@ namespace UnityEngine
         public void Play() { isPlaying = true; Host.Print("sound " + (clip ? clip.name : "none") + " plays on " + name + " at volume " + Host.Format(volume)); }
         public void Pause() { isPlaying = false; Host.Print("sound pauses on " + name); }
         public void Stop() { if (isPlaying) Host.Print("sound stops on " + name); isPlaying = false; }
-        public void PlayOneShot(AudioClip c, float volumeScale)
-        {
-            Host.Print("sound " + (c ? c.name : "none") + " plays on " + name + " at volume " + Host.Format(volumeScale));
-        }
     }
 
     public enum WrapMode { Default = 0, Once = 1, Loop = 2, PingPong = 4, ClampForever = 8 }
@@ -125,12 +114,10 @@ namespace UnityEngine
     public class Animation : Behaviour
     {
         public float clipLength = 1f;
-        public WrapMode wrapMode;
         string current;
         float startTime, speed = 1f;
         WrapMode currentMode;
 
-        public bool Play(string animation) { return Play(animation, 1f, wrapMode); }
         public bool Play(string animation, float speedFactor, WrapMode mode)
         {
             current = animation; startTime = Time.time; speed = speedFactor <= 0f ? 1f : speedFactor; currentMode = mode;
@@ -147,8 +134,6 @@ namespace UnityEngine
     public class ParticleEmitter : Component
     {
         public float minSize = 0.1f, maxSize = 0.1f;
-        bool emitting = true;
-        public bool emit { get { return emitting; } set { if (emitting != value) Host.Print("emitter on " + name + (value ? " starts" : " stops")); emitting = value; } }
         public void Emit() { Host.Print("emitter on " + name + " emits"); }
     }
 }

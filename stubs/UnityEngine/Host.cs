@@ -31,7 +31,7 @@ namespace UnityEngine
             objects.Clear(); overlaps.Clear(); pendingDestroys.Clear(); Lines.Clear(); guiLabels.Clear(); lastGuiLabels.Clear();
             PlayerPrefs.entries.Clear();
             Time.time = 0f; Time.deltaTime = 0f; Time.frameCount = 0; Time.timeScale = 1f;
-            Application.loadedLevelName = level; Application.isQuitting = false;
+            Application.loadedLevelName = level;
         }
 
         public static void Print(string text)

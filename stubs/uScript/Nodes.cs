@@ -273,12 +273,10 @@ public class uScriptAct_SetGameTime : uScriptLogic
 {
     public bool Out { get; private set; }
 
-    /// <summary>Sets the time scale; the fixed and maximum time steps only when given (above 0).</summary>
+    /// <summary>Sets the time scale; the host has no fixed or maximum time step to set.</summary>
     public void In(float TimeScale, float FixedTimestep, float MaxAllowedTimestep)
     {
         Time.timeScale = TimeScale;
-        if (FixedTimestep > 0f) Time.fixedDeltaTime = FixedTimestep;
-        if (MaxAllowedTimestep > 0f) Time.maximumDeltaTime = MaxAllowedTimestep;
         Out = true;
     }
 }
@@ -395,8 +393,6 @@ public class uScriptAct_SpawnPrefabAtLocation : uScriptLogic
 /// <summary>Raises OnCustomEvent on every uScript_CustomEvent in the scene (Broadcast) or on Sender and its parents.</summary>
 public class uScriptAct_SendCustomEvent : uScriptLogic
 {
-    public bool Out { get; private set; }
-
     public void In(string EventName, GameObject Sender, bool Broadcast)
     {
         Host.Print("event " + EventName + " from " + (Sender ? Sender.name : "none"));
@@ -406,7 +402,6 @@ public class uScriptAct_SendCustomEvent : uScriptLogic
         else if (Sender)
             for (Transform t = Sender.transform; t != null; t = t.parent) receivers.AddRange(t.gameObject.GetComponents<uScript_CustomEvent>());
         foreach (uScript_CustomEvent r in receivers) if (r && r.gameObject.activeInHierarchy) r.Raise(Sender, EventName);
-        Out = true;
     }
 }
 
@@ -583,44 +578,35 @@ public class uScriptAct_PlaySound : uScriptLogic
 
 public class uScriptAct_SetPreferenceKeyFloat : uScriptLogic
 {
-    public bool Out { get; private set; }
-    public void In(string KeyName, float Value) { PlayerPrefs.SetFloat(KeyName, Value); Out = true; }
+    public void In(string KeyName, float Value) { PlayerPrefs.SetFloat(KeyName, Value); }
 }
 
 /// <summary>Stops the animations playing on each target's Animation.</summary>
 public class uScriptAct_StopAnimation : uScriptLogic
 {
-    public bool Out { get; private set; }
-
     public void In(GameObject[] Target)
     {
         foreach (GameObject g in Target) if (g && g.GetComponent<Animation>()) g.GetComponent<Animation>().Stop();
-        Out = true;
     }
 }
 
 public class uScriptAct_SetRandomFloat : uScriptLogic
 {
-    public bool Out { get; private set; }
-    public void In(float Min, float Max, out float TargetFloat) { TargetFloat = UnityEngine.Random.Range(Min, Max); Out = true; }
+    public void In(float Min, float Max, out float TargetFloat) { TargetFloat = UnityEngine.Random.Range(Min, Max); }
 }
 
 /// <summary>Moves the targets by Velocity (units a second) for this frame, along their own axes when Local.</summary>
 public class uScriptAct_Translate : uScriptLogic
 {
-    public bool Out { get; private set; }
-
     public void In(GameObject[] Target, Vector3 Velocity, bool Local)
     {
         foreach (GameObject g in Target ?? new GameObject[0]) if (g) g.transform.Translate(Velocity * Time.deltaTime, Local ? Space.Self : Space.World);
-        Out = true;
     }
 }
 
 /// <summary>Turns each target's forward towards Focus, the whole way in Time seconds (at once when Time is 0).</summary>
 public class uScriptAct_LookAt : uScriptLogic
 {
-    public bool Out { get; private set; }
     int lastFrame = -2;
     float elapsed;
 
@@ -637,55 +623,42 @@ public class uScriptAct_LookAt : uScriptLogic
             Vector3 to = (Focus.transform.position - g.transform.position).normalized;
             g.transform.rotation = Quaternion.LookRotation(Vector3.Lerp(g.transform.forward, to, f));
         }
-        Out = true;
     }
 }
 
 /// <summary>Emits a burst from each emitter.</summary>
 public class uScriptAct_EmitParticles : uScriptLogic
 {
-    public bool Out { get; private set; }
-
     public void In(ParticleEmitter[] Emitter)
     {
         foreach (ParticleEmitter e in Emitter ?? new ParticleEmitter[0]) if (e) e.Emit();
-        Out = true;
     }
 }
 
 /// <summary>Spawns Prefab through the SpawnPool on Pool at the position and rotation of each set object in At.</summary>
 public class uScriptAct_SpawnFromPool : uScriptLogic
 {
-    public bool Out { get; private set; }
-
     public void In(GameObject Pool, Transform Prefab, GameObject[] At)
     {
         SpawnPool pool = Pool ? Pool.GetComponent<SpawnPool>() : null;
         if (pool && Prefab) foreach (GameObject g in At ?? new GameObject[0]) if (g) pool.Spawn(Prefab, g.transform.position, g.transform.rotation);
-        Out = true;
     }
 }
 
 /// <summary>Returns each target to the SpawnPool on Pool.</summary>
 public class uScriptAct_DespawnToPool : uScriptLogic
 {
-    public bool Out { get; private set; }
-
     public void In(GameObject Pool, GameObject[] Target)
     {
         SpawnPool pool = Pool ? Pool.GetComponent<SpawnPool>() : null;
         if (pool) foreach (GameObject g in Target ?? new GameObject[0]) if (g) pool.Despawn(g.transform);
-        Out = true;
     }
 }
 
 public class uScriptAct_Destroy : uScriptLogic
 {
-    public bool Out { get; private set; }
-
     public void In(GameObject[] Target, float DelayTime)
     {
         foreach (GameObject g in Target ?? new GameObject[0]) if (g) UnityEngine.Object.Destroy(g, DelayTime);
-        Out = true;
     }
 }
