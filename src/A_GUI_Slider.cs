@@ -20,8 +20,8 @@ public class A_GUI_Slider : uScriptLogic
     public string PlayerPref_Key = "";
     public bool PlaySound;
     public AudioClip AudioClip;
-    private float value;
-    private bool shown;
+    private float local_Value;
+    private bool local_Shown;
     private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat = new uScriptAct_GetPreferenceKeyFloat();
     private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool = new uScriptAct_GetPreferenceKeyBool();
     private uScriptAct_SetPreferenceKeyFloat logic_uScriptAct_SetPreferenceKeyFloat = new uScriptAct_SetPreferenceKeyFloat();
@@ -50,9 +50,9 @@ public class A_GUI_Slider : uScriptLogic
     /// <summary>Stores the control's value when it has changed since it was shown or last stored.</summary>
     public void Update()
     {
-        if (!shown || Read() == value) return;
-        value = Read();
-        if (Slider != null) logic_uScriptAct_SetPreferenceKeyFloat.In(PlayerPref_Key, value);
+        if (!local_Shown || Read() == local_Value) return;
+        local_Value = Read();
+        if (Slider != null) logic_uScriptAct_SetPreferenceKeyFloat.In(PlayerPref_Key, local_Value);
         else logic_uScriptAct_SetPreferenceKeyBool.In(PlayerPref_Key, state);
         if (MusicVolume) SetMusicVolume();
         if (PlaySound)
@@ -83,21 +83,21 @@ public class A_GUI_Slider : uScriptLogic
     {
         if (Slider != null)
         {
-            logic_uScriptAct_GetPreferenceKeyFloat.In(PlayerPref_Key, EffectsVolume ? 0.25f : Slider.sliderValue, out value);
-            Slider.sliderValue = value;
+            logic_uScriptAct_GetPreferenceKeyFloat.In(PlayerPref_Key, EffectsVolume ? 0.25f : Slider.sliderValue, out local_Value);
+            Slider.sliderValue = local_Value;
         }
         else
         {
             logic_uScriptAct_GetPreferenceKeyBool.In(PlayerPref_Key, parentGameObject.GetComponent<UICheckbox>().isChecked, out state);
             parentGameObject.GetComponent<UICheckbox>().isChecked = state;
-            value = state ? 1f : 0f;
+            local_Value = state ? 1f : 0f;
         }
         if (MusicVolume) SetMusicVolume();
-        shown = true;
+        local_Shown = true;
     }
 
     void SetMusicVolume()
     {
-        foreach (AudioPlayer player in UnityEngine.Object.FindObjectsOfType(typeof(AudioPlayer))) player.updateVolume(value);
+        foreach (AudioPlayer player in UnityEngine.Object.FindObjectsOfType(typeof(AudioPlayer))) player.updateVolume(local_Value);
     }
 }
