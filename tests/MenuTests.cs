@@ -73,11 +73,9 @@ public class MenuTests
     }
 
     [Fact]
-    public void ClickSoundPlaysAtTheStoredEffectsVolumeOrAQuarter()
+    public void ClickSoundPlaysAtAQuarterWhenNoEffectsVolumeIsStored()
     {
-        string[] button = { "object B", "  A_GUI_MainMenu_Component PlaySound=true AudioClip=Click", "at 2 click B", "run 3" };
-        Assert.Single(RunMenu(button).With("[2] sound Click plays on B at volume 0.25"));
-        Assert.Single(RunMenu(new[] { "pref PlayerPrefs_EffectsVolume=0.6" }.Concat(button).ToArray()).With("[2] sound Click plays on B at volume 0.6"));
+        Assert.Single(RunMenu("object B", "  A_GUI_MainMenu_Component PlaySound=true AudioClip=Click", "at 2 click B", "run 3").With("[2] sound Click plays on B at volume 0.25"));
     }
 
     [Fact]
@@ -127,7 +125,7 @@ public class MenuTests
             "object Effects", "  UISlider", "  A_GUI_Slider_Component EffectsVolume=true PlayerPref_Key=PlayerPrefs_EffectsVolume",
             "object MusicSlider", "  UISlider", "  A_GUI_Slider_Component MusicVolume=true PlayerPref_Key=PlayerPrefs_MusicVolume",
             "object Mute", "  UICheckbox", "  A_GUI_Slider_Component PlayerPref_Key=PlayerPrefs_Sound PlaySound=true AudioClip=Click",
-            "object B", "  A_GUI_MainMenu_Component PlaySound=true AudioClip=Click", "at 4 click Mute", "run 5");
+            "object B", "  A_GUI_MainMenu_Component PlaySound=true AudioClip=Click", "at 4 click Mute", "at 8 click B", "run 5");
         Assert.Equal(0.25f, GameObject.Find("Effects").GetComponent<UISlider>().sliderValue);
         Assert.Equal(0.4f, GameObject.Find("MusicSlider").GetComponent<UISlider>().sliderValue);
         Assert.Equal(0.4f, GameObject.Find("Music").GetComponent<AudioSource>().volume);
@@ -139,8 +137,16 @@ public class MenuTests
         Host.Frame(0.02f);
         Assert.Equal(0.7f, PlayerPrefs.GetFloat("PlayerPrefs_EffectsVolume"));
         Assert.Equal(0.9f, GameObject.Find("Music").GetComponent<AudioSource>().volume);
-        GameObject.Find("B").SendMessage("OnClick");
-        Assert.Single(Host.Lines.With("[7] sound Click plays on B at volume 0.7"));
+        Host.Frame(0.02f);
+        Assert.Single(Host.Lines.With("[8] sound Click plays on B at volume 0.7"));
+    }
+
+    [Fact]
+    public void TheStartRunsTheExampleMenuThroughItsSettingsToTheWeaponSelection()
+    {
+        Host.RunSceneFile(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../examples/MainMenu.scene"));
+        Assert.Equal(new[] { "[115] PlayerPrefs PlayerPrefs_ControlScheme = 2", "[120] PlayerPrefs PlayerPrefs_VibrateHit = 0" }, Host.Lines.With("PlayerPrefs P"));
+        Assert.Equal(new[] { "[290] LoadLevel 02_WeaponSelection" }, Host.Lines.With("LoadLevel"));
     }
 
     [Fact]
