@@ -6,8 +6,9 @@ using UnityEngine;
 /// turns it on when the guardian dies, after uScriptStart has passed) it slows game time to 0.2 (SlowMotion) and fires
 /// ParticelExplosion No_Of_Explosions times, one every ExplosionTiming seconds; with ControlVolume each explosion
 /// lowers the music (AudioPlayer.updateVolume) a step from "PlayerPrefs_MusicVolume" towards silence. ExplosionTiming
-/// after the last one it stores "PlayerPrefs_MainBG" = 2 (the menu's end background) and broadcasts "MissionClear",
-/// on which the HUD ends the mission (and loads the ending with its LoadEnding).
+/// after the last one the game runs at full speed again (SlowMotion), it stores "PlayerPrefs_MainBG" = 2 (the menu's
+/// end background) and broadcasts "MissionClear", on which the HUD ends the mission (and loads the ending with its
+/// LoadEnding).
 /// </summary>
 [System.Serializable]
 [NodePath("Graphs")]
@@ -75,6 +76,7 @@ public class A_EndingSequence : uScriptLogic
     {
         if (local_Explosions >= No_Of_Explosions)
         {
+            if (SlowMotion) logic_uScriptAct_SetGameTime.In(1f, 0f, 0f);
             logic_uScriptAct_SetPreferenceKeyInt.In("PlayerPrefs_MainBG", 2);
             logic_uScriptAct_SendCustomEvent.In("MissionClear", parentGameObject, true);
             return;

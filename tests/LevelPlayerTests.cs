@@ -117,16 +117,16 @@ public class LevelPlayerTests
     }
 
     [Fact]
-    public void EndingSequenceExplodesInSlowMotionFadesTheMusicThenHandsOver()
+    public void EndingSequenceOnTheGuardiansDeathExplodesInSlowMotionFadesTheMusicThenRestoresTimeAndHandsOver()
     {
         Scenes.Run("pref PlayerPrefs_MusicVolume=0.8", "object Music", "  AudioSource", "  AudioPlayer", "object Boom", "  ParticleEmitter",
-            "object Ending", "  uScript_Global", "  A_EndingSequence_Component enabled=false ParticelExplosion=@Boom No_Of_Explosions=2 ExplosionTiming=0.5 DelayActive=0.5 SlowMotion=true ControlVolume=true",
-            "run 3 0.25");
-        GameObject.Find("Ending").GetComponent<A_EndingSequence_Component>().enabled = true;   // as EnemyS_12B turns it on, after uScriptStart
-        for (int i = 0; i < 22; i++) Host.Frame(0.25f);
-        Assert.Equal(new[] { "[5] emitter on Boom emits", "[11] emitter on Boom emits", "[21] PlayerPrefs PlayerPrefs_MainBG = 2", "[21] event MissionClear from Ending" },
+            "object Strike", "  Player_Attack_Striker_Component Damage=99 Life=9", "object Guardian", "  EnemyS_12B_Component ColliderObject=@Col EndingSequence=true",
+            "  A_EndingSequence_Component enabled=false ParticelExplosion=@Boom No_Of_Explosions=2 ExplosionTiming=0.5 DelayActive=0.5 SlowMotion=true ControlVolume=true",
+            "object Col tag=enemy parent=Guardian", "  Enemy_Basic_Component enabled=false Hitpoints=5", "at 5 trigger Strike Col", "run 25 0.25");
+        Assert.Equal(new[] { "[5] event IsDestroyed from Col", "[7] emitter on Boom emits", "[13] emitter on Boom emits",
+            "[23] PlayerPrefs PlayerPrefs_MainBG = 2", "[23] event MissionClear from Guardian" },
             Host.Lines.Where(l => l.Contains("emits") || l.Contains("MainBG = ") || l.Contains("event ")));
-        Assert.Equal(0.2f, Time.timeScale);
+        Assert.Equal(1f, Time.timeScale);
         Assert.Equal(0f, GameObject.Find("Music").GetComponent<AudioSource>().volume);
     }
 }
