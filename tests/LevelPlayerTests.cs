@@ -7,21 +7,18 @@ public class LevelPlayerTests
     static globalVariables Globals() { return GameObject.Find("GlobalVariables").GetComponent<globalVariables>(); }
 
     [Fact]
-    public void AttackControllerFiresTheWeaponsOnAtTheirRatesFromOneOrBothRefsUntilAttackOff()
+    public void AttackControllerFiresTheWeaponsAtTheirRatesFromOneOrBothRefsAsTheButtonSetsThemUntilTheMissionIsClear()
     {
-        Scenes.Run("object AttacksPool", "  SpawnPool poolName=Attacks", "object Shot1 prefab", "object Shot2 prefab",
+        var lines = Scenes.Run("object AttacksPool", "  SpawnPool poolName=Attacks", "object Shot1 prefab", "object Shot2 prefab",
             "object GlobalVariables", "  globalVariables fire_rate=0.5 fire_rate_02=1 attack02=true Weapon01=@Shot1 Weapon02=@Shot2",
-            "object Ref2 at=1,0,0", "object Ref3 at=1,1,0",
-            "object Ship", "  Player_Attack_Controller_Component Pool=@AttacksPool WeaponRef02=@Ref2 WeaponRef03=@Ref3 AttackOn=true", "run 8 0.25");
-        Assert.Equal(4, Host.Lines.With("Spawn Shot1(Clone)", "at (1, 1, 0)").Count);
-        Assert.Equal(2, Host.Lines.With("Spawn Shot2(Clone)", "at (1, 0, 0)").Count);
-        Globals().attack01 = false;
-        Globals().singleAttack = true;
-        for (int i = 0; i < 4; i++) Host.Frame(0.25f);
-        Assert.Equal(new[] { "[10] Spawn Shot2(Clone) from Attacks at (1, 0, 0)" }, Host.Lines.With("Spawn").Skip(12));
-        GameObject.Find("Ship").GetComponent<Player_Attack_Controller_Component>().AttackOn = false;
-        for (int i = 0; i < 8; i++) Host.Frame(0.25f);
-        Assert.Equal(13, Host.Lines.With("Spawn").Count);
+            "object Ref2 at=1,0,0", "object Ref3 at=1,1,0", "object HUDManager", "  A_GUI_HUD_Manager_Component",
+            "object Ship tag=Player", "  Player_Attack_Controller_Component Pool=@AttacksPool WeaponRef02=@Ref2 WeaponRef03=@Ref3 AttackOn=true",
+            "object Button", "  A_GUI_HUD_WeaponButtons_Component FireRate=1 Turn_On_Attack02=true Turn_Off_Attack01=true SingleAttack=true Weapon=@Shot2",
+            "object Strike", "  Player_Attack_Striker_Component Damage=99 Life=9", "object Guardian", "  EnemyS_12B_Component ColliderObject=@Col Send_MissionClear_Event=true",
+            "object Col tag=enemy parent=Guardian", "  Enemy_Basic_Component Hitpoints=5", "at 9 click Button", "at 13 trigger Strike Col", "run 20 0.25");
+        Assert.Equal(4, lines.With("Spawn Shot1(Clone)", "at (1, 1, 0)").Count);
+        Assert.Equal(2, lines.With("Spawn Shot2(Clone)", "at (1, 1, 0)").Count);
+        Assert.Equal(new[] { "[10] Spawn Shot2(Clone) from Attacks at (1, 0, 0)" }, lines.With("Spawn").Skip(12));   // the guardian's MissionClear at 13
     }
 
     [Fact]

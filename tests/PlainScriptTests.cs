@@ -35,18 +35,15 @@ public class PlainScriptTests
     [Fact]
     public void WeaponStrikeHeadsForTheEnemyElseFliesRightAndDespawnsOnce()
     {
-        string[] scene = { "object AttacksGroup", "  SpawnPool poolName=Attacks", "object Strike prefab", "  playerWeaponStrike life=0.5" };
-        Scenes.Run(scene.Concat(new[] { "object Enemy tag=enemy at=0,0,10" }).ToArray());
-        Transform strike = PoolManager.Pools["Attacks"].Spawn(((GameObject)Resources.Load("Strike")).transform, Vector3.zero, Quaternion.identity);
-        for (int i = 0; i < 3; i++) Host.Frame(0.02f);
-        Assert.Equal(6f, strike.position.z, 3);
+        string[] scene = { "object AttacksGroup", "  SpawnPool poolName=Attacks", "object Strike prefab", "  playerWeaponStrike life=0.5",
+            "object GlobalVariables", "  globalVariables fire_rate=10 Weapon01=@Strike singleAttack=true", "object Ship", "  Player_Attack_Controller_Component Pool=@AttacksGroup WeaponRef02=@Ship AttackOn=true", "run 5" };
+        Scenes.Run(new[] { "object Enemy tag=enemy at=0,0,10" }.Concat(scene).ToArray());   // spawned at 2, flies in 3..5
+        Assert.Equal(6f, GameObject.Find("Strike(Clone)").transform.position.z, 3);
         for (int i = 0; i < 30; i++) Host.Frame(0.02f);
         Assert.Single(Host.Lines.With("Despawn Strike(Clone) into Attacks"));
 
         Scenes.Run(scene);
-        strike = PoolManager.Pools["Attacks"].Spawn(((GameObject)Resources.Load("Strike")).transform, Vector3.zero, Quaternion.identity);
-        for (int i = 0; i < 3; i++) Host.Frame(0.02f);
-        Assert.Equal(6f, strike.position.x, 3);
+        Assert.Equal(6f, GameObject.Find("Strike(Clone)").transform.position.x, 3);
     }
 
     [Fact]
