@@ -79,16 +79,17 @@ public class A_SceneFixture_EnemySpawner : uScriptLogic
 
     void Relay_Activate()
     {
-        Vector3 position, euler;
+        Vector3 position, euler, forward, up, right;
         Quaternion rotation;
         GameObject spawned;
-        logic_uScriptAct_GetPositionAndRotation.In(SpawnFromOther ? Alternate : parentGameObject, false, out position, out rotation, out euler, out _, out _, out _);
+        int id;
+        logic_uScriptAct_GetPositionAndRotation.In(SpawnFromOther ? Alternate : parentGameObject, false, out position, out rotation, out euler, out forward, out up, out right);
         if (SpawnFromPool)
         {
             SpawnPool spawnPool = GameObject.Find("AttacksPool").GetComponent<SpawnPool>();
             if (null != spawnPool) spawnPool.Spawn(PrefabToSpawn, position + Offset, rotation);
         }
-        else logic_uScriptAct_SpawnPrefabAtLocation.In(EnemyPrefab, "", position + Offset, euler, "", out spawned, out _);
+        else logic_uScriptAct_SpawnPrefabAtLocation.In(EnemyPrefab, "", position + Offset, euler, "", out spawned, out id);
         logic_uScriptAct_ToggleComponent.TurnOn(new[] { parentGameObject }, ComponentToActivate);
         logic_uScriptAct_Toggle.TurnOn(ObjectsToActivate, false);
     }

@@ -23,6 +23,9 @@ public class Player_Drones : uScriptLogic
     private bool local_Drone;
     private globalVariables local_globalVariables;
     private GameObject local_Pool;
+    private GameObject local_Player;
+    private GameObject[] local_Players;
+    private int local_PlayerCount;
     private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool = new uScriptAct_GetPreferenceKeyBool();
     private uScriptAct_Toggle logic_uScriptAct_Toggle = new uScriptAct_Toggle();
     private uScriptAct_Rotate logic_uScriptAct_Rotate = new uScriptAct_Rotate();
@@ -84,10 +87,9 @@ public class Player_Drones : uScriptLogic
 
     void Instance_OnUpdate(object o, EventArgs e)
     {
-        GameObject player;
-        logic_uScriptAct_GetGameObjectsByTag.In("Player", out player, out _, out _);
+        logic_uScriptAct_GetGameObjectsByTag.In("Player", out local_Player, out local_Players, out local_PlayerCount);
         if (!logic_uScriptAct_GetGameObjectsByTag.GameObjectsFound) return;
-        logic_uScriptAct_MoveToLocation.In(new[] { parentGameObject }, player.transform.position + Offset, false, 0f);
+        logic_uScriptAct_MoveToLocation.In(new[] { parentGameObject }, local_Player.transform.position + Offset, false, 0f);
         logic_uScriptCon_TimedGate.In(local_globalVariables.drone_fire_rate);
     }
 
@@ -100,9 +102,9 @@ public class Player_Drones : uScriptLogic
 
     void Spawn(Transform prefab, GameObject reference, Quaternion turn)
     {
-        Vector3 position;
+        Vector3 position, euler, forward, up, right;
         Quaternion rotation;
-        logic_uScriptAct_GetPositionAndRotation.In(reference, false, out position, out rotation, out _, out _, out _, out _);
+        logic_uScriptAct_GetPositionAndRotation.In(reference, false, out position, out rotation, out euler, out forward, out up, out right);
         SpawnPool spawnPool = local_Pool.GetComponent<SpawnPool>();
         if (null != spawnPool) spawnPool.Spawn(prefab, position, rotation * turn);
     }
