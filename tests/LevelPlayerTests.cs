@@ -7,21 +7,18 @@ public class LevelPlayerTests
     static globalVariables Globals() { return GameObject.Find("GlobalVariables").GetComponent<globalVariables>(); }
 
     [Fact]
-    public void AttackControllerFiresTheWeaponsOnAtTheirRatesFromOneOrBothRefsUntilAttackOff()
+    public void AttackControllerFiresTheWeaponsAtTheirRatesFromOneOrBothRefsAsTheButtonSetsThemUntilTheMissionIsClear()
     {
-        Scenes.Run("object AttacksPool", "  SpawnPool poolName=Attacks", "object Shot1 prefab", "object Shot2 prefab",
+        var lines = Scenes.Run("object AttacksPool", "  SpawnPool poolName=Attacks", "object Shot1 prefab", "object Shot2 prefab",
             "object GlobalVariables", "  globalVariables fire_rate=0.5 fire_rate_02=1 attack02=true Weapon01=@Shot1 Weapon02=@Shot2",
-            "object Ref2 at=1,0,0", "object Ref3 at=1,1,0",
-            "object Ship", "  Player_Attack_Controller_Component Pool=@AttacksPool WeaponRef02=@Ref2 WeaponRef03=@Ref3 AttackOn=true", "run 8 0.25");
-        Assert.Equal(4, Host.Lines.With("Spawn Shot1(Clone)", "at (1, 1, 0)").Count);
-        Assert.Equal(2, Host.Lines.With("Spawn Shot2(Clone)", "at (1, 0, 0)").Count);
-        Globals().attack01 = false;
-        Globals().singleAttack = true;
-        for (int i = 0; i < 4; i++) Host.Frame(0.25f);
-        Assert.Equal(new[] { "[10] Spawn Shot2(Clone) from Attacks at (1, 0, 0)" }, Host.Lines.With("Spawn").Skip(12));
-        GameObject.Find("Ship").GetComponent<Player_Attack_Controller_Component>().AttackOn = false;
-        for (int i = 0; i < 8; i++) Host.Frame(0.25f);
-        Assert.Equal(13, Host.Lines.With("Spawn").Count);
+            "object Ref2 at=1,0,0", "object Ref3 at=1,1,0", "object HUDManager", "  A_GUI_HUD_Manager_Component",
+            "object Ship tag=Player", "  Player_Attack_Controller_Component Pool=@AttacksPool WeaponRef02=@Ref2 WeaponRef03=@Ref3 AttackOn=true",
+            "object Button", "  A_GUI_HUD_WeaponButtons_Component FireRate=1 Turn_On_Attack02=true Turn_Off_Attack01=true SingleAttack=true Weapon=@Shot2",
+            "object Strike", "  Player_Attack_Striker_Component Damage=99 Life=9", "object Guardian", "  EnemyS_12B_Component ColliderObject=@Col Send_MissionClear_Event=true",
+            "object Col tag=enemy parent=Guardian", "  Enemy_Basic_Component Hitpoints=5", "at 9 click Button", "at 13 trigger Strike Col", "run 20 0.25");
+        Assert.Equal(4, lines.With("Spawn Shot1(Clone)", "at (1, 1, 0)").Count);
+        Assert.Equal(2, lines.With("Spawn Shot2(Clone)", "at (1, 1, 0)").Count);
+        Assert.Equal(new[] { "[10] Spawn Shot2(Clone) from Attacks at (1, 0, 0)" }, lines.With("Spawn").Skip(12));   // the guardian's MissionClear at 13
     }
 
     [Fact]
@@ -117,16 +114,16 @@ public class LevelPlayerTests
     }
 
     [Fact]
-    public void EndingSequenceExplodesInSlowMotionFadesTheMusicThenHandsOver()
+    public void EndingSequenceOnTheGuardiansDeathExplodesInSlowMotionFadesTheMusicThenRestoresTimeAndHandsOver()
     {
         Scenes.Run("pref PlayerPrefs_MusicVolume=0.8", "object Music", "  AudioSource", "  AudioPlayer", "object Boom", "  ParticleEmitter",
-            "object Ending", "  uScript_Global", "  A_EndingSequence_Component enabled=false ParticelExplosion=@Boom No_Of_Explosions=2 ExplosionTiming=0.5 DelayActive=0.5 SlowMotion=true ControlVolume=true",
-            "run 3 0.25");
-        GameObject.Find("Ending").GetComponent<A_EndingSequence_Component>().enabled = true;   // as EnemyS_12B turns it on, after uScriptStart
-        for (int i = 0; i < 22; i++) Host.Frame(0.25f);
-        Assert.Equal(new[] { "[5] emitter on Boom emits", "[11] emitter on Boom emits", "[21] PlayerPrefs PlayerPrefs_MainBG = 2", "[21] event MissionClear from Ending" },
+            "object Strike", "  Player_Attack_Striker_Component Damage=99 Life=9", "object Guardian", "  EnemyS_12B_Component ColliderObject=@Col EndingSequence=true",
+            "  A_EndingSequence_Component enabled=false ParticelExplosion=@Boom No_Of_Explosions=2 ExplosionTiming=0.5 DelayActive=0.5 SlowMotion=true ControlVolume=true",
+            "object Col tag=enemy parent=Guardian", "  Enemy_Basic_Component enabled=false Hitpoints=5", "at 5 trigger Strike Col", "run 25 0.25");
+        Assert.Equal(new[] { "[5] event IsDestroyed from Col", "[7] emitter on Boom emits", "[13] emitter on Boom emits",
+            "[23] PlayerPrefs PlayerPrefs_MainBG = 2", "[23] event MissionClear from Guardian" },
             Host.Lines.Where(l => l.Contains("emits") || l.Contains("MainBG = ") || l.Contains("event ")));
-        Assert.Equal(0.2f, Time.timeScale);
+        Assert.Equal(1f, Time.timeScale);
         Assert.Equal(0f, GameObject.Find("Music").GetComponent<AudioSource>().volume);
     }
 }
