@@ -12,17 +12,15 @@ public class EnemyBaseTests
             "object Enemy tag=enemy parent=Ship",
             "  Enemy_Basic_Component Hitpoints=3 Score=10 ParticelExplosion=@Boom DropEnergy_=true EnergyPrefab=@Energy" +
             " AnimateOnDestroy=true AnimateObject=@Ship Animation=Die DisableObjectsList=@Wing SendBossEvent=true DestroySelf=true",
-            "run 2");
+            "object Strike", "  Player_Attack_Striker_Component Damage=2 Life=9", "object Strike2", "  Player_Attack_Striker_Component Damage=1 Life=9",
+            "at 3 trigger Strike Enemy", "at 4 trigger Strike2 Enemy", "run 3");
         var enemy = GameObject.Find("Enemy").GetComponent<Enemy_Basic_Component>();
-        Assert.Equal(3f, enemy.CurrentHP);
-        enemy.CurrentHP -= 2; enemy.Hit = true;
-        Host.Frame(0.02f);
+        Assert.Equal(1f, enemy.CurrentHP);   // 3, less the first strike's 2
         Assert.False(enemy.Hit);
         Assert.Empty(Host.Lines.With("IsDestroyed"));
-        enemy.CurrentHP -= 1;
         Host.Frame(0.02f);
         Assert.Equal(15, GameObject.Find("GlobalVariables").GetComponent<globalVariables>().currentScore);
-        Assert.Equal(new[] { "[4] emitter on Boom emits", "[4] pool AttacksPool preloads 0 Energy",
+        Assert.Equal(new[] { "[4] trigger Strike2 Enemy", "[4] emitter on Boom emits", "[4] pool AttacksPool preloads 0 Energy",
             "[4] Instantiate Energy(Clone) at (0, 0, 0)", "[4] Spawn Energy(Clone) from AttacksPool at (0, 0, 0)",
             "[4] animation Die plays on Ship", "[4] SetActive Wing false", "[4] event IsDestroyed from Enemy",
             "[4] event BossDestroyed from Enemy", "[4] Destroy Enemy" }, Host.Lines.Where(l => l.StartsWith("[4]")).ToArray());
@@ -31,18 +29,14 @@ public class EnemyBaseTests
     [Fact]
     public void EnemyShotMovesFallsWaversPlaysItsSoundAndDespawnsAfterItsLifeEachTimeItIsSpawned()
     {
-        Scenes.Run("object AttacksPool", "  SpawnPool", "object Sound prefab", "object Shot prefab",
+        var lines = Scenes.Run("object AttacksPool", "  SpawnPool", "object Sound prefab", "object Shot prefab",
             "  Enemy_Attack_Component Speed=10 Forward=true DropSpeed=2 Waver=true MinWaver=1 MaxWaver=1 WaverTiming=0.1" +
-            " SoundEffects=true SoundPrefab=@Sound ExpireByLife=true Life=0.1", "run 1");
-        Transform prefab = ((GameObject)Resources.Load("Shot")).transform;
-        Transform shot = PoolManager.Pools["AttacksPool"].Spawn(prefab, Vector3.zero, Quaternion.identity);
-        for (int i = 0; i < 3; i++) Host.Frame(0.02f);
-        Assert.Equal(new Vector3(0.04f, 0f, 0.32f), shot.position);
-        for (int i = 0; i < 10; i++) Host.Frame(0.02f);
-        Assert.Same(shot, PoolManager.Pools["AttacksPool"].Spawn(prefab, Vector3.zero, Quaternion.identity));
-        for (int i = 0; i < 10; i++) Host.Frame(0.02f);
-        Assert.Equal(2, Host.Lines.With("Spawn Sound(Clone) from AttacksPool").Count);
-        Assert.Equal(2, Host.Lines.With("Despawn Shot(Clone) into AttacksPool").Count);
+            " SoundEffects=true SoundPrefab=@Sound ExpireByLife=true Life=0.1",
+            "object E", "  EnemyS_04_Component Speed=0.1 CanAttack=true AttackInterval=0.2 AttackSpawn=@E AttackPrefab=@Shot", "run 5", "run 15");
+        Assert.Single(lines.With("[5] object Shot(Clone) active=true position=(0.04, 0, 0.32)"));
+        Assert.Single(lines.With("Instantiate Shot(Clone)"));   // the second spawn reuses it
+        Assert.Equal(new[] { 3, 13 }, lines.With("Spawn Sound(Clone) from AttacksPool").Select(Scenes.FrameOf));
+        Assert.Equal(new[] { 7, 18 }, lines.With("Despawn Shot(Clone) into AttacksPool").Select(Scenes.FrameOf));
     }
 
     [Fact]

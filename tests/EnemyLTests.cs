@@ -18,8 +18,8 @@ public class EnemyLTests
             "object Ref parent=Boss at=-1,0,0", "object RefA parent=Boss at=-1,1,0", "object RefB parent=Boss at=-1,-1,0",
             "object BRefA parent=Boss at=0,2,0", "object BRefB parent=Boss at=0,-2,0",
             "object Sound2 parent=Boss", "object Sound3 parent=Boss", "object Emitter parent=Boss at=-2,0,0", "  ParticleEmitter",
-            "run 5 0.1" }).ToArray());
-        new uScriptAct_SendCustomEvent().In("IsDestroyed", GameObject.Find("Boss"), false);
+            "object Core parent=Boss tag=enemy", "  Enemy_Basic_Component Hitpoints=1", "object Strike", "  Player_Attack_Striker_Component Damage=1 Life=9",
+            "at 5 trigger Strike Core", "run 5 0.1" }).ToArray());
         Assert.Equal(new[] { "[5] SetActive Sound2 false", "[5] SetActive Emitter false", "[5] SetActive Sound3 false" }, Host.Lines.With("SetActive"));
         Transform boss = GameObject.Find("Boss").transform;
         float nearest = 30f;                                 // Grab lunges 18 units from x = 10, then comes back

@@ -81,15 +81,14 @@ public class EnemyS1Tests
     [Fact]
     public void S04CHomesOnThePlayerWithItsSoundAndBurstsWhenDestroyed()
     {
-        var lines = Run("object Ship tag=Player at=10,0,10", "object Beep prefab", "object E",
+        var lines = Run("object Ship tag=Player at=10,0,10", "object Beep prefab", "object E tag=enemy", "  Enemy_Basic_Component Hitpoints=1",
             "  EnemyS_04C_Component Active=true LookAtTime=0 Speed=5 SoundEffects=true SoundPrefab=@Beep ParticleExplosion=@Boom",
-            "object Boom parent=E", "  ParticleEmitter", "run 21");
+            "object Boom parent=E", "  ParticleEmitter", "object Strike", "  Player_Attack_Striker_Component Damage=1 Life=9", "at 21 trigger Strike E", "run 21");
         Assert.Single(lines.With("[2] Spawn Beep(Clone) from AttacksPool at (0, 0, 0)"));
         Vector3 p = GameObject.Find("E").transform.position;
         Assert.Equal(2f, p.magnitude, 3);   // 5 a second for 20 frames, straight at the player
         Assert.Equal(p.x, p.z, 3);
-        new uScriptAct_SendCustomEvent().In("IsDestroyed", GameObject.Find("E"), false);
-        Assert.Single(Host.Lines.With("emitter on Boom emits"));
+        Assert.Single(lines.With("[21] emitter on Boom emits"));
     }
 
     [Fact]
