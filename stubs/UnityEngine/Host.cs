@@ -224,12 +224,13 @@ namespace UnityEngine
             Time.frameCount++;
             Time.deltaTime = seconds * Time.timeScale;
             Time.time += Time.deltaTime;
+            foreach (Component c in SceneObjects().SelectMany(g => g.components).Where(Live).ToList())
+                if (!c.started && Live(c)) { c.started = true; Call(c, "Start"); }
             overlaps.RemoveAll(o => !o.Key.activeInHierarchy || !o.Value.gameObject.activeInHierarchy);
             foreach (var o in overlaps.ToList()) SendMessage(o.Key, "OnTriggerStay", o.Value);
             List<Action> due;
             if (scheduled.TryGetValue(Time.frameCount, out due)) foreach (Action a in due) a();
             var live = SceneObjects().SelectMany(g => g.components).Where(Live).ToList();
-            foreach (Component c in live) if (!c.started && Live(c)) { c.started = true; Call(c, "Start"); }
             foreach (string message in new[] { "FixedUpdate", "Update", "LateUpdate", "OnGUI" })
                 foreach (Component c in live) if (c.started && Live(c)) Call(c, message);
             if (!guiLabels.SequenceEqual(lastGuiLabels)) foreach (string l in guiLabels) Print("GUI label " + l);
