@@ -6,7 +6,8 @@ using UnityEngine;
 /// when AttackWhenEnable, else from its arrival: AttackPrefab01 from the AttacksPool at Point01 every Interval01 and at
 /// Point02 every Interval02, and with ThirdAttack AttackPrefab02 at Point03 every Interval03. On arrival, with
 /// CycleMovement it goes back and forth between CycleVectorA and CycleVectorB at CycleSpeed after CycleDelay, and
-/// DisengageTime after arrival it stops attacking and leaves (15 to the right at Speed).
+/// DisengageTime after arrival it stops attacking, ends the cycle (pending or running) and leaves (15 to the right at
+/// Speed).
 /// </summary>
 [System.Serializable]
 [NodePath("Graphs")]
@@ -34,6 +35,7 @@ public class EnemyM_01 : uScriptLogic
     public bool ThirdAttack;
     public bool AttackWhenEnable;
     private bool local_Attacking;
+    private bool local_Disengaged;
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed_Leave = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_MoveCycle logic_uScriptAct_MoveCycle = new uScriptAct_MoveCycle();
@@ -81,13 +83,14 @@ public class EnemyM_01 : uScriptLogic
         logic_uScriptAct_SpawnAttack_01.Update();
         logic_uScriptAct_SpawnAttack_02.Update();
         logic_uScriptAct_SpawnAttack_03.Update();
-        if (logic_uScriptAct_Delay_Cycle.DrivenDelay() && logic_uScriptAct_Delay_Cycle.AfterDelay)
+        if (!local_Disengaged && logic_uScriptAct_Delay_Cycle.DrivenDelay() && logic_uScriptAct_Delay_Cycle.AfterDelay)
         {
             logic_uScriptAct_MoveCycle.In(new[] { parentGameObject }, new[] { CycleVectorA, CycleVectorB }, CycleSpeed);
         }
         if (logic_uScriptAct_Delay_Disengage.DrivenDelay() && logic_uScriptAct_Delay_Disengage.AfterDelay)
         {
             local_Attacking = false;
+            local_Disengaged = true;
             logic_uScriptAct_MoveCycle.Cancel(null, Vector3.zero, false, 0f);
             logic_uScriptAct_MoveToLocationFixed_Leave.In(new[] { parentGameObject }, new Vector3(15f, 0f, 0f), true, Speed);
         }

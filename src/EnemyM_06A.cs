@@ -3,9 +3,10 @@ using UnityEngine;
 
 /// <summary>
 /// A medium enemy, started by uScriptStart: ThrustersObjects come on and it flies to EndLocation at Speed; after
-/// ThrusterDelay the thrusters go off. From its arrival, if CanAttack, it spawns from the AttacksPool AttackPrefab01 at
-/// Point_01 every AttackInterval_01 and AttackPrefab02 at Point_02 every AttackInterval_03; DisengageTime after arrival
-/// it stops attacking, turns its thrusters on and leaves (15 to the right at Speed).
+/// ThrusterDelay the thrusters go off (unless it has disengaged by then). From its arrival, if CanAttack, it spawns from
+/// the AttacksPool AttackPrefab01 at Point_01 every AttackInterval_01 and AttackPrefab02 at Point_02 every
+/// AttackInterval_03; DisengageTime after arrival it stops attacking, turns its thrusters on and leaves (15 to the right
+/// at Speed).
 /// </summary>
 [System.Serializable]
 [NodePath("Graphs")]
@@ -26,6 +27,7 @@ public class EnemyM_06A : uScriptLogic
     public Transform AttackPrefab01;
     public Transform AttackPrefab02;
     private bool local_Attacking;
+    private bool local_Disengaged;
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed_Leave = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_Toggle logic_uScriptAct_Toggle = new uScriptAct_Toggle();
@@ -68,13 +70,14 @@ public class EnemyM_06A : uScriptLogic
         logic_uScriptAct_MoveToLocationFixed_Leave.Update();
         logic_uScriptAct_SpawnAttack_01.Update();
         logic_uScriptAct_SpawnAttack_03.Update();
-        if (logic_uScriptAct_Delay_Thruster.DrivenDelay() && logic_uScriptAct_Delay_Thruster.AfterDelay)
+        if (!local_Disengaged && logic_uScriptAct_Delay_Thruster.DrivenDelay() && logic_uScriptAct_Delay_Thruster.AfterDelay)
         {
             logic_uScriptAct_Toggle.TurnOff(ThrustersObjects, false);
         }
         if (logic_uScriptAct_Delay_Disengage.DrivenDelay() && logic_uScriptAct_Delay_Disengage.AfterDelay)
         {
             local_Attacking = false;
+            local_Disengaged = true;
             logic_uScriptAct_Toggle.TurnOn(ThrustersObjects, false);
             logic_uScriptAct_MoveToLocationFixed_Leave.In(new[] { parentGameObject }, new Vector3(15f, 0f, 0f), true, Speed);
         }

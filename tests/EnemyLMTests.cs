@@ -92,11 +92,13 @@ public class EnemyLMTests
     {
         var lines = Run("object Ship at=20,0,0", "  EnemyM_01_Component Speed=0.5 EndLocation=10,0,0 CanAttack=true ThirdAttack=true DisengageTime=2 " +
             "Point01=@RefA Point02=@RefB Point03=@RefC Interval01=0.5 Interval02=1 Interval03=1 AttackPrefab01=@Shot1 AttackPrefab02=@Shot2 " +
-            "CycleMovement=true CycleVectorA=10,0,2 CycleVectorB=10,0,-2 CycleDelay=0.5 CycleSpeed=0.1", "run 160");
+            "CycleMovement=true CycleVectorA=10,0,2 CycleVectorB=10,0,-2 CycleDelay=0.5 CycleSpeed=0.1", "object Other at=20,0,0",
+            "  EnemyM_01_Component Speed=0.5 EndLocation=10,0,0 DisengageTime=1 CycleMovement=true CycleVectorA=10,0,2 CycleDelay=2 CycleSpeed=0.1", "run 160");
         Assert.Equal(new[] { 18, 43, 68, 93 }, lines.With("Spawn Shot1(Clone) from AttacksPool at (1, 1, 1)").Select(Scenes.FrameOf));
         Assert.Equal(new[] { 18, 69 }, lines.With("Spawn Shot1(Clone) from AttacksPool at (2, 2, 2)").Select(Scenes.FrameOf));
         Assert.Equal(new[] { 18, 69 }, lines.With("Spawn Shot2(Clone) from AttacksPool at (3, 3, 3)").Select(Scenes.FrameOf));
         Assert.Contains("object Ship active=true position=(25, 0, 1)", lines.Last(l => l.Contains("object Ship")));
+        Assert.Contains("object Other active=true position=(25, 0, 0)", lines.Last(l => l.Contains("object Other")));   // its cycle was still pending
     }
 
     [Fact]
@@ -133,9 +135,10 @@ public class EnemyLMTests
     {
         var lines = Run("object T1 inactive", "object T2", "object Ship at=20,0,0", "  EnemyM_06A_Component Speed=0.5 EndLocation=10,0,0 CanAttack=true " +
             "ThrustersObjects=@T1|@T2 ThrusterDelay=0.5 DisengageTime=2 Point_01=@RefA Point_02=@RefB AttackInterval_01=0.5 AttackInterval_03=1 " +
-            "AttackPrefab01=@Shot1 AttackPrefab02=@Shot2", "run 64 0.0625");
+            "AttackPrefab01=@Shot1 AttackPrefab02=@Shot2", "object T3", "object Other at=20,0,0",
+            "  EnemyM_06A_Component Speed=0.5 EndLocation=10,0,0 ThrustersObjects=@T3 ThrusterDelay=3 DisengageTime=2", "run 64 0.0625");
         Assert.Equal(new[] { "[2] SetActive T1 true", "[9] SetActive T1 false", "[9] SetActive T2 false", "[38] SetActive T1 true", "[38] SetActive T2 true" },
-            lines.With("SetActive T"));
+            lines.With("SetActive T"));   // and Other's T3 stays on: its ThrusterDelay ends after it disengaged
         Assert.Equal(new[] { 7, 15, 23, 31 }, lines.With("Spawn Shot1(Clone) from AttacksPool at (1, 1, 1)").Select(Scenes.FrameOf));
         Assert.Equal(new[] { 7, 23 }, lines.With("Spawn Shot2(Clone) from AttacksPool at (2, 2, 2)").Select(Scenes.FrameOf));
         Assert.Equal(25f, GameObject.Find("Ship").transform.position.x, 3);
