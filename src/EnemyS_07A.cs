@@ -31,6 +31,7 @@ public class EnemyS_07A : uScriptLogic
     private uScriptAct_Delay logic_uScriptAct_Delay = new uScriptAct_Delay();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_Rotate logic_uScriptAct_Rotate = new uScriptAct_Rotate();
+    private uScriptAct_Rotate logic_uScriptAct_Rotate_Back = new uScriptAct_Rotate();
     private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
 
     public override void SetParent(GameObject g)
@@ -39,6 +40,7 @@ public class EnemyS_07A : uScriptLogic
         logic_uScriptAct_Delay.SetParent(g);
         logic_uScriptAct_MoveToLocationFixed.SetParent(g);
         logic_uScriptAct_Rotate.SetParent(g);
+        logic_uScriptAct_Rotate_Back.SetParent(g);
         logic_uScriptAct_SpawnAttack.SetParent(g);
     }
 
@@ -52,11 +54,12 @@ public class EnemyS_07A : uScriptLogic
         Hook<uScript_Global>(parentGameObject).uScriptStart += Instance_uScriptStart;
     }
 
-    /// <summary>Steps the move, the turn and the attack gate, polls the delay and fires while active.</summary>
+    /// <summary>Steps the move, the two turns and the attack gate, polls the delay and fires while active.</summary>
     public void Update()
     {
         logic_uScriptAct_MoveToLocationFixed.Update();
         logic_uScriptAct_Rotate.Update();
+        logic_uScriptAct_Rotate_Back.Update();
         logic_uScriptAct_SpawnAttack.Update();
         if (logic_uScriptAct_Delay.DrivenDelay() && logic_uScriptAct_Delay.AfterDelay)
         {
@@ -82,7 +85,7 @@ public class EnemyS_07A : uScriptLogic
         local_Leg = leg;
         GameObject[] owner = { parentGameObject };
         if (leg == 1) logic_uScriptAct_Rotate.In(owner, z, "Z", RotateTime_01, false);
-        if (leg == 2) logic_uScriptAct_Rotate.In(owner, -z, "Z", RotateTime_02, false);
+        if (leg == 2) logic_uScriptAct_Rotate_Back.In(owner, -z, "Z", RotateTime_02, false);
         logic_uScriptAct_MoveToLocationFixed.In(owner, new[] { V3, V3_1, V3_2, V3_3 }[leg], true, leg < 2 ? Speed : Speed2);
     }
 }

@@ -39,16 +39,16 @@ public class EnemyS2Tests
     public void EnemyS_07AWaitsThenFliesItsFourLegsTurningAndFiresAtItsInterval()
     {
         var lines = Scenes.Run(Base, "object E at=10,0,0",
-            "  EnemyS_07A_Component Initial_Delay=0.5 V3=-3,0,0 V3_1=-3,0,3 V3_2=-3,0,0 V3_3=-3,0,-3 Speed=0.1 Speed2=0.05 z=30" +
+            "  EnemyS_07A_Component Initial_Delay=0.5 V3=-3,0,0 V3_1=-2,0,2 V3_2=-3,0,0 V3_3=-3,0,-3 Speed=0.1 Speed2=0.05 z=30" +
             " RotateTime_01=0.5 RotateTime_02=0.5 AttackSpawn=@S AttackPrefab=@Shot1 AttackInterval=0.5",
             "object S parent=E at=-1,0,0", "run 250");
         var shots = Frames(lines.With("Spawn Shot1(Clone)"));
         Assert.Equal(new[] { 26, 51, 76 }, shots.Take(3));
         Assert.Contains("[51] Spawn Shot1(Clone) from Attacks at (6, ", lines.With("[51] Spawn")[0]);   // V3 flown at Speed by then
-        Assert.Contains("rotation=(0, 0, 30)", lines.With("object Shot1(Clone)")[2]);                  // turned by z on the V3_1 leg
+        Assert.Contains("rotation=(0, 0, 27.6)", lines.With("object Shot1(Clone)")[2]);   // turned by z on the V3_1 leg, less 2 frames of the turn back
         Transform e = GameObject.Find("E").transform;
-        Assert.Equal(new Vector3(-2, 0, 0), e.position);
-        Assert.Equal(0f, e.eulerAngles.z, 3);
+        Assert.Equal(new Vector3(-1, 0, -1), e.position);
+        Assert.Equal(0f, e.eulerAngles.z, 3);   // the V3_1 leg ends before RotateTime_01, yet both turns are made in full
     }
 
     [Fact]
