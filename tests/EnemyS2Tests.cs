@@ -139,8 +139,9 @@ public class EnemyS2Tests
             "  EnemyS_12B_Component VectorInitial=10,0,0 InitialSpeed=0.1 InitialDelay=0.5 Speed=0.05 VectorA=10,0,3 VectorB=10,0,-3 RotateMesh=@Mesh" +
             " SmokeObject=@Smoke ColliderObject=@Col SpawnPoint_01=@P1 SpawnPoint_02=@P2 SpawnPoint_03=@P3 AttackPrefab01=@Shot1 AttackPrefab02=@Shot2" +
             " AttackPrefab03=@Shot3 AttackInterval_01=0.5 AttackInterval_02=1 AttackInterval_03=2 Send_MissionClear_Event=true",
-            "object Mesh parent=G", "object Smoke parent=G", "object Col parent=G", "  Enemy_Basic_Component enabled=false Hitpoints=5", "object P1 parent=G at=-1,0,0",
-            "object P2 parent=G at=-1,0,1", "object P3 parent=G at=-1,0,-1", "run 200");
+            "object Mesh parent=G", "object Smoke parent=G", "object Col parent=G tag=enemy", "  Enemy_Basic_Component enabled=false Hitpoints=5",
+            "object P1 parent=G at=-1,0,0", "object P2 parent=G at=-1,0,1", "object P3 parent=G at=-1,0,-1", "object Strike",
+            "  Player_Attack_Striker_Component Damage=5 Life=9", "run 200", "at 201 trigger Strike Col", "run 1", "run 60");   // its collider dies to a strike
         Assert.Equal(new[] { 109, 134, 159, 184 }, Frames(lines.With("Spawn Shot1(Clone)")));
         Assert.Equal(new[] { 109, 160 }, Frames(lines.With("Spawn Shot2(Clone)")));
         Assert.Equal(new[] { "[109] Spawn Shot3(Clone) from Attacks at (9, 0, -1)" }, lines.With("Spawn Shot3(Clone)"));
@@ -148,13 +149,9 @@ public class EnemyS2Tests
         Assert.NotEqual(0f, GameObject.Find("Mesh").transform.eulerAngles.y);
 
         Assert.Single(lines.With("[109] enable Enemy_Basic_Component on Col"));
-        GameObject.Find("Col").GetComponent<Enemy_Basic_Component>().CurrentHP = 0;            // its collider dies
-        Host.Frame(0.02f);
-        Vector3 at = GameObject.Find("G").transform.position;
-        for (int i = 0; i < 60; i++) Host.Frame(0.02f);
-        Assert.Single(Host.Lines.With("event MissionClear from G"));
-        Assert.Single(Host.Lines.With("SetActive Smoke true"));
-        Assert.Empty(Host.Lines.With("Spawn").Where(l => Scenes.FrameOf(l) > 200));
-        Assert.Equal(at, GameObject.Find("G").transform.position);
+        Assert.Single(lines.With("event MissionClear from G"));
+        Assert.Single(lines.With("SetActive Smoke true"));
+        Assert.Empty(lines.With("Spawn").Where(l => Scenes.FrameOf(l) > 200));
+        Assert.Equal(new[] { 201, 261 }, Frames(lines.With("object G active=true position=(10, 0, 0.48)")));   // it stops where it died
     }
 }
