@@ -26,11 +26,13 @@ public class EnemyS_11A : uScriptLogic
     public float Speed2;
     public float Type0AttackInterval;
     public float Type0Angle;
-    private bool local_Attack, local_Leaving;
-    private int local_Shots, local_Cycles;
+    private bool local_Attack;
+    private bool local_Leaving;
+    private int local_Shots;
+    private int local_Cycles;
     private float local_Direction = 1f;
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
-        private uScriptAct_Rotate logic_uScriptAct_Rotate = new uScriptAct_Rotate();
+    private uScriptAct_Rotate logic_uScriptAct_Rotate = new uScriptAct_Rotate();
     private uScriptAct_SpawnAttack logic_uScriptAct_SpawnAttack = new uScriptAct_SpawnAttack();
 
     public override void SetParent(GameObject g)
