@@ -5,7 +5,8 @@ using UnityEngine;
 /// Runs a challenge level, all of it only while ChallengeManager is set. Its timer runs from uScriptStart with
 /// TimerStart, or from a click on the owner with ButtonRunTimer; with ButtonStartChallenge the game stands still (time
 /// scale 0) until that click. With FailOnTimeLimit the challenge fails when the timer reaches TimeLimit: "GameOver" is
-/// broadcast. Once ChallengeClear is set (by another graph or in the inspector) the timer stops and the run is rated,
+/// broadcast; without it the challenge is one to survive: at TimeLimit the graph sets ChallengeClear itself. Once
+/// ChallengeClear is set (at the limit, or by another graph) the timer stops and the run is rated,
 /// 3 best to 1: by the player's hit points (RateByHP), by the time against TimeA and TimeB (RateByTime), or by how many
 /// objects tagged RateByCountTag are left against CountA, CountB and CountC (RateByCount; fewer than CountC earns none).
 /// The rating is stored as an int under CurrentChallengePrefKey (A_GUI_ChallengeMenu shows it; 1 and up is open). With
@@ -74,11 +75,12 @@ public class A_GUI_ChallengeManager : uScriptLogic
         Hook<uScript_NGUIEvents>(parentGameObject).OnClick += Instance_onClick;
     }
 
-    /// <summary>Runs the timer, fails at the limit and clears once ChallengeClear is set.</summary>
+    /// <summary>Runs the timer; at the limit it fails (FailOnTimeLimit) or sets ChallengeClear; clears once that is set.</summary>
     public void Update()
     {
         if (!ChallengeManager || local_Done) return;
         if (local_TimerRuns) local_Time += Time.deltaTime;
+        if (!FailOnTimeLimit && local_TimerRuns && local_Time >= TimeLimit) ChallengeClear = true;
         if (ChallengeClear) Clear();
         else if (FailOnTimeLimit && local_TimerRuns && local_Time >= TimeLimit)
         {

@@ -70,36 +70,35 @@ public class HudTests
     }
 
     [Fact]
-    public void ChallengeClearShowsTheLabelsRecordsTheNextChallengeOnceAndStopsTime()
+    public void ChallengeClearAtTheSurvivalLimitShowsTheLabelsRecordsTheNextChallengeOnceAndStopsTime()
     {
         string[] scene = { "object WinPanel", "object WinBackground", "object PauseButton",
             "object WinLabelA", "  UILabel", "object WinLabelB", "  UILabel",
-            "object HUDManager", "  A_GUI_HUD_Manager_Component ChallengeMode=true LabelB=Unlocked Next_Challenge_PrefKey=Challenge02" };
-        RunWithEvent("ChallengeClear", 1, scene);
+            "object HUDManager", "  A_GUI_HUD_Manager_Component ChallengeMode=true LabelB=Unlocked Next_Challenge_PrefKey=Challenge02",
+            "object Manager", "  A_GUI_ChallengeManager_Component ChallengeManager=true TimerStart=true TimeLimit=0.3", "run 5 0.1" };
+        Assert.Equal(new[] { "[4] event ChallengeClear from Manager" }, Scenes.Run(scene).With("event"));
         Assert.True(GameObject.Find("WinPanel") && !GameObject.Find("PauseButton"));
         Assert.Equal("Winner|Unlocked", Text("WinLabelA") + "|" + Text("WinLabelB"));
         Assert.Equal(new[] { "Challenge02 = 1" }, Saved());
         Assert.Equal(0f, Time.timeScale);
 
-        RunWithEvent("ChallengeClear", 1, new[] { "pref Challenge02=1" }.Concat(scene).ToArray());
+        Scenes.Run(new[] { "pref Challenge02=1" }.Concat(scene).ToArray());
         Assert.Equal("", Text("WinLabelB"));
         Assert.Empty(Saved());
     }
 
     [Fact]
-    public void ChallengeManagerFailsAtTheTimeLimitAndRatesAClearByHpTimeOrCount()
+    public void ChallengeManagerFailsAtTheTimeLimitOrClearsThereWithoutFailOnTimeLimitAndRatesAClearByHpTimeOrCount()
     {
         var lines = Scenes.Run("object Manager", "  A_GUI_ChallengeManager_Component ChallengeManager=true TimerStart=true FailOnTimeLimit=true TimeLimit=0.5", "run 5 0.25");
         Assert.Equal(new[] { "[3] event GameOver from Manager" }, lines.With("event"));
 
         System.Func<string, string[]> clear = settings =>
         {
-            Scenes.Run("object GlobalVariables", "  globalVariables Player_HitPoints=5", "object Hostage tag=Hostage", "object Hostage tag=Hostage",
-                "object WeaponUnlockLabel", "  UILabel", "object Manager",
-                "  A_GUI_ChallengeManager_Component ChallengeManager=true TimerStart=true CurrentChallengePrefKey=C1 " + settings, "run 7 0.25");
-            GameObject.Find("Manager").GetComponent<A_GUI_ChallengeManager_Component>().ChallengeClear = true;
-            Host.Frame(0.25f);
-            Assert.Single(Host.Lines.With("event ChallengeClear from Manager"));
+            Assert.Equal(new[] { "[7] event ChallengeClear from Manager" }, Scenes.Run("object GlobalVariables", "  globalVariables Player_HitPoints=5",
+                "object Hostage tag=Hostage", "object Hostage tag=Hostage", "object WeaponUnlockLabel", "  UILabel", "object Manager",
+                "  A_GUI_ChallengeManager_Component ChallengeManager=true TimerStart=true TimeLimit=1.5 CurrentChallengePrefKey=C1 " + settings,
+                "run 9 0.25").With("event"));
             return Saved();
         };
         Assert.Equal(new[] { "C1 = 2", "Unlock_W5 = 0" }, clear("RateByTime=true TimeA=1 TimeB=2 UnlockWeapon=true WeaponToUnlock_PrefKey=Unlock_W5 WeaponUnlockText=Unlocked"));
