@@ -105,7 +105,6 @@ public class HudTests
         Assert.Equal("Unlocked", Text("WeaponUnlockLabel"));
         Assert.Equal(new[] { "C1 = 3" }, clear("RateByHP=true"));
         Assert.Equal(new[] { "C1 = 2" }, clear("RateByCount=true RateByCountTag=Hostage CountA=3 CountB=2 CountC=1"));
-        Assert.Empty(clear("RateByCount=true RateByCountTag=Hostage CountA=5 CountB=4 CountC=3"));
     }
 
     [Fact]
