@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// The control settings in the level. At uScriptStart it reads the stored scheme ("PlayerPrefs_ControlScheme":
 /// 1 RelativeTouch, 2 TapControl, 3 JoyStick; ControlScheme when none is stored) into ControlScheme and applies it to
-/// PlayerObject: the control component of that name is turned on, the other two off. A click on its button with
+/// PlayerObject: its child object of that name is turned on, the other two off. A click on its button with
 /// RelativeTouch, TapControl or JoyStick stores and applies that scheme; with VibrateHit it flips
 /// "PlayerPrefs_VibrateHit", which Player_Hitpoints copies into globalVariables.vibrate on a hit. With PlaySound a
 /// click plays AudioClip at the effects volume.
@@ -26,7 +26,7 @@ public class A_GUI_HUD_ControlScheme : uScriptLogic
     private static readonly string[] local_Schemes = { "RelativeTouch", "TapControl", "JoyStick" };
     private uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt = new uScriptAct_GetPreferenceKeyInt();
     private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt = new uScriptAct_SetPreferenceKeyInt();
-    private uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent = new uScriptAct_ToggleComponent();
+    private uScriptAct_Toggle logic_uScriptAct_Toggle = new uScriptAct_Toggle();
     private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool = new uScriptAct_GetPreferenceKeyBool();
     private uScriptAct_SetPreferenceKeyBool logic_uScriptAct_SetPreferenceKeyBool = new uScriptAct_SetPreferenceKeyBool();
     private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat = new uScriptAct_GetPreferenceKeyFloat();
@@ -37,7 +37,7 @@ public class A_GUI_HUD_ControlScheme : uScriptLogic
         parentGameObject = g;
         logic_uScriptAct_GetPreferenceKeyInt.SetParent(g);
         logic_uScriptAct_SetPreferenceKeyInt.SetParent(g);
-        logic_uScriptAct_ToggleComponent.SetParent(g);
+        logic_uScriptAct_Toggle.SetParent(g);
         logic_uScriptAct_GetPreferenceKeyBool.SetParent(g);
         logic_uScriptAct_SetPreferenceKeyBool.SetParent(g);
         logic_uScriptAct_GetPreferenceKeyFloat.SetParent(g);
@@ -95,13 +95,15 @@ public class A_GUI_HUD_ControlScheme : uScriptLogic
         }
     }
 
-    /// <summary>Turns on PlayerObject's component named for ControlScheme and the other two off.</summary>
+    /// <summary>Turns on PlayerObject's child object named for ControlScheme and the other two off.</summary>
     void Apply()
     {
         for (int i = 0; i < local_Schemes.Length; i++)
         {
-            if (i + 1 == ControlScheme) logic_uScriptAct_ToggleComponent.TurnOn(new[] { PlayerObject }, new[] { local_Schemes[i] });
-            else logic_uScriptAct_ToggleComponent.TurnOff(new[] { PlayerObject }, new[] { local_Schemes[i] });
+            Transform child = PlayerObject ? PlayerObject.transform.Find(local_Schemes[i]) : null;
+            GameObject[] target = { child ? child.gameObject : null };
+            if (i + 1 == ControlScheme) logic_uScriptAct_Toggle.TurnOn(target, false);
+            else logic_uScriptAct_Toggle.TurnOff(target, false);
         }
     }
 }

@@ -117,20 +117,16 @@ public class HudTests
         Assert.Equal("Laser|0.1|True|False|True|15|0.5", string.Join("|", g.Weapon02.name, g.fire_rate_02, g.attack02, g.attack01, g.singleAttack, g.drone_angle, g.drone_fire_rate));
     }
 
-    public class RelativeTouch : MonoBehaviour { }
-    public class TapControl : MonoBehaviour { }
-    public class JoyStick : MonoBehaviour { }
-
     [Fact]
     public void ControlSchemeAppliesTheStoredSchemeAndAClickChangesItOrFlipsVibrateOnHit()
     {
         var lines = Scenes.Run("pref PlayerPrefs_ControlScheme=2", "object GlobalVariables", "  globalVariables", "object Shot tag=EnemyAttack",
-            "object Ship", "  HudTests+RelativeTouch", "  HudTests+TapControl", "  HudTests+JoyStick", "  Player_Hitpoints_Component Max_HP=3 Invincible=1",
+            "object Ship", "  Player_Hitpoints_Component Max_HP=3 Invincible=1", "object RelativeTouch parent=Ship", "object TapControl parent=Ship", "object JoyStick parent=Ship",
             "object JoyStickButton", "  A_GUI_HUD_ControlScheme_Component JoyStick=true PlayerObject=@Ship",
             "object VibrateButton", "  A_GUI_HUD_ControlScheme_Component VibrateHit=true",
             "at 3 click JoyStickButton", "at 3 click VibrateButton", "at 4 trigger Ship Shot", "run 4");
-        Assert.Equal(new[] { "[2] disable RelativeTouch on Ship", "[2] disable JoyStick on Ship", "[3] PlayerPrefs PlayerPrefs_ControlScheme = 3",
-            "[3] disable TapControl on Ship", "[3] enable JoyStick on Ship", "[3] PlayerPrefs PlayerPrefs_VibrateHit = 1" }, lines.Where(l => l.Contains("able ") || l.Contains("] PlayerPrefs")));
+        Assert.Equal(new[] { "[2] SetActive RelativeTouch false", "[2] SetActive JoyStick false", "[3] PlayerPrefs PlayerPrefs_ControlScheme = 3",
+            "[3] SetActive TapControl false", "[3] SetActive JoyStick true", "[3] PlayerPrefs PlayerPrefs_VibrateHit = 1" }, lines.Where(l => l.Contains("] SetActive ") || l.Contains("] PlayerPrefs")));
         Assert.True(GameObject.Find("GlobalVariables").GetComponent<globalVariables>().vibrate);
     }
 }
