@@ -31,6 +31,12 @@ public class globalVariables : MonoBehaviour {
 	
 	public bool vibrate;
 	
+	// The level starts from the stored high score and the score carried from the last mission, else the inspector's;
+	// the menu's new game stores the score as the string "0", which GetInt passes over (the inspector's 0 stands).
+	void Awake () {
+		hiScore = PlayerPrefs.GetInt("PlayerPrefs_HiScore", hiScore);
+		currentScore = PlayerPrefs.GetInt("PlayerPrefs_CurrentScore", currentScore);
+	}
 	
 	// Update is called once per frame
 	void Update () {

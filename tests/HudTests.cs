@@ -32,9 +32,9 @@ public class HudTests
     }
 
     [Fact]
-    public void GameOverShowsTheFailLabelAfterTheDelaySlowsTimeAndSavesTheBeatenHighScore()
+    public void GameOverShowsTheFailLabelAfterTheDelaySlowsTimeAndKeepsAHigherStoredHighScore()
     {
-        RunWithEvent("GameOver", 4, "object GlobalVariables", "  globalVariables currentScore=500 hiScore=300",
+        RunWithEvent("GameOver", 4, "pref PlayerPrefs_HiScore=5000", "object GlobalVariables", "  globalVariables currentScore=300",
             "object HUD", "object GameOverPanel", "object GameOverLabel", "  UILabel", "  Transform localScale=0,0,0",
             "object HUDManager", "  A_GUI_HUD_Manager_Component GameOver_Delay=0.5 GameFail_String=Failed");
         Assert.False(GameObject.Find("HUD"));
@@ -43,14 +43,14 @@ public class HudTests
         Assert.Equal("Failed", Text("GameOverLabel"));
         Assert.Equal(Vector3.one, GameObject.Find("GameOverLabel").transform.localScale);
         Assert.Equal(0.2f, Time.timeScale);
-        Assert.Equal(new[] { "PlayerPrefs_CurrentScore = 0", "PlayerPrefs_HiScore = 500" }, Saved());
+        Assert.Equal(new[] { "PlayerPrefs_CurrentScore = 0" }, Saved());
     }
 
     [Fact]
     public void MissionClearShowsTheWinPanelSavesTheRunUnlocksTheWeaponAndLoadsTheNextLevelOrTheEnding()
     {
-        string[] scene = { "pref PlayerPrefs_Difficulty=2", "pref Unlock_Switchblade=1",
-            "object GlobalVariables", "  globalVariables currentScore=800 hiScore=900", "object Player tag=Player", "  Player_Attack_Controller_Component AttackOn=true",
+        string[] scene = { "pref PlayerPrefs_Difficulty=2", "pref Unlock_Switchblade=1", "pref PlayerPrefs_HiScore=700", "pref PlayerPrefs_CurrentScore=800",
+            "object GlobalVariables", "  globalVariables", "object Player tag=Player", "  Player_Attack_Controller_Component AttackOn=true",
             "object WinPanel", "object WinBackground", "object WeaponUnlockLabel", "  UILabel",
             "object HUDManager", "  A_GUI_HUD_Manager_Component Next_Mission_String=M02 UnlockWeaponOnMissionClear=true UnlockWeaponDifficulty=2 WeaponPrefKey=Unlock_Switchblade" };
         RunWithEvent("MissionClear", 30, scene);
@@ -59,11 +59,11 @@ public class HudTests
         Assert.False(GameObject.Find("Player").GetComponent<Player_Attack_Controller_Component>().AttackOn);
         Assert.Empty(Host.Lines.With("Exception"));
         Assert.Equal("Switchblade Unlocked", Text("WeaponUnlockLabel"));
-        Assert.Equal(new[] { "Unlock_Switchblade = 0", "PlayerPrefs_CurrentScore = 800", "PlayerPrefs_CurrentMission = M02" }, Saved());
+        Assert.Equal(new[] { "Unlock_Switchblade = 0", "PlayerPrefs_CurrentScore = 800", "PlayerPrefs_HiScore = 800", "PlayerPrefs_CurrentMission = M02" }, Saved());
         Assert.Equal(30f, GameObject.Find("Player").transform.position.x, 3);
         Assert.Equal("02_WeaponSelection", Application.loadedLevelName);
 
-        scene[11] += " LoadEnding=true";
+        scene[scene.Length - 1] += " LoadEnding=true";
         RunWithEvent("MissionClear", 30, scene.Concat(new[] { "object WinLabelA", "  UILabel", "object WinLabelB", "  UILabel" }).ToArray());
         Assert.Equal("The End|Final Objective", Text("WinLabelA") + "|" + Text("WinLabelB"));
         Assert.Equal("04_Ending", Application.loadedLevelName);
