@@ -4,14 +4,6 @@ using Xunit;
 
 public class HudTests
 {
-    /// <summary>Runs the scene's first two frames (uScriptStart comes in the second), broadcasts the custom event as its senders do, then runs the frames.</summary>
-    static void RunWithEvent(string eventName, int frames, params string[] scene)
-    {
-        Scenes.Run(scene.Concat(new[] { "run 2" }).ToArray());
-        new uScriptAct_SendCustomEvent().In(eventName, null, true);
-        for (int i = 0; i < frames; i++) Host.Frame(0.1f);
-    }
-
     /// <summary>The PlayerPrefs writes of the run, as "KEY = VALUE".</summary>
     static string[] Saved() { return Host.Lines.With("] PlayerPrefs ").Select(l => l.Substring(l.IndexOf("PlayerPrefs ") + 12)).ToArray(); }
 
@@ -32,11 +24,13 @@ public class HudTests
     }
 
     [Fact]
-    public void GameOverShowsTheFailLabelAfterTheDelaySlowsTimeAndKeepsAHigherStoredHighScore()
+    public void GameOverOnThePlayersDeathShowsTheFailLabelAfterTheDelaySlowsTimeAndKeepsAHigherStoredHighScore()
     {
-        RunWithEvent("GameOver", 4, "pref PlayerPrefs_HiScore=5000", "object GlobalVariables", "  globalVariables currentScore=300",
-            "object HUD", "object GameOverPanel", "object GameOverLabel", "  UILabel", "  Transform localScale=0,0,0",
-            "object HUDManager", "  A_GUI_HUD_Manager_Component GameOver_Delay=0.5 GameFail_String=Failed");
+        Scenes.Run("pref PlayerPrefs_HiScore=5000", "object GlobalVariables", "  globalVariables currentScore=300", "object Shot tag=EnemyAttack",
+            "object Ship", "  Player_Hitpoints_Component Max_HP=1", "object HUD", "object GameOverPanel", "object GameOverLabel", "  UILabel",
+            "  Transform localScale=0,0,0", "object HUDManager", "  A_GUI_HUD_Manager_Component GameOver_Delay=0.5 GameFail_String=Failed",
+            "at 3 trigger Ship Shot", "run 6 0.1");
+        Assert.Equal(new[] { "[3] event GameOver from Ship" }, Host.Lines.With("event"));
         Assert.False(GameObject.Find("HUD"));
         Assert.Equal("", Text("GameOverLabel"));
         for (int i = 0; i < 2; i++) Host.Frame(0.1f);
@@ -47,13 +41,17 @@ public class HudTests
     }
 
     [Fact]
-    public void MissionClearShowsTheWinPanelSavesTheRunUnlocksTheWeaponAndLoadsTheNextLevelOrTheEnding()
+    public void MissionClearOnTheBossDeathShowsTheWinPanelSavesTheRunUnlocksTheWeaponAndLoadsTheNextLevelOrTheEnding()
     {
-        string[] scene = { "pref PlayerPrefs_Difficulty=2", "pref Unlock_Switchblade=1", "pref PlayerPrefs_HiScore=700", "pref PlayerPrefs_CurrentScore=800",
+        string[] scene = { "pref PlayerPrefs_Difficulty=2", "pref Unlock_Switchblade=1", "pref PlayerPrefs_HiScore=700", "pref PlayerPrefs_CurrentScore=500",
             "object GlobalVariables", "  globalVariables", "object Player tag=Player", "  Player_Attack_Controller_Component AttackOn=true",
-            "object WinPanel", "object WinBackground", "object WeaponUnlockLabel", "  UILabel",
+            "object Boss", "  Enemy_Boss_Manager_Component No_Of_Explosions=1 Send_MissionClear_Event=true ParentObject=@Boss",
+            "object Core tag=enemy parent=Boss", "  Enemy_Basic_Component Hitpoints=1 Score=300 SendBossEvent=true",
+            "object Strike", "  Player_Attack_Striker_Component Damage=99 Life=9", "object WinPanel", "object WinBackground", "object WeaponUnlockLabel", "  UILabel",
             "object HUDManager", "  A_GUI_HUD_Manager_Component Next_Mission_String=M02 UnlockWeaponOnMissionClear=true UnlockWeaponDifficulty=2 WeaponPrefKey=Unlock_Switchblade" };
-        RunWithEvent("MissionClear", 30, scene);
+        string[] kill = { "at 3 trigger Strike Core", "run 22 0.1" };
+        Scenes.Run(scene.Concat(kill).ToArray());
+        Assert.Equal(new[] { "[3] event MissionClear from Boss" }, Host.Lines.With("MissionClear"));
         Assert.True(GameObject.Find("WinPanel") && GameObject.Find("WinBackground"));
         Assert.Equal(999f, GameObject.Find("GlobalVariables").GetComponent<globalVariables>().Player_HitPoints);
         Assert.False(GameObject.Find("Player").GetComponent<Player_Attack_Controller_Component>().AttackOn);
@@ -64,7 +62,7 @@ public class HudTests
         Assert.Equal("02_WeaponSelection", Application.loadedLevelName);
 
         scene[scene.Length - 1] += " LoadEnding=true";
-        RunWithEvent("MissionClear", 30, scene.Concat(new[] { "object WinLabelA", "  UILabel", "object WinLabelB", "  UILabel" }).ToArray());
+        Scenes.Run(scene.Concat(new[] { "object WinLabelA", "  UILabel", "object WinLabelB", "  UILabel" }).Concat(kill).ToArray());
         Assert.Equal("The End|Final Objective", Text("WinLabelA") + "|" + Text("WinLabelB"));
         Assert.Equal("04_Ending", Application.loadedLevelName);
     }
