@@ -510,7 +510,7 @@ public partial class A_GUI_HUD_Manager : uScriptLogic
             Relay_In_109();
          }
       } else {
-         uScriptDebug.Log("Possible infinite loop detected in uScript A_GUI_HUD_Manager.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+         uScriptDebug.Log("Possible infinite loop detected in uScript " + uScriptDebugInfo.ScriptName + " at " + "Get Preference Key (Int)" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
    }
 
@@ -530,7 +530,7 @@ public partial class A_GUI_HUD_Manager : uScriptLogic
             Relay_In_45();
          }
       } else {
-         uScriptDebug.Log("Possible infinite loop detected in uScript A_GUI_HUD_Manager.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+         uScriptDebug.Log("Possible infinite loop detected in uScript " + uScriptDebugInfo.ScriptName + " at " + "Compare Bool" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
    }
 
@@ -540,7 +540,7 @@ public partial class A_GUI_HUD_Manager : uScriptLogic
             return;
          }
       } else {
-         uScriptDebug.Log("Possible infinite loop detected in uScript A_GUI_HUD_Manager.uscript at Load Level.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+         uScriptDebug.Log("Possible infinite loop detected in uScript " + uScriptDebugInfo.ScriptName + " at " + "Load Level" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
    }
 
@@ -551,7 +551,7 @@ public partial class A_GUI_HUD_Manager : uScriptLogic
          }
          logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_115.In(logic_uScriptAct_LoadLevel_name_115, logic_uScriptAct_LoadLevel_destroyOtherObjects_115, logic_uScriptAct_LoadLevel_blockUntilLoaded_115);
       } else {
-         uScriptDebug.Log("Possible infinite loop detected in uScript A_GUI_HUD_Manager.uscript at Load Level.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+         uScriptDebug.Log("Possible infinite loop detected in uScript " + uScriptDebugInfo.ScriptName + " at " + "Load Level" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
    }
 
@@ -566,7 +566,7 @@ public partial class A_GUI_HUD_Manager : uScriptLogic
             Relay_In_118();
          }
       } else {
-         uScriptDebug.Log("Possible infinite loop detected in uScript A_GUI_HUD_Manager.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+         uScriptDebug.Log("Possible infinite loop detected in uScript " + uScriptDebugInfo.ScriptName + " at " + "Compare Bool" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
    }
 
@@ -582,7 +582,7 @@ public partial class A_GUI_HUD_Manager : uScriptLogic
             Relay_In_119();
          }
       } else {
-         uScriptDebug.Log("Possible infinite loop detected in uScript A_GUI_HUD_Manager.uscript at Set String.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+         uScriptDebug.Log("Possible infinite loop detected in uScript " + uScriptDebugInfo.ScriptName + " at " + "Set String" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
    }
 
@@ -595,7 +595,7 @@ public partial class A_GUI_HUD_Manager : uScriptLogic
          property_text_Detox_ScriptEditor_Parameter_text_63 = logic_uScriptAct_SetString_Target_119;
          property_text_Detox_ScriptEditor_Parameter_text_63_Set_Refresh();
       } else {
-         uScriptDebug.Log("Possible infinite loop detected in uScript A_GUI_HUD_Manager.uscript at Set String.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+         uScriptDebug.Log("Possible infinite loop detected in uScript " + uScriptDebugInfo.ScriptName + " at " + "Set String" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
    }
 
@@ -610,7 +610,7 @@ public partial class A_GUI_HUD_Manager : uScriptLogic
             Relay_In_3();
          }
       } else {
-         uScriptDebug.Log("Possible infinite loop detected in uScript A_GUI_HUD_Manager.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+         uScriptDebug.Log("Possible infinite loop detected in uScript " + uScriptDebugInfo.ScriptName + " at " + "Compare Int" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
    }
 
@@ -625,7 +625,7 @@ public partial class A_GUI_HUD_Manager : uScriptLogic
             Relay_In_12();
          }
       } else {
-         uScriptDebug.Log("Possible infinite loop detected in uScript A_GUI_HUD_Manager.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+         uScriptDebug.Log("Possible infinite loop detected in uScript " + uScriptDebugInfo.ScriptName + " at " + "Compare Int" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
    }
 }

@@ -35,7 +35,6 @@ public class EnemyM_01 : uScriptLogic
     public bool ThirdAttack;
     public bool AttackWhenEnable;
     private bool local_Attacking;
-    private bool local_Disengaged;
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed_Leave = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_MoveCycle logic_uScriptAct_MoveCycle = new uScriptAct_MoveCycle();
@@ -83,14 +82,14 @@ public class EnemyM_01 : uScriptLogic
         logic_uScriptAct_SpawnAttack_01.Update();
         logic_uScriptAct_SpawnAttack_02.Update();
         logic_uScriptAct_SpawnAttack_03.Update();
-        if (!local_Disengaged && logic_uScriptAct_Delay_Cycle.DrivenDelay() && logic_uScriptAct_Delay_Cycle.AfterDelay)
+        if (logic_uScriptAct_Delay_Cycle.DrivenDelay() && logic_uScriptAct_Delay_Cycle.AfterDelay)
         {
             logic_uScriptAct_MoveCycle.In(new[] { parentGameObject }, new[] { CycleVectorA, CycleVectorB }, CycleSpeed);
         }
         if (logic_uScriptAct_Delay_Disengage.DrivenDelay() && logic_uScriptAct_Delay_Disengage.AfterDelay)
         {
             local_Attacking = false;
-            local_Disengaged = true;
+            logic_uScriptAct_Delay_Cycle.Stop(0f);
             logic_uScriptAct_MoveCycle.Cancel(null, Vector3.zero, false, 0f);
             logic_uScriptAct_MoveToLocationFixed_Leave.In(new[] { parentGameObject }, new Vector3(15f, 0f, 0f), true, Speed);
         }

@@ -27,7 +27,6 @@ public class EnemyM_06A : uScriptLogic
     public Transform AttackPrefab01;
     public Transform AttackPrefab02;
     private bool local_Attacking;
-    private bool local_Disengaged;
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed_Leave = new uScriptAct_MoveToLocationFixed();
     private uScriptAct_Toggle logic_uScriptAct_Toggle = new uScriptAct_Toggle();
@@ -70,14 +69,14 @@ public class EnemyM_06A : uScriptLogic
         logic_uScriptAct_MoveToLocationFixed_Leave.Update();
         logic_uScriptAct_SpawnAttack_01.Update();
         logic_uScriptAct_SpawnAttack_03.Update();
-        if (!local_Disengaged && logic_uScriptAct_Delay_Thruster.DrivenDelay() && logic_uScriptAct_Delay_Thruster.AfterDelay)
+        if (logic_uScriptAct_Delay_Thruster.DrivenDelay() && logic_uScriptAct_Delay_Thruster.AfterDelay)
         {
             logic_uScriptAct_Toggle.TurnOff(ThrustersObjects, false);
         }
         if (logic_uScriptAct_Delay_Disengage.DrivenDelay() && logic_uScriptAct_Delay_Disengage.AfterDelay)
         {
             local_Attacking = false;
-            local_Disengaged = true;
+            logic_uScriptAct_Delay_Thruster.Stop(0f);
             logic_uScriptAct_Toggle.TurnOn(ThrustersObjects, false);
             logic_uScriptAct_MoveToLocationFixed_Leave.In(new[] { parentGameObject }, new Vector3(15f, 0f, 0f), true, Speed);
         }

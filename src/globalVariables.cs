@@ -31,11 +31,11 @@ public class globalVariables : MonoBehaviour {
 	
 	public bool vibrate;
 	
-	// The level starts from the stored high score and the score carried from the last mission, else the inspector's;
-	// the menu's new game stores the score as the string "0", which GetInt passes over (the inspector's 0 stands).
+	// The level starts from the stored high score (else the inspector's) and the score carried from the last mission,
+	// 0 when none is carried: the menu's new game stores it as the string "0", which GetInt reads as its default.
 	void Awake () {
 		hiScore = PlayerPrefs.GetInt("PlayerPrefs_HiScore", hiScore);
-		currentScore = PlayerPrefs.GetInt("PlayerPrefs_CurrentScore", currentScore);
+		currentScore = PlayerPrefs.GetInt("PlayerPrefs_CurrentScore");
 	}
 	
 	// Update is called once per frame

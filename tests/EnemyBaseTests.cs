@@ -7,7 +7,7 @@ public class EnemyBaseTests
     [Fact]
     public void EnemyLosesHitPointsAndAtZeroScoresExplodesDropsAndIsDestroyed()
     {
-        Scenes.Run("object GlobalVariables", "  globalVariables currentScore=5", "object AttacksPool", "  SpawnPool",
+        Scenes.Run("pref PlayerPrefs_CurrentScore=5", "object GlobalVariables", "  globalVariables", "object AttacksPool", "  SpawnPool",
             "object Energy prefab", "object Boom", "  ParticleEmitter", "object Wing", "object Ship", "  Animation",
             "object Enemy tag=enemy parent=Ship",
             "  Enemy_Basic_Component Hitpoints=3 Score=10 ParticelExplosion=@Boom DropEnergy_=true EnergyPrefab=@Energy" +

@@ -26,7 +26,7 @@ public class HudTests
     [Fact]
     public void GameOverOnThePlayersDeathShowsTheFailLabelAfterTheDelaySlowsTimeAndKeepsAHigherStoredHighScore()
     {
-        Scenes.Run("pref PlayerPrefs_HiScore=5000", "object GlobalVariables", "  globalVariables currentScore=300", "object Shot tag=EnemyAttack",
+        Scenes.Run("pref PlayerPrefs_HiScore=5000", "pref PlayerPrefs_CurrentScore=300", "object GlobalVariables", "  globalVariables", "object Shot tag=EnemyAttack",
             "object Ship", "  Player_Hitpoints_Component Max_HP=1", "object HUD", "object GameOverPanel", "object GameOverLabel", "  UILabel",
             "  Transform localScale=0,0,0", "object HUDManager", "  A_GUI_HUD_Manager_Component GameOver_Delay=0.5 GameFail_String=Failed",
             "at 3 trigger Ship Shot", "run 6 0.1");

@@ -21,6 +21,8 @@ public class uScriptAct_Delay : uScriptLogic
         remaining = Duration;
     }
 
+    public void Stop(float Duration) { waiting = false; }
+
     /// <summary>Polled every frame: true while waiting and on the poll that ends the wait (AfterDelay then), false after;
     /// a wait of 0 ends on the first poll.</summary>
     [Driven]
