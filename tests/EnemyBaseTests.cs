@@ -44,8 +44,10 @@ public class EnemyBaseTests
     {
         Scenes.Run("object Ship tag=Player at=100,0,0",
             "object Missile", "  Enemy_Attack_Seek_Component Speed=50 LookAtTime=0 DisengageTime=0.1",
-            "object Persistent", "  Enemy_Attack_Seek_Component Speed=50 LookAtTime=0 DisengageTime=0.1 PersistentSeek=true", "run 10");
+            "object Persistent", "  Enemy_Attack_Seek_Component Speed=50 LookAtTime=0 DisengageTime=0.1 PersistentSeek=true",
+            "object Turning", "  Enemy_Attack_Seek_Component LookAtTime=0.1 PersistentSeek=true", "run 10");
         Assert.Equal(new Vector3(9f, 0f, 0f), GameObject.Find("Missile").transform.position);
+        Assert.Equal(90f, GameObject.Find("Turning").transform.eulerAngles.y, 3);   // the whole way round in LookAtTime
         GameObject.Find("Ship").transform.position = new Vector3(9f, 0f, 100f);
         for (int i = 0; i < 5; i++) Host.Frame(0.02f);
         Assert.Equal(new Vector3(14f, 0f, 0f), GameObject.Find("Missile").transform.position);
