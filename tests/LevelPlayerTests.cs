@@ -37,16 +37,15 @@ public class LevelPlayerTests
     {
         string[] scene = { "object AttacksPool", "  SpawnPool poolName=Attacks", "object Shot1 prefab", "object Boom prefab",
             "object GlobalVariables", "  globalVariables drone_fire_rate=0.5 drone_angle=90 Weapon01=@Shot1", "object Ship tag=Player at=2,0,0",
-            "object Drone", "  Player_Drones_Component Offset=0,1,0 Rotation=45 OrbitSpeed=1 RotateObject=@Pivot AttackReference=@Muzzle ExplosionPrefab=@Boom",
+            "object Escort tag=enemy at=0,0,-10", "  Enemy_Basic_Component Hitpoints=1 DestroySelf=true", "object Strike", "  Player_Attack_Striker_Component Damage=5 Life=9",
+            "object Drone parent=Escort", "  Player_Drones_Component Offset=0,1,0 Rotation=45 OrbitSpeed=1 RotateObject=@Pivot AttackReference=@Muzzle ExplosionPrefab=@Boom",
             "object Pivot parent=Drone", "object Muzzle parent=Drone at=1,0,0", "run 5 0.25" };
-        var lines = Scenes.Run(new[] { "pref PlayerPrefs_Drone=1" }.Concat(scene).ToArray());
+        var lines = Scenes.Run(new[] { "pref PlayerPrefs_Drone=1" }.Concat(scene).Concat(new[] { "at 6 trigger Strike Escort", "run 1 0.25" }).ToArray());
         Assert.Single(lines.With("object Drone active=true position=(2, 1, 0)"));
         Assert.Single(lines.With("object Pivot", "rotation=(45, 0, 0)"));
-        Assert.Equal(2, lines.With("object Shot1(Clone)", "rotation=(0, 90, 0)").Count);
-        Assert.Equal(new[] { "[2] Spawn Shot1(Clone) from Attacks at (3, 1, 0)", "[4] Spawn Shot1(Clone) from Attacks at (3, 1, 0)" }, lines.With("Spawn Shot1"));
-        Object.Destroy(GameObject.Find("Drone"));
-        Host.Frame(0.25f);
-        Assert.Single(Host.Lines.With("[6] Spawn Boom(Clone) from Attacks at (2, 1, 0)"));
+        Assert.Equal(2, lines.With("[5] object Shot1(Clone)", "rotation=(0, 90, 0)").Count);
+        Assert.Equal(new[] { "[2] Spawn Shot1(Clone) from Attacks at (3, 1, 0)", "[4] Spawn Shot1(Clone) from Attacks at (3, 1, 0)" }, lines.With("Spawn Shot1").Take(2));
+        Assert.Single(lines.With("[6] Spawn Boom(Clone) from Attacks at (2, 1, 0)"));   // its world place, as its parent dies
 
         lines = Scenes.Run(scene);
         Assert.Single(lines.With("object Drone active=false"));

@@ -137,7 +137,7 @@ namespace UnityEngine
             {
                 Print("Destroy " + g.name);
                 var tree = Tree(g).ToList();
-                foreach (GameObject o in tree) foreach (Component c in Enumerable.Reverse(o.components).Skip(1).ToList()) DestroyNow(c);
+                foreach (GameObject o in tree) foreach (Component c in o.components.Skip(1).Reverse().ToList()) DestroyNow(c);
                 foreach (GameObject o in tree) { DestroyNow(o.transform); o.destroyed = true; } // Transforms last, as OnDestroy may read them
                 if (g.transform.parent != null) g.transform.parent.children.Remove(g.transform);
                 return;
