@@ -73,8 +73,8 @@ public class EnemyS_08A_Component : uScriptCode {
          Debug.Break();
       }
    }
-   void Start () { uScript.Start(); }
-   void Update () { uScript.Update(); }
-   void OnDestroy() { uScript.OnDestroy();
+   void Start () { if (uScript != null) uScript.Start(); }
+   void Update () { if (uScript != null) uScript.Update(); }
+   void OnDestroy() { if (uScript != null) uScript.OnDestroy();
    }
 }

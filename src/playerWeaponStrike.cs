@@ -23,7 +23,8 @@ public class playerWeaponStrike : MonoBehaviour {
 	void OnEnable()
 	{
 		tr = transform;
-		dir = transform.forward;
+		// The heading in the strike's own space, as Translate reads it: along its forward, which LookAt turns to the target.
+		dir = Vector3.forward;
 		
 		targetObject = GameObject.FindWithTag("enemy");
 		
@@ -55,7 +56,7 @@ public class playerWeaponStrike : MonoBehaviour {
 		}
 		if(!targetObject)
 		{
-			transform.Translate (transform.right * speed * Time.deltaTime);
+			transform.Translate (transform.right * speed * Time.deltaTime, Space.World);
 		}
 		
 			

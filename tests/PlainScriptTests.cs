@@ -36,14 +36,23 @@ public class PlainScriptTests
     public void WeaponStrikeHeadsForTheEnemyElseFliesRightAndDespawnsOnce()
     {
         string[] scene = { "object AttacksGroup", "  SpawnPool poolName=Attacks", "object Strike prefab", "  playerWeaponStrike life=0.5",
-            "object GlobalVariables", "  globalVariables fire_rate=10 Weapon01=@Strike singleAttack=true", "object Ship", "  Player_Attack_Controller_Component Pool=@AttacksGroup WeaponRef02=@Ship AttackOn=true", "run 5" };
-        Scenes.Run(new[] { "object Enemy tag=enemy at=0,0,10" }.Concat(scene).ToArray());   // spawned at 2, flies in 3..5
-        Assert.Equal(6f, GameObject.Find("Strike(Clone)").transform.position.z, 3);
+            "object GlobalVariables", "  globalVariables fire_rate=10 Weapon01=@Strike singleAttack=true", "object Ship", "  Player_Attack_Controller_Component Pool=@AttacksGroup WeaponRef02=@Ship AttackOn=true", "run 1" };
+        string[] enemy = { "object Enemy tag=enemy at=0,0,10" };
+        Func<string[], Vector3, Vector3> fly = (extra, shipFacing) =>
+        {
+            Scenes.Run(extra.Concat(scene).ToArray());
+            GameObject.Find("Ship").transform.eulerAngles = shipFacing;
+            for (int i = 0; i < 4; i++) Host.Frame(0.02f);   // spawned at 2, flies in 3..5
+            return GameObject.Find("Strike(Clone)").transform.position;
+        };
+        Assert.Equal(6f, fly(enemy, Vector3.zero).z, 3);
         for (int i = 0; i < 30; i++) Host.Frame(0.02f);
         Assert.Single(Host.Lines.With("Despawn Strike(Clone) into Attacks"));
+        Assert.Equal(6f, fly(new string[0], Vector3.zero).x, 3);
 
-        Scenes.Run(scene);
-        Assert.Equal(6f, GameObject.Find("Strike(Clone)").transform.position.x, 3);
+        // Spawned from a ship turned to face +x, it still keeps to the line to the enemy, else flies to its own right.
+        Assert.Equal(new Vector3(0, 0, 6), fly(enemy, new Vector3(0, 90, 0)));
+        Assert.Equal(new Vector3(0, 0, -6), fly(new string[0], new Vector3(0, 90, 0)));
     }
 
     [Fact]
