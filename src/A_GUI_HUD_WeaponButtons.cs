@@ -47,21 +47,21 @@ public class A_GUI_HUD_WeaponButtons : uScriptLogic
 
     void Instance_onClick(object o, EventArgs e)
     {
-        globalVariables g = GameObject.Find("GlobalVariables").GetComponent<globalVariables>();
+        globalVariables variables = GameObject.Find("GlobalVariables").GetComponent<globalVariables>();
         if (Turn_On_Attack02)
         {
-            g.fire_rate_02 = FireRate;
-            if (Weapon) g.Weapon02 = Weapon.transform;
+            variables.fire_rate_02 = FireRate;
+            if (Weapon) variables.Weapon02 = Weapon.transform;
         }
         else
         {
-            g.fire_rate = FireRate;
-            if (Weapon) g.Weapon01 = Weapon.transform;
+            variables.fire_rate = FireRate;
+            if (Weapon) variables.Weapon01 = Weapon.transform;
         }
-        g.attack02 = Turn_On_Attack02;
-        g.attack01 = !Turn_Off_Attack01;
-        g.singleAttack = SingleAttack;
-        g.drone_angle = DroneAngle;
-        g.drone_fire_rate = DroneFireRate;
+        variables.attack02 = Turn_On_Attack02;
+        variables.attack01 = !Turn_Off_Attack01;
+        variables.singleAttack = SingleAttack;
+        variables.drone_angle = DroneAngle;
+        variables.drone_fire_rate = DroneFireRate;
     }
 }

@@ -120,10 +120,10 @@ public partial class A_GUI_MainMenu : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount) 
       {
          if (CheckDebugBreak("daa25ce5-84a1-4cb2-98a5-8bbb5794d565", "Toggle", new ContinueExecution(Relay_TurnOn_37))) { return; }
-         // jRed is always reset to 0, so the target array keeps a single slot that is overwritten
+         // index is always reset to 0, so the target array keeps a single slot that is overwritten
          // with the current object; an array that is already longer keeps its extra entries, and
          // those are passed to TurnOn as well.
-         int jRed = 0;
+         int index = 0;
          // Only records the last object seen; it does not change which object is switched.
          if (local_38_UnityEngine_GameObject_previous != local_38_UnityEngine_GameObject)
          {
@@ -131,11 +131,11 @@ public partial class A_GUI_MainMenu : uScriptLogic
          }
          // Grows the array from length 0 to 1 on first use, so the index write below cannot go out
          // of range.
-         if (logic_uScriptAct_Toggle_Target_37.Length <= jRed)
+         if (logic_uScriptAct_Toggle_Target_37.Length <= index)
          {
-            Array.Resize(ref logic_uScriptAct_Toggle_Target_37, jRed + 1);
+            Array.Resize(ref logic_uScriptAct_Toggle_Target_37, index + 1);
          }
-         logic_uScriptAct_Toggle_Target_37[jRed++] = (UnityEngine.GameObject)local_38_UnityEngine_GameObject;
+         logic_uScriptAct_Toggle_Target_37[index++] = local_38_UnityEngine_GameObject;
          // IgnoreChildren is passed through unchanged, so whether child objects switch with the
          // target depends on how that field was set.
          logic_uScriptAct_Toggle_uScriptAct_Toggle_37.TurnOn(logic_uScriptAct_Toggle_Target_37, logic_uScriptAct_Toggle_IgnoreChildren_37);
@@ -148,16 +148,16 @@ public partial class A_GUI_MainMenu : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount) 
       {
          if (CheckDebugBreak("daa25ce5-84a1-4cb2-98a5-8bbb5794d565", "Toggle", new ContinueExecution(Relay_TurnOff_37))) { return; }
-         int jRed = 0;
+         int index = 0;
          if (local_38_UnityEngine_GameObject_previous != local_38_UnityEngine_GameObject)
          {
          local_38_UnityEngine_GameObject_previous = local_38_UnityEngine_GameObject;
          }
-         if (logic_uScriptAct_Toggle_Target_37.Length <= jRed)
+         if (logic_uScriptAct_Toggle_Target_37.Length <= index)
          {
-            Array.Resize(ref logic_uScriptAct_Toggle_Target_37, jRed + 1);
+            Array.Resize(ref logic_uScriptAct_Toggle_Target_37, index + 1);
          }
-         logic_uScriptAct_Toggle_Target_37[jRed++] = (UnityEngine.GameObject)local_38_UnityEngine_GameObject;
+         logic_uScriptAct_Toggle_Target_37[index++] = local_38_UnityEngine_GameObject;
          logic_uScriptAct_Toggle_uScriptAct_Toggle_37.TurnOff(logic_uScriptAct_Toggle_Target_37, logic_uScriptAct_Toggle_IgnoreChildren_37);
       } else {
          uScriptDebug.Log("Possible infinite loop detected in uScript A_GUI_MainMenu.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
@@ -168,16 +168,16 @@ public partial class A_GUI_MainMenu : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount) 
       {
          if (CheckDebugBreak("daa25ce5-84a1-4cb2-98a5-8bbb5794d565", "Toggle", new ContinueExecution(Relay_Toggle_37))) { return; }
-         int jRed = 0;
+         int index = 0;
          if (local_38_UnityEngine_GameObject_previous != local_38_UnityEngine_GameObject)
          {
          local_38_UnityEngine_GameObject_previous = local_38_UnityEngine_GameObject;
          }
-         if (logic_uScriptAct_Toggle_Target_37.Length <= jRed)
+         if (logic_uScriptAct_Toggle_Target_37.Length <= index)
          {
-            Array.Resize(ref logic_uScriptAct_Toggle_Target_37, jRed + 1);
+            Array.Resize(ref logic_uScriptAct_Toggle_Target_37, index + 1);
          }
-         logic_uScriptAct_Toggle_Target_37[jRed++] = (UnityEngine.GameObject)local_38_UnityEngine_GameObject;
+         logic_uScriptAct_Toggle_Target_37[index++] = local_38_UnityEngine_GameObject;
          logic_uScriptAct_Toggle_uScriptAct_Toggle_37.Toggle(logic_uScriptAct_Toggle_Target_37, logic_uScriptAct_Toggle_IgnoreChildren_37);
       } else {
          uScriptDebug.Log("Possible infinite loop detected in uScript A_GUI_MainMenu.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
@@ -495,16 +495,16 @@ public partial class A_GUI_MainMenu : uScriptLogic
          if (CheckDebugBreak("bee032e2-2692-49dd-8ca6-3920b641d7ad", "Move To Location Fixed", new ContinueExecution(Relay_In_26))) { return; }
          // Same single-slot rule as the Toggle relays: slot 0 always holds the current object, and
          // any extra slots from an earlier, longer array are still passed to the move.
-         int jRed = 0;
+         int index = 0;
          if (local_28_UnityEngine_GameObject_previous != local_28_UnityEngine_GameObject)
          {
          local_28_UnityEngine_GameObject_previous = local_28_UnityEngine_GameObject;
          }
-         if (logic_uScriptAct_MoveToLocationFixed_targetArray_26.Length <= jRed)
+         if (logic_uScriptAct_MoveToLocationFixed_targetArray_26.Length <= index)
          {
-            Array.Resize(ref logic_uScriptAct_MoveToLocationFixed_targetArray_26, jRed + 1);
+            Array.Resize(ref logic_uScriptAct_MoveToLocationFixed_targetArray_26, index + 1);
          }
-         logic_uScriptAct_MoveToLocationFixed_targetArray_26[jRed++] = (UnityEngine.GameObject)local_28_UnityEngine_GameObject;
+         logic_uScriptAct_MoveToLocationFixed_targetArray_26[index++] = local_28_UnityEngine_GameObject;
          // Moves the target to the fixed location, or by it when asOffset is set, at the given
          // speed; Relay_In_98 runs only once Out is set.
          logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_26.In(logic_uScriptAct_MoveToLocationFixed_targetArray_26, logic_uScriptAct_MoveToLocationFixed_location_26, logic_uScriptAct_MoveToLocationFixed_asOffset_26, logic_uScriptAct_MoveToLocationFixed_speed_26);
@@ -521,16 +521,16 @@ public partial class A_GUI_MainMenu : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount) 
       {
          if (CheckDebugBreak("bee032e2-2692-49dd-8ca6-3920b641d7ad", "Move To Location Fixed", new ContinueExecution(Relay_Cancel_26))) { return; }
-         int jRed = 0;
+         int index = 0;
          if (local_28_UnityEngine_GameObject_previous != local_28_UnityEngine_GameObject)
          {
          local_28_UnityEngine_GameObject_previous = local_28_UnityEngine_GameObject;
          }
-         if (logic_uScriptAct_MoveToLocationFixed_targetArray_26.Length <= jRed)
+         if (logic_uScriptAct_MoveToLocationFixed_targetArray_26.Length <= index)
          {
-            Array.Resize(ref logic_uScriptAct_MoveToLocationFixed_targetArray_26, jRed + 1);
+            Array.Resize(ref logic_uScriptAct_MoveToLocationFixed_targetArray_26, index + 1);
          }
-         logic_uScriptAct_MoveToLocationFixed_targetArray_26[jRed++] = (UnityEngine.GameObject)local_28_UnityEngine_GameObject;
+         logic_uScriptAct_MoveToLocationFixed_targetArray_26[index++] = local_28_UnityEngine_GameObject;
          // Cancel builds the same array and passes the same arguments so the node can match the
          // move it is stopping; it also leads to Relay_In_98 when Out is set.
          logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_26.Cancel(logic_uScriptAct_MoveToLocationFixed_targetArray_26, logic_uScriptAct_MoveToLocationFixed_location_26, logic_uScriptAct_MoveToLocationFixed_asOffset_26, logic_uScriptAct_MoveToLocationFixed_speed_26);

@@ -16,7 +16,7 @@ public partial class A_GUI_MainMenu : uScriptLogic
             // each break-and-resume counts twice toward the recursion limit.
             if (CheckDebugBreak("020b21d3-a64f-49b5-a6e1-4f6ddf7b3116", "Move To Location Fixed", new ContinueExecution(this.Relay_In_98))) { return; }
 
-        int index2 = 0;
+        int index = 0;
         // This only records the current object in the tracking field. Nothing in this method
         // reacts to a change, so the target written below is the same either way.
         if (local_97_UnityEngine_GameObject_previous != local_97_UnityEngine_GameObject) {
@@ -25,9 +25,9 @@ public partial class A_GUI_MainMenu : uScriptLogic
         // The array is grown to at least one slot, and only slot 0 is overwritten. Any slots
         // beyond 0 that already exist are passed to the node unchanged. For example, a 3-element
         // array keeps entries 1 and 2.
-        if (logic_uScriptAct_MoveToLocationFixed_targetArray_98.Length <= index2)
-        {   Array.Resize< UnityEngine.GameObject>(ref this.logic_uScriptAct_MoveToLocationFixed_targetArray_98, index2 + 1);}
-        logic_uScriptAct_MoveToLocationFixed_targetArray_98[index2++] = local_97_UnityEngine_GameObject;
+        if (logic_uScriptAct_MoveToLocationFixed_targetArray_98.Length <= index)
+        {   Array.Resize< UnityEngine.GameObject>(ref this.logic_uScriptAct_MoveToLocationFixed_targetArray_98, index + 1);}
+        logic_uScriptAct_MoveToLocationFixed_targetArray_98[index++] = local_97_UnityEngine_GameObject;
 
             // The node receives the whole array, so every element in it is moved, not just the
             // object written at slot 0.
@@ -62,13 +62,13 @@ public partial class A_GUI_MainMenu : uScriptLogic
         // Cancel fills the shared targetArray_99 exactly as Relay_In_99 does. This keeps the
         // cancel aimed at the same object the move was started on, provided local_97 has not been
         // reassigned in between.
-        int index3 = 0;
+        int index = 0;
         if (local_97_UnityEngine_GameObject_previous != local_97_UnityEngine_GameObject) {
          ; local_97_UnityEngine_GameObject_previous = local_97_UnityEngine_GameObject;
          }
-        if (logic_uScriptAct_MoveToLocationFixed_targetArray_99.Length <= index3)
-        {   Array.Resize< UnityEngine.GameObject>(ref this.logic_uScriptAct_MoveToLocationFixed_targetArray_99, index3 + 1);}
-        logic_uScriptAct_MoveToLocationFixed_targetArray_99[index3++] = local_97_UnityEngine_GameObject;
+        if (logic_uScriptAct_MoveToLocationFixed_targetArray_99.Length <= index)
+        {   Array.Resize< UnityEngine.GameObject>(ref this.logic_uScriptAct_MoveToLocationFixed_targetArray_99, index + 1);}
+        logic_uScriptAct_MoveToLocationFixed_targetArray_99[index++] = local_97_UnityEngine_GameObject;
 
             // Cancel is handed the same location, offset flag and speed fields as In on node 99.
             logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_99.Cancel(logic_uScriptAct_MoveToLocationFixed_targetArray_99, logic_uScriptAct_MoveToLocationFixed_location_99, logic_uScriptAct_MoveToLocationFixed_asOffset_99, logic_uScriptAct_MoveToLocationFixed_speed_99);
@@ -85,13 +85,13 @@ public partial class A_GUI_MainMenu : uScriptLogic
         {
             if (CheckDebugBreak("28d7fc43-bc5f-4c99-b6e4-19c1f0377506", "Move To Location Fixed", new ContinueExecution(this.Relay_In_99))) { return; }
 
-        int index4 = 0;
+        int index = 0;
         if (local_97_UnityEngine_GameObject_previous != local_97_UnityEngine_GameObject) {
          ; local_97_UnityEngine_GameObject_previous = local_97_UnityEngine_GameObject;
          }
-        if (logic_uScriptAct_MoveToLocationFixed_targetArray_99.Length <= index4)
-        {   Array.Resize< UnityEngine.GameObject>(ref this.logic_uScriptAct_MoveToLocationFixed_targetArray_99, index4 + 1);}
-        logic_uScriptAct_MoveToLocationFixed_targetArray_99[index4++] = local_97_UnityEngine_GameObject;
+        if (logic_uScriptAct_MoveToLocationFixed_targetArray_99.Length <= index)
+        {   Array.Resize< UnityEngine.GameObject>(ref this.logic_uScriptAct_MoveToLocationFixed_targetArray_99, index + 1);}
+        logic_uScriptAct_MoveToLocationFixed_targetArray_99[index++] = local_97_UnityEngine_GameObject;
 
             logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_99.In(logic_uScriptAct_MoveToLocationFixed_targetArray_99, logic_uScriptAct_MoveToLocationFixed_location_99, logic_uScriptAct_MoveToLocationFixed_asOffset_99, logic_uScriptAct_MoveToLocationFixed_speed_99);
         }
@@ -430,15 +430,15 @@ public partial class A_GUI_MainMenu : uScriptLogic
         {
             if (CheckDebugBreak("1244166d-0216-489f-b269-620ade8b3e1c", "Assign Material", new ContinueExecution(this.Relay_In_123))) { return; }
 
-        int index5 = 0;
+        int index = 0;
         if (local_124_UnityEngine_GameObject_previous != local_124_UnityEngine_GameObject) {
          ; local_124_UnityEngine_GameObject_previous = local_124_UnityEngine_GameObject;
          }
         // As with the move nodes, only slot 0 of the target array is refreshed. Any extra existing
         // slots are also given the material.
-        if (logic_uScriptAct_AssignMaterial_Target_123.Length <= index5)
-        {   Array.Resize< UnityEngine.GameObject>(ref this.logic_uScriptAct_AssignMaterial_Target_123, index5 + 1);}
-        logic_uScriptAct_AssignMaterial_Target_123[index5++] = local_124_UnityEngine_GameObject;
+        if (logic_uScriptAct_AssignMaterial_Target_123.Length <= index)
+        {   Array.Resize< UnityEngine.GameObject>(ref this.logic_uScriptAct_AssignMaterial_Target_123, index + 1);}
+        logic_uScriptAct_AssignMaterial_Target_123[index++] = local_124_UnityEngine_GameObject;
 
             // The loaded Material object is passed into the field named materialName, and the
             // assignment node reads it from there.

@@ -10,31 +10,31 @@ public class DetectLeaks : MonoBehaviour
     /// </summary>
     private void OnGUI()
     {
-        UnityEngine.Object[] array = UnityEngine.Object.FindObjectsOfType(typeof(UnityEngine.Object));
-        Dictionary<string, int> dictionary = new Dictionary<string, int>();
-        foreach (UnityEngine.Object unityObject in array)
+        UnityEngine.Object[] allObjects = UnityEngine.Object.FindObjectsOfType(typeof(UnityEngine.Object));
+        Dictionary<string, int> countByType = new Dictionary<string, int>();
+        foreach (UnityEngine.Object unityObject in allObjects)
         {
             string key = unityObject.GetType().ToString();
-            if (dictionary.ContainsKey(key))
+            if (countByType.ContainsKey(key))
             {
-                dictionary[key]++;
+                countByType[key]++;
             }
             else
             {
-                dictionary[key] = 1;
+                countByType[key] = 1;
             }
         }
-        List<KeyValuePair<string, int>> list = new List<KeyValuePair<string, int>>(dictionary);
-        list.Sort(delegate(KeyValuePair<string, int> firstPair, KeyValuePair<string, int> nextPair)
+        List<KeyValuePair<string, int>> sortedCounts = new List<KeyValuePair<string, int>>(countByType);
+        sortedCounts.Sort(delegate(KeyValuePair<string, int> firstPair, KeyValuePair<string, int> nextPair)
         {
 			
 			// Arguments are reversed so the list sorts by count, highest first.
 			return nextPair.Value.CompareTo(firstPair.Value);
         });
-        foreach (KeyValuePair<string, int> current in list)
+        foreach (KeyValuePair<string, int> typeCount in sortedCounts)
         {
 		
-			GUILayout.Label(current.Key + ": " + current.Value, new GUILayoutOption[0]);
+			GUILayout.Label(typeCount.Key + ": " + typeCount.Value);
 	
         }
     }

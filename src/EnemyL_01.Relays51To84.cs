@@ -105,9 +105,9 @@ public partial class EnemyL_01 : uScriptLogic
             {
                     // If the pool object has no SpawnPool component, nothing is spawned and the
                     // Return field keeps whatever the last spawn left in it.
-                    SpawnPool cs = local_52_UnityEngine_GameObject.GetComponent<SpawnPool>();
-                    if ( null != cs )
-                    method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_55 = cs.@Spawn(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_prefab_55, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_pos_55, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_rot_55);
+                    SpawnPool spawnPool = local_52_UnityEngine_GameObject.GetComponent<SpawnPool>();
+                    if ( null != spawnPool )
+                    method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_55 = spawnPool.@Spawn(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_prefab_55, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_pos_55, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_rot_55);
             }
             // This runs whether or not the spawn happened, so the sequence carries on even when
             // the pool is missing.
@@ -354,9 +354,9 @@ public partial class EnemyL_01 : uScriptLogic
             {
                     // With no SpawnPool component, the spawn is skipped silently. Unlike
                     // Relay_Spawn_55, this node has no follow-on relay.
-                    SpawnPool cs = local_67_UnityEngine_GameObject.GetComponent<SpawnPool>();
-                    if ( null != cs )
-                    method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_64 = cs.@Spawn(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_prefab_64, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_pos_64, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_rot_64);
+                    SpawnPool spawnPool = local_67_UnityEngine_GameObject.GetComponent<SpawnPool>();
+                    if ( null != spawnPool )
+                    method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_64 = spawnPool.@Spawn(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_prefab_64, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_pos_64, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_rot_64);
             }
         }
         else
@@ -452,9 +452,9 @@ public partial class EnemyL_01 : uScriptLogic
             method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_rot_71 = local_68_UnityEngine_Quaternion;
             
             {
-                    SpawnPool cs = local_67_UnityEngine_GameObject.GetComponent<SpawnPool>();
-                    if ( null != cs )
-                    method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_71 = cs.@Spawn(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_prefab_71, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_pos_71, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_rot_71);
+                    SpawnPool spawnPool = local_67_UnityEngine_GameObject.GetComponent<SpawnPool>();
+                    if ( null != spawnPool )
+                    method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_71 = spawnPool.@Spawn(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_prefab_71, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_pos_71, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_rot_71);
             }
         }
         else
@@ -765,9 +765,9 @@ public partial class EnemyL_01 : uScriptLogic
             {
                     // With no SpawnPool component, the spawn is skipped and the Return field is
                     // left unchanged.
-                    SpawnPool cs = local_85_UnityEngine_GameObject.GetComponent<SpawnPool>();
-                    if ( null != cs )
-                    method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_84 = cs.@Spawn(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_prefab_84, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_pos_84, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_rot_84);
+                    SpawnPool spawnPool = local_85_UnityEngine_GameObject.GetComponent<SpawnPool>();
+                    if ( null != spawnPool )
+                    method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_84 = spawnPool.@Spawn(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_prefab_84, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_pos_84, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_rot_84);
             }
         }
         else

@@ -509,9 +509,9 @@ public partial class EnemyL_01 : uScriptLogic
             method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_rot_19 = local_17_UnityEngine_Quaternion;
 
             {
-                    SpawnPool cs = local_67_UnityEngine_GameObject.GetComponent<SpawnPool>();
-                    if ( null != cs )
-                    method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_19 = cs.@Spawn(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_prefab_19, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_pos_19, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_rot_19);
+                    SpawnPool spawnPool = local_67_UnityEngine_GameObject.GetComponent<SpawnPool>();
+                    if ( null != spawnPool )
+                    method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_19 = spawnPool.@Spawn(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_prefab_19, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_pos_19, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_rot_19);
             }
         }
         else

@@ -320,13 +320,13 @@ public partial class EnemyL_01 : uScriptLogic
         method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_rot_98 = local_99_UnityEngine_Quaternion;
         // The pool is looked up again on every spawn instead of being cached, so a pool that is
         // added or removed at runtime takes effect on the next call.
-        SpawnPool apf_SpawnPool_98_ = (SpawnPool)local_85_UnityEngine_GameObject.GetComponent<SpawnPool>();
+        SpawnPool spawnPool = local_85_UnityEngine_GameObject.GetComponent<SpawnPool>();
         // If local_85 has no SpawnPool, nothing is spawned. The Return field then keeps the
         // instance from the previous spawn instead of being cleared, so nothing downstream should
         // read it as this call's result.
-        if (null != apf_SpawnPool_98_)
+        if (null != spawnPool)
         {
-            method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_98 = apf_SpawnPool_98_.Spawn( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_prefab_98, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_pos_98, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_rot_98);
+            method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_98 = spawnPool.Spawn( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_prefab_98, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_pos_98, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_rot_98);
         }
         
         

@@ -367,9 +367,9 @@ private uScriptAct_SetRandomInt logic_uScriptAct_SetRandomInt_uScriptAct_SetRand
 	{
 		// The component is looked up again on every call and is not stored in a field. If the
 		// ParticleEmitter reference is swapped, the next read or write goes to the new object.
-		UnityEngine.ParticleEmitter cachedComponent = this.ParticleEmitter.GetComponent<UnityEngine.ParticleEmitter>();
-		if (null != cachedComponent)
-			return cachedComponent.minSize;
+		UnityEngine.ParticleEmitter component = this.ParticleEmitter.GetComponent<UnityEngine.ParticleEmitter>();
+		if (null != component)
+			return component.minSize;
 		return 0;
 	}
 	
@@ -379,9 +379,9 @@ private uScriptAct_SetRandomInt logic_uScriptAct_SetRandomInt_uScriptAct_SetRand
 	/// </summary>
 	private void property_minSize_Detox_ScriptEditor_Parameter_minSize_33_Set_Refresh()
 	{
-		UnityEngine.ParticleEmitter cachedComponent = this.ParticleEmitter.GetComponent<UnityEngine.ParticleEmitter>();
-		if (null != cachedComponent)
-			cachedComponent.minSize = property_minSize_Detox_ScriptEditor_Parameter_minSize_33;
+		UnityEngine.ParticleEmitter component = this.ParticleEmitter.GetComponent<UnityEngine.ParticleEmitter>();
+		if (null != component)
+			component.minSize = property_minSize_Detox_ScriptEditor_Parameter_minSize_33;
 	}
 	
 	
@@ -390,9 +390,9 @@ private uScriptAct_SetRandomInt logic_uScriptAct_SetRandomInt_uScriptAct_SetRand
 	/// </summary>
 	private float property_maxSize_Detox_ScriptEditor_Parameter_maxSize_34_Get_Refresh()
 	{
-		UnityEngine.ParticleEmitter cachedComponent = this.ParticleEmitter.GetComponent<UnityEngine.ParticleEmitter>();
-		if (null != cachedComponent)
-			return cachedComponent.maxSize;
+		UnityEngine.ParticleEmitter component = this.ParticleEmitter.GetComponent<UnityEngine.ParticleEmitter>();
+		if (null != component)
+			return component.maxSize;
 		return 0;
 	}
 	
@@ -401,9 +401,9 @@ private uScriptAct_SetRandomInt logic_uScriptAct_SetRandomInt_uScriptAct_SetRand
 	/// </summary>
 	private void property_maxSize_Detox_ScriptEditor_Parameter_maxSize_34_Set_Refresh()
 	{
-		UnityEngine.ParticleEmitter cachedComponent = this.ParticleEmitter.GetComponent<UnityEngine.ParticleEmitter>();
-		if (null != cachedComponent)
-			cachedComponent.maxSize = property_maxSize_Detox_ScriptEditor_Parameter_maxSize_34;
+		UnityEngine.ParticleEmitter component = this.ParticleEmitter.GetComponent<UnityEngine.ParticleEmitter>();
+		if (null != component)
+			component.maxSize = property_maxSize_Detox_ScriptEditor_Parameter_maxSize_34;
 	}
 	
     /// <summary>

@@ -24,8 +24,8 @@ public partial class EnemyL_05 : uScriptLogic
 			logic_uScriptAct_Delay_DrivenDelay_96 = true;
 			// AfterDelay can already be true on this call, for example with a zero SeekDelay02. In
 			// that case Relay_False_95 fires immediately rather than on a later poll.
-			bool logic_uScriptAct_Delay_AfterDelay_96 = logic_uScriptAct_Delay_uScriptAct_Delay_96.AfterDelay;
-			if ( logic_uScriptAct_Delay_AfterDelay_96 == true )
+			bool test = logic_uScriptAct_Delay_uScriptAct_Delay_96.AfterDelay;
+			if ( test == true )
 			{
 				Relay_False_95();
 			}
@@ -132,8 +132,8 @@ public partial class EnemyL_05 : uScriptLogic
 			logic_uScriptAct_Toggle_uScriptAct_Toggle_100.TurnOn( logic_uScriptAct_Toggle_Target_100, logic_uScriptAct_Toggle_IgnoreChildren_100 );
 			// When Out is set, the animation on owner_Connection_2 is started directly after the
 			// object is enabled, within the same call.
-			bool logic_uScriptAct_Toggle_Out_100 = logic_uScriptAct_Toggle_uScriptAct_Toggle_100.Out;
-			if ( logic_uScriptAct_Toggle_Out_100 == true )
+			bool test = logic_uScriptAct_Toggle_uScriptAct_Toggle_100.Out;
+			if ( test == true )
 			{
 				Relay_In_107();
 			}
@@ -165,8 +165,8 @@ public partial class EnemyL_05 : uScriptLogic
 			logic_uScriptAct_Toggle_uScriptAct_Toggle_100.TurnOff( logic_uScriptAct_Toggle_Target_100, logic_uScriptAct_Toggle_IgnoreChildren_100 );
 			// Turning the effect off restarts the same animation as turning it on, because every
 			// Toggle input on node 100 continues to Relay_In_107.
-			bool logic_uScriptAct_Toggle_Out_100 = logic_uScriptAct_Toggle_uScriptAct_Toggle_100.Out;
-			if ( logic_uScriptAct_Toggle_Out_100 == true )
+			bool test = logic_uScriptAct_Toggle_uScriptAct_Toggle_100.Out;
+			if ( test == true )
 			{
 				Relay_In_107();
 			}
@@ -196,10 +196,10 @@ public partial class EnemyL_05 : uScriptLogic
 			}
 			logic_uScriptAct_Toggle_Target_100[ index++ ] = BlazeAttack;
 			logic_uScriptAct_Toggle_uScriptAct_Toggle_100.Toggle( logic_uScriptAct_Toggle_Target_100, logic_uScriptAct_Toggle_IgnoreChildren_100 );
-			bool logic_uScriptAct_Toggle_Out_100 = logic_uScriptAct_Toggle_uScriptAct_Toggle_100.Out;
+			bool test = logic_uScriptAct_Toggle_uScriptAct_Toggle_100.Out;
 			// After Toggle the on/off state depends on the object's previous state. The animation,
 			// however, is replayed in both cases.
-			if ( logic_uScriptAct_Toggle_Out_100 == true )
+			if ( test == true )
 			{
 				Relay_In_107();
 			}
@@ -261,8 +261,8 @@ public partial class EnemyL_05 : uScriptLogic
 			// Relay_False_109 clears it, and that path also restarts the delay chain.
 			logic_uScriptCon_CompareBool_Bool_108 = local_Thrust_System_Boolean;
 			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_108.In( logic_uScriptCon_CompareBool_Bool_108 );
-			bool logic_uScriptCon_CompareBool_False_108 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_108.False;
-			if ( logic_uScriptCon_CompareBool_False_108 == true )
+			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_108.False;
+			if ( test == true )
 			{
 				Relay_True_109();
 			}
@@ -285,8 +285,8 @@ public partial class EnemyL_05 : uScriptLogic
 			// thrust chain on its next call.
 			logic_uScriptAct_SetBool_uScriptAct_SetBool_109.True( out logic_uScriptAct_SetBool_Target_109 );
 			local_Thrust_System_Boolean = logic_uScriptAct_SetBool_Target_109;
-			bool logic_uScriptAct_SetBool_Out_109 = logic_uScriptAct_SetBool_uScriptAct_SetBool_109.Out;
-			if ( logic_uScriptAct_SetBool_Out_109 == true )
+			bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_109.Out;
+			if ( test == true )
 			{
 				// Setting the flag either way starts the TDelay01 wait. The effect is then
 				// switched on when that wait ends.
@@ -308,8 +308,8 @@ public partial class EnemyL_05 : uScriptLogic
 
 			logic_uScriptAct_SetBool_uScriptAct_SetBool_109.False( out logic_uScriptAct_SetBool_Target_109 );
 			local_Thrust_System_Boolean = logic_uScriptAct_SetBool_Target_109;
-			bool logic_uScriptAct_SetBool_Out_109 = logic_uScriptAct_SetBool_uScriptAct_SetBool_109.Out;
-			if ( logic_uScriptAct_SetBool_Out_109 == true )
+			bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_109.Out;
+			if ( test == true )
 			{
 				Relay_In_112();
 			}
@@ -332,8 +332,8 @@ public partial class EnemyL_05 : uScriptLogic
 			logic_uScriptAct_Delay_Duration_112 = TDelay01;
 			logic_uScriptAct_Delay_uScriptAct_Delay_112.In( logic_uScriptAct_Delay_Duration_112 );
 			logic_uScriptAct_Delay_DrivenDelay_112 = true;
-			bool logic_uScriptAct_Delay_AfterDelay_112 = logic_uScriptAct_Delay_uScriptAct_Delay_112.AfterDelay;
-			if ( logic_uScriptAct_Delay_AfterDelay_112 == true )
+			bool test = logic_uScriptAct_Delay_uScriptAct_Delay_112.AfterDelay;
+			if ( test == true )
 			{
 				// Node 114 turns BlazeAttack on. Only its OnOut path, Relay_OnOut_114, continues
 				// to the second delay.
@@ -502,8 +502,8 @@ public partial class EnemyL_05 : uScriptLogic
 			logic_uScriptAct_Delay_Duration_115 = TDelay02;
 			logic_uScriptAct_Delay_uScriptAct_Delay_115.In( logic_uScriptAct_Delay_Duration_115 );
 			logic_uScriptAct_Delay_DrivenDelay_115 = true;
-			bool logic_uScriptAct_Delay_AfterDelay_115 = logic_uScriptAct_Delay_uScriptAct_Delay_115.AfterDelay;
-			if ( logic_uScriptAct_Delay_AfterDelay_115 == true )
+			bool test = logic_uScriptAct_Delay_uScriptAct_Delay_115.AfterDelay;
+			if ( test == true )
 			{
 				// Node 117 turns the same BlazeAttack object off, closing the thrust window. Its
 				// output relays do not continue the chain.
@@ -673,8 +673,8 @@ public partial class EnemyL_05 : uScriptLogic
 			// one.
 			logic_uScriptCon_CompareBool_Bool_119 = local_Combo_System_Boolean;
 			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_119.In( logic_uScriptCon_CompareBool_Bool_119 );
-			bool logic_uScriptCon_CompareBool_False_119 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_119.False;
-			if ( logic_uScriptCon_CompareBool_False_119 == true )
+			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_119.False;
+			if ( test == true )
 			{
 				Relay_True_121();
 			}

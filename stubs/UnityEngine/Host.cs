@@ -319,8 +319,7 @@ namespace UnityEngine
                 int frame = int.Parse(w[1], CultureInfo.InvariantCulture);
                 List<Action> due;
                 if (!scheduled.TryGetValue(frame, out due)) scheduled[frame] = due = new List<Action>();
-                string[] e = w;
-                due.Add(() => Deliver(e));
+                due.Add(() => Deliver(w));
             }
             return Lines;
         }
@@ -385,7 +384,7 @@ namespace UnityEngine
             return s;
         }
 
-        static float F(string s) { return float.Parse(s, CultureInfo.InvariantCulture); }
+        static float ParseFloat(string s) { return float.Parse(s, CultureInfo.InvariantCulture); }
 
         static object Parse(string s, Type type, object owner)
         {
@@ -399,11 +398,11 @@ namespace UnityEngine
             if (type == typeof(string)) return s;
             if (type == typeof(bool)) return bool.Parse(s);
             if (type == typeof(int)) return int.Parse(s, CultureInfo.InvariantCulture);
-            if (type == typeof(float)) return F(s);
+            if (type == typeof(float)) return ParseFloat(s);
             if (type.IsEnum) return Enum.Parse(type, s, true);
             if (type == typeof(Vector3) || type == typeof(Quaternion) || type == typeof(Color))
             {
-                float[] n = s.Split(',').Select(F).ToArray();
+                float[] n = s.Split(',').Select(ParseFloat).ToArray();
                 if (type == typeof(Vector3)) return new Vector3(n[0], n[1], n[2]);
                 if (type == typeof(Quaternion)) return Quaternion.Euler(n[0], n[1], n[2]);
                 return new Color(n[0], n[1], n[2], n.Length > 3 ? n[3] : 1f);

@@ -69,13 +69,13 @@ namespace UnityEngine
 
         public static Quaternion AngleAxis(float angle, Vector3 axis)
         {
-            if (q0(axis)) return identity;
+            if (IsNearlyZero(axis)) return identity;
             float h = angle * Mathf.Deg2Rad / 2f;
             Vector3 n = axis.normalized * (float)Math.Sin(h);
             return new Quaternion(n.x, n.y, n.z, (float)Math.Cos(h));
         }
 
-        static bool q0(Vector3 v) { return v.magnitude < 1e-6f; }
+        static bool IsNearlyZero(Vector3 v) { return v.magnitude < 1e-6f; }
 
         /// <summary>Unity's order: about Z, then X, then Y.</summary>
         public static Quaternion Euler(float x, float y, float z)
@@ -100,7 +100,7 @@ namespace UnityEngine
         public static Quaternion LookRotation(Vector3 forward)
         {
             forward = forward.normalized;
-            if (q0(forward)) return identity;
+            if (IsNearlyZero(forward)) return identity;
             float yaw = (float)Math.Atan2(forward.x, forward.z) * Mathf.Rad2Deg;
             float pitch = -(float)Math.Asin(Mathf.Clamp(forward.y, -1f, 1f)) * Mathf.Rad2Deg;
             return Euler(pitch, yaw, 0f);

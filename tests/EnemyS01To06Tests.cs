@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-public class EnemyS1Tests
+public class EnemyS01To06Tests
 {
     static readonly string[] Pools = { "object uScript", "  uScript_MasterComponent", "object AttacksPool", "  SpawnPool", "object Shot prefab" };
 

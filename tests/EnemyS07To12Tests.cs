@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-public class EnemyS2Tests
+public class EnemyS07To12Tests
 {
     const string Base = "object uScript\n  uScript_MasterComponent\nobject AttacksPool\n  SpawnPool poolName=Attacks\nobject Shot1 prefab\nobject Shot2 prefab\nobject Shot3 prefab";
 
