@@ -214,7 +214,7 @@ public class A_GUI_ChallengeManager_Component : uScriptCode {
       // Awake stops when the script was built for a different runtime. A mismatch logs an error,
       // drops the script and pauses the editor. The later Start, Update and OnDestroy calls then
       // reach a null script.
-      if (!("1.CMR" == uScript_MasterComponent.Version)) {
+      if ("1.CMR" != uScript_MasterComponent.Version) {
          uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
          uScript = null;
          UnityEngine.Debug.Break();

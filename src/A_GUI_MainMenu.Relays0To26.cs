@@ -110,7 +110,7 @@ public partial class A_GUI_MainMenu : uScriptLogic
                 } 
                 logic_uScriptAct_MoveToLocationFixed_targetArray_4[iCurrent++] = local_6_UnityEngine_GameObject;
             }
-            // Cancel takes the same targets, location, offset flag and speed as In (line 118), so
+            // Cancel takes the same targets, location, offset flag and speed as In (Relay_In_4), so
             // both act on the same move.
             logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_4.Cancel(logic_uScriptAct_MoveToLocationFixed_targetArray_4, logic_uScriptAct_MoveToLocationFixed_location_4, logic_uScriptAct_MoveToLocationFixed_asOffset_4, logic_uScriptAct_MoveToLocationFixed_speed_4);
             

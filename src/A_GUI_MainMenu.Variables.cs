@@ -14,7 +14,7 @@ public partial class A_GUI_MainMenu : uScriptLogic
     string local_59_System_String = "PlayerPrefs_CurrentMission";
     /// <summary>
     /// Second copy of the current-mission key, kept for a separate read path. It must stay equal to
-    /// the key on line 10 and the setter key, or the read and the write would use different
+    /// local_59_System_String and the setter key, or the read and the write would use different
     /// entries.
     /// </summary>
     string local_63_System_String = "PlayerPrefs_CurrentMission";
@@ -188,7 +188,7 @@ public partial class A_GUI_MainMenu : uScriptLogic
     uScriptAct_SetPreferenceKeyString logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_60 = new uScriptAct_SetPreferenceKeyString();
     string logic_uScriptAct_SetPreferenceKeyString_KeyName_60 = "PlayerPrefs_CurrentMission";
     /// <summary>
-    /// A new game writes the first mission back to the current-mission key. The compare on line 139
+    /// A new game writes the first mission back to the current-mission key. The compare of node 65
     /// uses the same value to tell a fresh save from one in progress.
     /// </summary>
     System.String logic_uScriptAct_SetPreferenceKeyString_Value_60 = "M01";

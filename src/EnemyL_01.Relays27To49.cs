@@ -60,9 +60,9 @@ public partial class EnemyL_01 : uScriptLogic {
     if(logic_uScriptAct_AddFloat_A_29.Length<=count){System.Array.Resize(ref logic_uScriptAct_AddFloat_A_29,(count+1));}
     // The getter is read fresh each time so the sum starts from the latest property value, not a
     // cached copy.
-    logic_uScriptAct_AddFloat_A_29[count++] = (float)property_maxSize_Detox_ScriptEditor_Parameter_maxSize_34_Get_Refresh();
+    logic_uScriptAct_AddFloat_A_29[count++] = property_maxSize_Detox_ScriptEditor_Parameter_maxSize_34_Get_Refresh();
     logic_uScriptAct_AddFloat_uScriptAct_AddFloat_29.In(logic_uScriptAct_AddFloat_A_29, logic_uScriptAct_AddFloat_B_29, out logic_uScriptAct_AddFloat_FloatResult_29, out logic_uScriptAct_AddFloat_IntResult_29);
-    property_maxSize_Detox_ScriptEditor_Parameter_maxSize_34 = (float)logic_uScriptAct_AddFloat_FloatResult_29;
+    property_maxSize_Detox_ScriptEditor_Parameter_maxSize_34 = logic_uScriptAct_AddFloat_FloatResult_29;
     // The Set_Refresh call must follow the assignment so the new value reaches the underlying
     // property.
     property_maxSize_Detox_ScriptEditor_Parameter_maxSize_34_Set_Refresh();
@@ -361,11 +361,11 @@ public partial class EnemyL_01 : uScriptLogic {
   private void Relay_In_39(){
     if(relayCallCount++<MaxRelayCallCount){
     if(CheckDebugBreak("da2202db-3df8-422e-b4a2-09c7e100e6de","Set Float",new ContinueExecution(this.Relay_In_39))){return;}
-    logic_uScriptAct_SetFloat_uScriptAct_SetFloat_39.In((float)logic_uScriptAct_SetFloat_Value_39, out logic_uScriptAct_SetFloat_Target_39);
-    property_maxSize_Detox_ScriptEditor_Parameter_maxSize_34 = (float)logic_uScriptAct_SetFloat_Target_39;
+    logic_uScriptAct_SetFloat_uScriptAct_SetFloat_39.In(logic_uScriptAct_SetFloat_Value_39, out logic_uScriptAct_SetFloat_Target_39);
+    property_maxSize_Detox_ScriptEditor_Parameter_maxSize_34 = logic_uScriptAct_SetFloat_Target_39;
     // Both properties take the one SetFloat result, so any difference between them before the
     // reset is lost.
-    property_minSize_Detox_ScriptEditor_Parameter_minSize_33 = (float)logic_uScriptAct_SetFloat_Target_39;
+    property_minSize_Detox_ScriptEditor_Parameter_minSize_33 = logic_uScriptAct_SetFloat_Target_39;
     property_maxSize_Detox_ScriptEditor_Parameter_maxSize_34_Set_Refresh();
     property_minSize_Detox_ScriptEditor_Parameter_minSize_33_Set_Refresh();
     bool test_0 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_39.Out;
@@ -508,9 +508,9 @@ public partial class EnemyL_01 : uScriptLogic {
     if(CheckDebugBreak("4b1b4aa5-023d-47f7-a726-d8debbc72861","Add Float",new ContinueExecution(this.Relay_In_45))){return;}
     int count=0;
     if(logic_uScriptAct_AddFloat_A_45.Length<=count){System.Array.Resize(ref logic_uScriptAct_AddFloat_A_45,(count+1));}
-    logic_uScriptAct_AddFloat_A_45[count++] = (float)property_minSize_Detox_ScriptEditor_Parameter_minSize_33_Get_Refresh();
+    logic_uScriptAct_AddFloat_A_45[count++] = property_minSize_Detox_ScriptEditor_Parameter_minSize_33_Get_Refresh();
     logic_uScriptAct_AddFloat_uScriptAct_AddFloat_45.In(logic_uScriptAct_AddFloat_A_45, logic_uScriptAct_AddFloat_B_45, out logic_uScriptAct_AddFloat_FloatResult_45, out logic_uScriptAct_AddFloat_IntResult_45);
-    property_minSize_Detox_ScriptEditor_Parameter_minSize_33 = (float)logic_uScriptAct_AddFloat_FloatResult_45;
+    property_minSize_Detox_ScriptEditor_Parameter_minSize_33 = logic_uScriptAct_AddFloat_FloatResult_45;
     property_minSize_Detox_ScriptEditor_Parameter_minSize_33_Set_Refresh();
     }
     else{

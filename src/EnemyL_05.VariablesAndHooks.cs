@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine;
-using UnityEngine;
 using Random=UnityEngine.Random;
 
 public partial class EnemyL_05 : uScriptLogic
@@ -294,7 +292,7 @@ public partial class EnemyL_05 : uScriptLogic
             // GameObject.Find returns null when no active object named "AttacksPool" exists. The
             // null check above then retries the lookup on every call until the pool is active in
             // the scene, and after that the found reference is kept without searching again.
-            local_Pool_UnityEngine_GameObject = GameObject.Find("AttacksPool") as GameObject;
+            local_Pool_UnityEngine_GameObject = GameObject.Find("AttacksPool");
           }
           if (local_Pool_UnityEngine_GameObject_previous != local_Pool_UnityEngine_GameObject)
           {
@@ -339,7 +337,7 @@ public partial class EnemyL_05 : uScriptLogic
         {
           // If parentGameObject is null, owner_Connection_2 stays null and the whole hookup is
           // tried again on the next call.
-          owner_Connection_2 = (GameObject)parentGameObject;
+          owner_Connection_2 = parentGameObject;
           if (null != owner_Connection_2)
           {
             // A uScript_Update component is reused when present and added only when missing, so

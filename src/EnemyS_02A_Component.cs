@@ -101,7 +101,7 @@ public class EnemyS_02A_Component : uScriptCode {
       // Order matters: the graph is woken and parented to this object before the version check. If
       // the runtime version differs, the graph reference is nulled and the editor is paused.
       // Start, Update and OnDestroy then call through a null reference.
-      base.useGUILayout = false; uScript.Awake (); uScript.SetParent (base.gameObject); if (!("1.CMR" == uScript_MasterComponent.Version)) { uScriptDebug.Log(string.Concat ("The generated code is not compatible with your current uScript Runtime ", uScript_MasterComponent.Version), uScriptDebug.Type.Error); uScript = null; UnityEngine.Debug.Break(); }
+      base.useGUILayout = false; uScript.Awake (); uScript.SetParent (base.gameObject); if ("1.CMR" != uScript_MasterComponent.Version) { uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error); uScript = null; UnityEngine.Debug.Break(); }
    }
    
    private void Start() { uScript.Start (); }

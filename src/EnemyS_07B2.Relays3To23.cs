@@ -40,7 +40,7 @@ public partial class EnemyS_07B2 : uScriptLogic
             // The cast names the UnityEngine Vector3 type, while the operand Vector1 is this
             // class's own field.
             logic_uScriptAct_MoveToLocationFixed_location_3 = (Vector3)Vector1;
-            logic_uScriptAct_MoveToLocationFixed_speed_3 = (System.Single)Speed;
+            logic_uScriptAct_MoveToLocationFixed_speed_3 = Speed;
             // Both parts are handed over in one call, so Upper and Lower move toward the same
             // location at the same speed.
             logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_3.In(logic_uScriptAct_MoveToLocationFixed_targetArray_3, logic_uScriptAct_MoveToLocationFixed_location_3, logic_uScriptAct_MoveToLocationFixed_asOffset_3, logic_uScriptAct_MoveToLocationFixed_speed_3);
@@ -86,7 +86,7 @@ public partial class EnemyS_07B2 : uScriptLogic
             // In `(Vector3)Vector2`, the cast is the Unity type and Vector2 is a field of this
             // class, so the field's value is what gets converted.
             logic_uScriptAct_MoveToLocationFixed_location_4 = (Vector3)Vector2;
-            logic_uScriptAct_MoveToLocationFixed_speed_4 = (System.Single)Speed;
+            logic_uScriptAct_MoveToLocationFixed_speed_4 = Speed;
             // Cancel gets the same arguments as In.
             logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_4.Cancel(logic_uScriptAct_MoveToLocationFixed_targetArray_4, logic_uScriptAct_MoveToLocationFixed_location_4, logic_uScriptAct_MoveToLocationFixed_asOffset_4, logic_uScriptAct_MoveToLocationFixed_speed_4);
             {
@@ -120,7 +120,7 @@ public partial class EnemyS_07B2 : uScriptLogic
             }
             logic_uScriptAct_MoveToLocationFixed_targetArray_4[count++] = Upper;
             logic_uScriptAct_MoveToLocationFixed_location_4 = (Vector3)Vector2;
-            logic_uScriptAct_MoveToLocationFixed_speed_4 = (System.Single)Speed;
+            logic_uScriptAct_MoveToLocationFixed_speed_4 = Speed;
             logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_4.In(logic_uScriptAct_MoveToLocationFixed_targetArray_4, logic_uScriptAct_MoveToLocationFixed_location_4, logic_uScriptAct_MoveToLocationFixed_asOffset_4, logic_uScriptAct_MoveToLocationFixed_speed_4);
             {
                // Out is checked right away. The lower part's move, node 10, therefore starts only
@@ -170,7 +170,7 @@ public partial class EnemyS_07B2 : uScriptLogic
             // The cast is to the Unity Vector3 type, and its operand is this class's field named
             // Vector3.
             logic_uScriptAct_MoveToLocationFixed_location_10 = (Vector3)Vector3;
-            logic_uScriptAct_MoveToLocationFixed_speed_10 = (System.Single)Speed;
+            logic_uScriptAct_MoveToLocationFixed_speed_10 = Speed;
             // Nothing follows a Cancel here. Node 10's Finished output is the only path to the
             // next delay.
             logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_10.Cancel(logic_uScriptAct_MoveToLocationFixed_targetArray_10, logic_uScriptAct_MoveToLocationFixed_location_10, logic_uScriptAct_MoveToLocationFixed_asOffset_10, logic_uScriptAct_MoveToLocationFixed_speed_10);
@@ -196,7 +196,7 @@ public partial class EnemyS_07B2 : uScriptLogic
             }
             logic_uScriptAct_MoveToLocationFixed_targetArray_10[count++] = Lower;
             logic_uScriptAct_MoveToLocationFixed_location_10 = (Vector3)Vector3;
-            logic_uScriptAct_MoveToLocationFixed_speed_10 = (System.Single)Speed;
+            logic_uScriptAct_MoveToLocationFixed_speed_10 = Speed;
             // Nothing is read back after In here. The sequence goes on only through
             // Relay_Finished_10.
             logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_10.In(logic_uScriptAct_MoveToLocationFixed_targetArray_10, logic_uScriptAct_MoveToLocationFixed_location_10, logic_uScriptAct_MoveToLocationFixed_asOffset_10, logic_uScriptAct_MoveToLocationFixed_speed_10);
@@ -626,7 +626,7 @@ public partial class EnemyS_07B2 : uScriptLogic
             // from fields that are not assigned here.
             logic_uScriptAct_Rotate_Target_20[count++] = RotateMesh;
             // Axis is passed to Rotate as a string.
-            logic_uScriptAct_Rotate_Axis_20 = (System.String)Axis;
+            logic_uScriptAct_Rotate_Axis_20 = Axis;
             logic_uScriptAct_Rotate_uScriptAct_Rotate_20.In(logic_uScriptAct_Rotate_Target_20, logic_uScriptAct_Rotate_Degrees_20, logic_uScriptAct_Rotate_Axis_20, logic_uScriptAct_Rotate_Seconds_20, logic_uScriptAct_Rotate_Loop_20);
          }
       }

@@ -20,8 +20,8 @@ using System;
 				// empty to length 1 once and is reused on later calls.
 				if ( logic_uScriptAct_MoveToLocationFixed_targetArray_98.Length <= index )
 					Array.Resize<UnityEngine.GameObject>( ref logic_uScriptAct_MoveToLocationFixed_targetArray_98, index + 1 );
-				logic_uScriptAct_MoveToLocationFixed_targetArray_98[ index++ ] = (UnityEngine.GameObject)owner_Connection_1;
-				logic_uScriptAct_MoveToLocationFixed_location_98 = (UnityEngine.Vector3)local_97_UnityEngine_Vector3;
+				logic_uScriptAct_MoveToLocationFixed_targetArray_98[ index++ ] = owner_Connection_1;
+				logic_uScriptAct_MoveToLocationFixed_location_98 = local_97_UnityEngine_Vector3;
 				logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_98.In( logic_uScriptAct_MoveToLocationFixed_targetArray_98, logic_uScriptAct_MoveToLocationFixed_location_98, logic_uScriptAct_MoveToLocationFixed_asOffset_98, logic_uScriptAct_MoveToLocationFixed_speed_98 );
 			}
 			else
@@ -38,8 +38,8 @@ using System;
 				// One result goes to both local_87_System_Boolean and
 				// local_ActivateAttack_System_Boolean, so they match after this node.
 				logic_uScriptAct_SetBool_uScriptAct_SetBool_99.True( out logic_uScriptAct_SetBool_Target_99 );
-				local_87_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_99;
-				local_ActivateAttack_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_99;
+				local_87_System_Boolean = logic_uScriptAct_SetBool_Target_99;
+				local_ActivateAttack_System_Boolean = logic_uScriptAct_SetBool_Target_99;
 			}
 			else
 			{
@@ -53,8 +53,8 @@ using System;
 			{
 				if ( CheckDebugBreak("72583ca3-d9fc-48ac-ac10-213e9dc4e110", "Set Bool", Relay_False_99) ) return;
 				logic_uScriptAct_SetBool_uScriptAct_SetBool_99.False( out logic_uScriptAct_SetBool_Target_99 );
-				local_87_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_99;
-				local_ActivateAttack_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_99;
+				local_87_System_Boolean = logic_uScriptAct_SetBool_Target_99;
+				local_ActivateAttack_System_Boolean = logic_uScriptAct_SetBool_Target_99;
 			}
 			else
 			{
@@ -91,7 +91,7 @@ using System;
 				int index = (int) 0;
 				if ( logic_uScriptAct_MoveToLocationFixed_targetArray_100.Length <= index )
 					Array.Resize<UnityEngine.GameObject>( ref logic_uScriptAct_MoveToLocationFixed_targetArray_100, index + 1 );
-				logic_uScriptAct_MoveToLocationFixed_targetArray_100[ index++ ] = (UnityEngine.GameObject)owner_Connection_1;
+				logic_uScriptAct_MoveToLocationFixed_targetArray_100[ index++ ] = owner_Connection_1;
 				logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_100.Cancel( logic_uScriptAct_MoveToLocationFixed_targetArray_100, logic_uScriptAct_MoveToLocationFixed_location_100, logic_uScriptAct_MoveToLocationFixed_asOffset_100, logic_uScriptAct_MoveToLocationFixed_speed_100 );
 			}
 			else
@@ -111,7 +111,7 @@ using System;
 				int index = (int) 0;
 				if ( logic_uScriptAct_MoveToLocationFixed_targetArray_100.Length <= index )
 					Array.Resize<UnityEngine.GameObject>( ref logic_uScriptAct_MoveToLocationFixed_targetArray_100, index + 1 );
-				logic_uScriptAct_MoveToLocationFixed_targetArray_100[ index++ ] = (UnityEngine.GameObject)owner_Connection_1;
+				logic_uScriptAct_MoveToLocationFixed_targetArray_100[ index++ ] = owner_Connection_1;
 				logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_100.In( logic_uScriptAct_MoveToLocationFixed_targetArray_100, logic_uScriptAct_MoveToLocationFixed_location_100, logic_uScriptAct_MoveToLocationFixed_asOffset_100, logic_uScriptAct_MoveToLocationFixed_speed_100 );
 			}
 			else
@@ -128,7 +128,7 @@ using System;
 				// The result is copied only into local_86_System_Single; the chain goes on only
 				// when the node reports Out.
 				logic_uScriptAct_SetFloat_uScriptAct_SetFloat_101.In( logic_uScriptAct_SetFloat_Value_101, out logic_uScriptAct_SetFloat_Target_101 );
-				local_86_System_Single = (float)logic_uScriptAct_SetFloat_Target_101;
+				local_86_System_Single = logic_uScriptAct_SetFloat_Target_101;
 				switch ( logic_uScriptAct_SetFloat_uScriptAct_SetFloat_101.Out )
 				{
 					case true:
@@ -172,7 +172,7 @@ using System;
 			if ( relayCallCount ++ < MaxRelayCallCount )
 			{
 				if ( CheckDebugBreak("6da368db-f76c-4676-ab40-31c0814cf861", "Compare Bool", Relay_In_107) ) return;
-				logic_uScriptCon_CompareBool_Bool_107 = (bool)local_113_System_Boolean;
+				logic_uScriptCon_CompareBool_Bool_107 = local_113_System_Boolean;
 				logic_uScriptCon_CompareBool_uScriptCon_CompareBool_107.In( logic_uScriptCon_CompareBool_Bool_107 );
 				// Only the true branch is wired, so the vanish sequence starts just in frames
 				// where local_113_System_Boolean is set.
@@ -250,7 +250,7 @@ using System;
 				logic_uScriptAct_SetBool_uScriptAct_SetBool_110.True( out logic_uScriptAct_SetBool_Target_110 );
 				// The only place where local_Enrage_System_Boolean becomes true in this file,
 				// after EnrageDelay has passed.
-				local_Enrage_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_110;
+				local_Enrage_System_Boolean = logic_uScriptAct_SetBool_Target_110;
 			}
 			else
 			{
@@ -264,7 +264,7 @@ using System;
 			{
 				if ( CheckDebugBreak("12018c51-14b0-46a8-82cb-ea04ef044c03", "Set Bool", Relay_False_110) ) return;
 				logic_uScriptAct_SetBool_uScriptAct_SetBool_110.False( out logic_uScriptAct_SetBool_Target_110 );
-				local_Enrage_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_110;
+				local_Enrage_System_Boolean = logic_uScriptAct_SetBool_Target_110;
 			}
 			else
 			{
@@ -277,7 +277,7 @@ using System;
 			if ( relayCallCount ++ < MaxRelayCallCount )
 			{
 				if ( CheckDebugBreak("bb152e04-a262-4a2a-b4cb-c42d847d6f1a", "Compare Bool", Relay_In_111) ) return;
-				logic_uScriptCon_CompareBool_Bool_111 = (bool)local_Enrage_System_Boolean;
+				logic_uScriptCon_CompareBool_Bool_111 = local_Enrage_System_Boolean;
 				logic_uScriptCon_CompareBool_uScriptCon_CompareBool_111.In( logic_uScriptCon_CompareBool_Bool_111 );
 				// The True and False outputs are checked one after another; at most one is
 				// expected to fire per call.
@@ -316,7 +316,7 @@ using System;
 				// Setting local_113_System_Boolean here is what Relay_In_107 reads in the next
 				// frame.
 				logic_uScriptAct_SetBool_uScriptAct_SetBool_112.True( out logic_uScriptAct_SetBool_Target_112 );
-				local_113_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_112;
+				local_113_System_Boolean = logic_uScriptAct_SetBool_Target_112;
 				switch ( logic_uScriptAct_SetBool_uScriptAct_SetBool_112.Out )
 				{
 					case true:
@@ -338,7 +338,7 @@ using System;
 			{
 				if ( CheckDebugBreak("6f65ad68-1717-44bf-8d81-40bd016fec0e", "Set Bool", Relay_False_112) ) return;
 				logic_uScriptAct_SetBool_uScriptAct_SetBool_112.False( out logic_uScriptAct_SetBool_Target_112 );
-				local_113_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_112;
+				local_113_System_Boolean = logic_uScriptAct_SetBool_Target_112;
 				switch ( logic_uScriptAct_SetBool_uScriptAct_SetBool_112.Out )
 				{
 					case true:
@@ -360,7 +360,7 @@ using System;
 			{
 				if ( CheckDebugBreak("4ae0447d-6ca7-48c4-8866-a1aadd0fd074", "Set Bool", Relay_True_115) ) return;
 				logic_uScriptAct_SetBool_uScriptAct_SetBool_115.True( out logic_uScriptAct_SetBool_Target_115 );
-				local_113_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_115;
+				local_113_System_Boolean = logic_uScriptAct_SetBool_Target_115;
 				switch ( logic_uScriptAct_SetBool_uScriptAct_SetBool_115.Out )
 				{
 					case true:
@@ -384,7 +384,7 @@ using System;
 			{
 				if ( CheckDebugBreak("4ae0447d-6ca7-48c4-8866-a1aadd0fd074", "Set Bool", Relay_False_115) ) return;
 				logic_uScriptAct_SetBool_uScriptAct_SetBool_115.False( out logic_uScriptAct_SetBool_Target_115 );
-				local_113_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_115;
+				local_113_System_Boolean = logic_uScriptAct_SetBool_Target_115;
 				switch ( logic_uScriptAct_SetBool_uScriptAct_SetBool_115.Out )
 				{
 					case true:
@@ -406,7 +406,7 @@ using System;
 			{
 				if ( CheckDebugBreak("523177d2-988f-48f4-a010-d4445ffeba55", "Set Bool", Relay_True_116) ) return;
 				logic_uScriptAct_SetBool_uScriptAct_SetBool_116.True( out logic_uScriptAct_SetBool_Target_116 );
-				local_ActivateAttack_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_116;
+				local_ActivateAttack_System_Boolean = logic_uScriptAct_SetBool_Target_116;
 			}
 			else
 			{
@@ -420,7 +420,7 @@ using System;
 			{
 				if ( CheckDebugBreak("523177d2-988f-48f4-a010-d4445ffeba55", "Set Bool", Relay_False_116) ) return;
 				logic_uScriptAct_SetBool_uScriptAct_SetBool_116.False( out logic_uScriptAct_SetBool_Target_116 );
-				local_ActivateAttack_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_116;
+				local_ActivateAttack_System_Boolean = logic_uScriptAct_SetBool_Target_116;
 			}
 			else
 			{
@@ -480,7 +480,7 @@ using System;
 		 		// switched, together with its children unless IgnoreChildren is set.
 		 		if ( logic_uScriptAct_Toggle_Target_117.Length <= index )
 					Array.Resize<UnityEngine.GameObject>( ref logic_uScriptAct_Toggle_Target_117, index + 1 );
-				logic_uScriptAct_Toggle_Target_117[ index++ ] = (UnityEngine.GameObject)MergeSound;
+				logic_uScriptAct_Toggle_Target_117[ index++ ] = MergeSound;
 				logic_uScriptAct_Toggle_uScriptAct_Toggle_117.TurnOn( logic_uScriptAct_Toggle_Target_117, logic_uScriptAct_Toggle_IgnoreChildren_117 );
 			}
 			else
@@ -498,7 +498,7 @@ using System;
 				if ( (UnityEngine.Object)MergeSound_previous != (UnityEngine.Object)MergeSound ) { MergeSound_previous = MergeSound; }
 		 		if ( logic_uScriptAct_Toggle_Target_117.Length <= index )
 					Array.Resize<UnityEngine.GameObject>( ref logic_uScriptAct_Toggle_Target_117, index + 1 );
-				logic_uScriptAct_Toggle_Target_117[ index++ ] = (UnityEngine.GameObject)MergeSound;
+				logic_uScriptAct_Toggle_Target_117[ index++ ] = MergeSound;
 				logic_uScriptAct_Toggle_uScriptAct_Toggle_117.TurnOff( logic_uScriptAct_Toggle_Target_117, logic_uScriptAct_Toggle_IgnoreChildren_117 );
 			}
 			else
@@ -516,7 +516,7 @@ using System;
 				if ( (UnityEngine.Object)MergeSound_previous != (UnityEngine.Object)MergeSound ) { MergeSound_previous = MergeSound; }
 		 		if ( logic_uScriptAct_Toggle_Target_117.Length <= index )
 					Array.Resize<UnityEngine.GameObject>( ref logic_uScriptAct_Toggle_Target_117, index + 1 );
-				logic_uScriptAct_Toggle_Target_117[ index++ ] = (UnityEngine.GameObject)MergeSound;
+				logic_uScriptAct_Toggle_Target_117[ index++ ] = MergeSound;
 				logic_uScriptAct_Toggle_uScriptAct_Toggle_117.Toggle( logic_uScriptAct_Toggle_Target_117, logic_uScriptAct_Toggle_IgnoreChildren_117 );
 			}
 			else
@@ -536,8 +536,8 @@ using System;
 				logic_uScriptAct_SetFloat_uScriptAct_SetFloat_278.In( logic_uScriptAct_SetFloat_Value_278, out logic_uScriptAct_SetFloat_Target_278 );
 				// Both A and B get the same value, so after this reset the two attack intervals
 				// are equal.
-				Attack01IntervalA = (float)logic_uScriptAct_SetFloat_Target_278;
-				Attack01IntervalB = (float)logic_uScriptAct_SetFloat_Target_278;
+				Attack01IntervalA = logic_uScriptAct_SetFloat_Target_278;
+				Attack01IntervalB = logic_uScriptAct_SetFloat_Target_278;
 				switch ( logic_uScriptAct_SetFloat_uScriptAct_SetFloat_278.Out )
 				{
 					case true:

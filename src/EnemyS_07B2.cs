@@ -94,7 +94,7 @@ public partial class EnemyS_07B2 : uScriptLogic
     /// Per-node working values are named after the node's type, the input or output, and the node's
     /// number, and two fields with the same number belong to the same node.
     /// </summary>
-    bool logic_uScriptAct_MoveToLocationFixed_asOffset_2 = (bool)(bool)false;
+    bool logic_uScriptAct_MoveToLocationFixed_asOffset_2 = (bool)false;
     /// <summary>
     /// Fixed speeds given to the move nodes. Nodes 2, 3, 4 and 10 use 2, 10, 3 and 5; nodes 40, 46
     /// and 78 start at 0.
@@ -104,10 +104,10 @@ public partial class EnemyS_07B2 : uScriptLogic
     float logic_uScriptAct_MoveToLocationFixed_speed_4 = (float)3;
     float logic_uScriptAct_MoveToLocationFixed_speed_10 = (float)5;
     bool logic_uScriptAct_Delay_DrivenDelay_12 = false;
-    bool logic_uScriptAct_Delay_DrivenDelay_13 = (bool)(bool)false;
-    bool logic_uScriptAct_Toggle_IgnoreChildren_14 = (bool)(bool)true;
+    bool logic_uScriptAct_Delay_DrivenDelay_13 = (bool)false;
+    bool logic_uScriptAct_Toggle_IgnoreChildren_14 = (bool)true;
     bool logic_uScriptAct_Delay_DrivenDelay_16 = false;
-    bool logic_uScriptAct_Rotate_Loop_20 = (bool)(bool)true;
+    bool logic_uScriptAct_Rotate_Loop_20 = (bool)true;
     /// <summary>
     /// A timed gate with a duration of 0 holds for no time unless its duration is assigned before
     /// the gate runs; only node 95 starts with a nonzero duration, 2.
@@ -118,7 +118,7 @@ public partial class EnemyS_07B2 : uScriptLogic
     /// Node 27 reads local position and rotation, while nodes 35, 59 and 89 read world values, so
     /// their outputs are in different spaces and should not be mixed without converting.
     /// </summary>
-    bool logic_uScriptAct_GetPositionAndRotation_GetLocal_27 = (bool)(bool)true;
+    bool logic_uScriptAct_GetPositionAndRotation_GetLocal_27 = (bool)true;
     /// <summary>
     /// Output fields with no initializer hold the struct default until their node first writes
     /// them.
@@ -130,26 +130,26 @@ public partial class EnemyS_07B2 : uScriptLogic
     UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Up_27;
     UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Right_27;
     UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_35 = default(UnityEngine.GameObject);
-    bool logic_uScriptAct_GetPositionAndRotation_GetLocal_35 = (bool)(bool)false;
+    bool logic_uScriptAct_GetPositionAndRotation_GetLocal_35 = (bool)false;
     UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_35;
     UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_35;
     UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_35;
     UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Forward_35;
     UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Up_35;
     UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Right_35;
-    bool logic_uScriptAct_MoveToLocationFixed_asOffset_40 = (bool)(bool)false;
+    bool logic_uScriptAct_MoveToLocationFixed_asOffset_40 = (bool)false;
     float logic_uScriptAct_MoveToLocationFixed_speed_40 = (float)0;
-    bool logic_uScriptCon_CompareBool_Bool_44 = (bool)(bool)true;
-    bool logic_uScriptAct_SetBool_Target_45 = (bool)(bool)false;
-    bool logic_uScriptAct_MoveToLocationFixed_asOffset_46 = (bool)(bool)false;
+    bool logic_uScriptCon_CompareBool_Bool_44 = (bool)true;
+    bool logic_uScriptAct_SetBool_Target_45 = (bool)false;
+    bool logic_uScriptAct_MoveToLocationFixed_asOffset_46 = (bool)false;
     float logic_uScriptAct_MoveToLocationFixed_speed_46 = (float)0;
     bool logic_uScriptAct_SetBool_Target_47 = false;
     bool logic_uScriptAct_Delay_DrivenDelay_49 = false;
-    bool logic_uScriptAct_SetBool_Target_50 = (bool)(bool)false;
+    bool logic_uScriptAct_SetBool_Target_50 = (bool)false;
     float logic_uScriptCon_TimedGate_Duration_52 = (float)0;
     UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_56 = default(UnityEngine.GameObject);
     UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_59 = default(UnityEngine.GameObject);
-    bool logic_uScriptAct_GetPositionAndRotation_GetLocal_59 = (bool)(bool)false;
+    bool logic_uScriptAct_GetPositionAndRotation_GetLocal_59 = (bool)false;
     UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_59;
     UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_59;
     UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_59;
@@ -159,21 +159,21 @@ public partial class EnemyS_07B2 : uScriptLogic
     float logic_uScriptCon_TimedGate_Duration_64 = (float)0;
     bool logic_uScriptCon_CompareBool_Bool_65 = false;
     bool logic_uScriptCon_CompareBool_Bool_67 = false;
-    bool logic_uScriptAct_SetBool_Target_68 = (bool)(bool)false;
+    bool logic_uScriptAct_SetBool_Target_68 = (bool)false;
     bool logic_uScriptAct_Delay_DrivenDelay_69 = false;
-    bool logic_uScriptAct_SetBool_Target_71 = (bool)(bool)false;
+    bool logic_uScriptAct_SetBool_Target_71 = (bool)false;
     bool logic_uScriptCon_CompareBool_Bool_72 = false;
-    bool logic_uScriptAct_MoveToLocationFixed_asOffset_78 = (bool)(bool)false;
+    bool logic_uScriptAct_MoveToLocationFixed_asOffset_78 = (bool)false;
     float logic_uScriptAct_MoveToLocationFixed_speed_78 = (float)0;
     bool logic_uScriptCon_CompareBool_Bool_79 = false;
-    bool logic_uScriptAct_SetBool_Target_80 = (bool)(bool)false;
+    bool logic_uScriptAct_SetBool_Target_80 = (bool)false;
     bool logic_uScriptCon_CompareBool_Bool_81 = false;
     bool logic_uScriptAct_SetBool_Target_83 = false;
     bool logic_uScriptAct_Delay_DrivenDelay_84 = false;
-    bool logic_uScriptAct_SetBool_Target_85 = (bool)(bool)false;
+    bool logic_uScriptAct_SetBool_Target_85 = (bool)false;
     bool logic_uScriptCon_CompareBool_Bool_88 = false;
     UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_89 = default(UnityEngine.GameObject);
-    bool logic_uScriptAct_GetPositionAndRotation_GetLocal_89 = (bool)(bool)false;
+    bool logic_uScriptAct_GetPositionAndRotation_GetLocal_89 = (bool)false;
     UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_89;
     UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_89;
     UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_89;
@@ -197,9 +197,9 @@ public partial class EnemyS_07B2 : uScriptLogic
     float logic_uScriptAct_SetComponentsVector3_Y_96 = (float)90;
     float logic_uScriptAct_SetComponentsVector3_Z_96 = (float)0;
     UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_96 = new UnityEngine.Vector3( );
-    bool logic_uScriptAct_MoveToLocationFixed_asOffset_98 = (bool)(bool)false;
+    bool logic_uScriptAct_MoveToLocationFixed_asOffset_98 = (bool)false;
     bool logic_uScriptAct_SetBool_Target_99 = false;
-    bool logic_uScriptAct_MoveToLocationFixed_asOffset_100 = (bool)(bool)false;
+    bool logic_uScriptAct_MoveToLocationFixed_asOffset_100 = (bool)false;
     float logic_uScriptAct_SetFloat_Target_101 = (float)3;
     bool logic_uScriptCon_CompareBool_Bool_107 = false;
     /// <summary>
@@ -207,10 +207,10 @@ public partial class EnemyS_07B2 : uScriptLogic
     /// </summary>
     float logic_uScriptAct_Delay_Duration_108 = (float)2;
     bool logic_uScriptAct_Delay_DrivenDelay_108 = false;
-    bool logic_uScriptAct_SetBool_Target_110 = (bool)(bool)false;
+    bool logic_uScriptAct_SetBool_Target_110 = (bool)false;
     bool logic_uScriptCon_CompareBool_Bool_111 = false;
     bool logic_uScriptAct_SetBool_Target_112 = false;
-    bool logic_uScriptAct_SetBool_Target_115 = (bool)(bool)false;
+    bool logic_uScriptAct_SetBool_Target_115 = (bool)false;
     bool logic_uScriptAct_SetBool_Target_116 = false;
     bool logic_uScriptAct_Toggle_IgnoreChildren_117 = false;
     float logic_uScriptAct_SetFloat_Value_278 = (float)0;

@@ -109,7 +109,7 @@ public class Player_Hitpoints_Component : uScriptCode
 		// and OnDestroy calls still dereference it, so they would throw if play resumes.
 		if ("1.CMR" != uScript_MasterComponent.Version)
 		{
-			uScriptDebug.Log(string.Concat("The generated code is not compatible with your current uScript Runtime ", uScript_MasterComponent.Version), uScriptDebug.Type.Error);
+			uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
 			this.uScript = null;
 			Debug.Break();
 		}

@@ -576,7 +576,7 @@ public class uScriptAct_PlaySound : uScriptLogic
     }
 }
 
-// ---- steps the missing graphs share ------------------------------------------------------------------------
+// ---- preferences, animation, random values, motion, particles, pools, destroying ----------------------------
 
 public class uScriptAct_SetPreferenceKeyFloat : uScriptLogic
 {
